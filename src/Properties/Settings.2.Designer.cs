@@ -1,0 +1,18 @@
+namespace welrizo.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.3.0.0")]
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase {
+        public static Settings Instance {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        public Settings() {
+        }
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+    }
+}

@@ -1,0 +1,8 @@
+using DevExpress.XtraEditors;
+
+namespace welrizo
+{
+    public partial class fMain : XtraForm
+    {
+    }
+}

@@ -1,0 +1,1451 @@
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors;
+using welrizo.Model.Object;
+using welrizo.Properties;
+using welrizo.View.Form;
+using welrizo.View.Usercontrol;
+using Newtonsoft.Json;
+using Squirrel;
+using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using wclBluetooth;
+using Timer = System.Timers.Timer;
+using System.Threading;
+using System.Text;
+using System.Management;
+using System.ComponentModel;
+using MCRecording;
+using Microsoft.Win32;
+using Devart.Common;
+using System.Data;
+using System.IO.Compression;
+using Devart.Data.Universal;
+using welrizo.Model;
+using DevExpress.XtraBars;
+using log4net;
+using log4net.Repository.Hierarchy;
+using DevExpress.XtraCharts;
+
+namespace welrizo
+{
+	public partial class fMain : XtraForm
+	{
+		#region BLE Events
+
+		private void OnDataReceived(object dataObject, ushort characteristic, byte[] e)
+		{
+			// Any notification, even an empty one, stops the response timer before the frame is
+			// inspected.
+			responseTimer.Stop();
+
+			if (e != null && e.Length != 0 && e[0] == 1)
+			{
+				// A frame whose first byte is 1 carries a seven-byte prefix, which is dropped
+				// before any branch sees it. A 10-byte frame leaves 3 bytes; a frame of 7 bytes or
+				// fewer leaves nothing, so no branch below runs.
+				e = e.Where((byte x, int i) => (i >= 7)).ToArray();
+			}
+
+
+			if (e != null && e.Length != 0 && flashing == true && awaitingResponse == false && isHandshaking == true)
+			{
+				foreach (byte b in e)
+				{
+					outgoingBuffer.Add(b);
+				}
+				dataReceived.Set();
+			}
+			else if (e != null && e.Length != 0 && flashing == true && awaitingResponse == true && isHandshaking == true)
+			{
+				foreach (byte b in e)
+				{
+					outgoingBuffer.Add(b);
+				}
+
+				byte[] linkOpenSequence = { 0x05, 0x05, 0x05, 0x05, 0x15, 0x15, 0x15, 0x15, 0x15 };
+				// The whole accumulated buffer is checked, not just this frame, so the sequence
+				// may arrive split over several notifications. A match resets flashStep to 0 for
+				// the following phase.
+				if (outgoingBuffer.Count >= linkOpenSequence.Length)
+				{
+					if (CheckSequence(outgoingBuffer.ToArray(), linkOpenSequence) == true)
+					{
+						flashStep = 0;
+						receiveSignal.Set();
+					}
+				}
+			}
+			else if (e != null && e.Length != 0 && flashing == true && awaitingResponse == false && isHandshaking == false)
+			{
+				byte rfidValidSignal = 0x06;
+				byte checksumInvalidSignal = 0x15;
+				byte linkLostSignal = 0x05;
+
+				// The link-lost byte is checked first, and only while not already reconnecting. A
+				// frame holding both it and another signal byte is therefore handled as link loss.
+				if (Array.IndexOf(e, linkLostSignal) > -1 && isConnecting == false)
+				{
+					isConnecting = true;
+					dataEvent.Set();
+				}
+				else if (isAckSent == true)
+				{
+					// After the acknowledgement, the valid signal wins over the checksum-invalid
+					// one when a frame carries both. isClosing records which one arrived before
+					// connectedEvent is set.
+					if (Array.IndexOf(e, rfidValidSignal) > -1)
+					{
+						isClosing = true;
+						connectedEvent.Set();
+					} else if (Array.IndexOf(e, checksumInvalidSignal) > -1)
+					{
+						isClosing = false;
+						connectedEvent.Set();
+					}
+				}
+				else
+				{
+					// flashStep counts the first frames of this phase. Starting from 0, three
+					// frames raise it to 3, and the fourth frame sets isAckSent and ackEvent. A
+					// negative flashStep also goes straight to the acknowledgement.
+					if (flashStep >= 0 && flashStep <= 2)
+					{
+						flashStep++;
+					}
+					else
+					{
+						isAckSent = true;
+						ackEvent.Set();
+					}
+				}
+			}
+			else if (e != null && e.Length != 0)
+			{
+				// With the ASCII encoding, bytes above 0x7F decode as '?', and embedded NULs stay
+				// in the text.
+				string text = new string(Encoding.ASCII.GetChars(e));
+
+
+				// Mode 6 logs every line even when textbox logging is off. NULs are removed only
+				// from the logged copy.
+				if (allowTextboxLogging || this.pendingMode == 6)
+				{
+					onlineControl.statusMemo("> " + text.Replace("\0", ""));
+				}
+
+
+				// A message is complete only when a chunk ends with a carriage return; chunks are
+				// joined in pendingCommand until then. A carriage return inside a chunk does not
+				// close the message.
+				if (text.EndsWith("\r"))
+				{
+					if (callbackTimer != null)
+					{
+						callbackTimer.Dispose();
+					}
+
+					pendingCommand += text;
+
+					char[] delimiter = { ':' };
+					// A complete line needs at least two colons, which means three fields.
+					// "17:0:abc\r" passes; "17:abc\r" is dropped and, outside mode 6, cancels the
+					// pending sequence.
+					if (pendingCommand.Split(delimiter).Length - 1 > 1)
+					{
+						int num = 0;
+						// The leading field is the command number. If it is not numeric, num stays
+						// 0, which only mode 6 lets through.
+						if (!int.TryParse(pendingCommand.Substring(0, pendingCommand.IndexOf(":")), out num))
+						{
+							num = 0;
+						}
+
+						// In mode 6 any line is processed, even an unknown or zero command number.
+						// Otherwise the number must be a key of MessageTable.
+						if ((num > 0 && MessageCatalog.MessageTable.ContainsKey(num)) || this.pendingMode == 6)
+						{
+							if (num == 83)
+							{
+								// For command 83 the search starts at the first colon itself, so
+								// the payload begins right after the first colon and keeps the
+								// second field. For "83:2:xyz\r", cData is "2:xyz\r".
+								int start = pendingCommand.IndexOf(':', pendingCommand.IndexOf(":")) + 1;
+								string cData = pendingCommand.Substring(start, pendingCommand.Length - start);
+								ProcessMessage(num, cData, pendingCommand);
+							}
+							else
+							{
+								// Other commands take everything after the second colon. For
+								// "17:0:abc\r", cData is "abc\r", with the carriage return still
+								// attached.
+								int start = pendingCommand.IndexOf(':', pendingCommand.IndexOf(":") + 1) + 1;
+								string cData = pendingCommand.Substring(start, pendingCommand.Length - start);
+								ProcessMessage(num, cData, pendingCommand);
+							}
+						}
+						else if (this.pendingMode != 6)
+						{
+							this.pendingMode = 0;
+						}
+					}
+					else if (this.pendingMode != 6)
+					{
+						this.pendingMode = 0;
+					}
+
+					// The buffer is emptied after every completed line, handled or rejected, so
+					// the next chunk starts a new message.
+					pendingCommand = "";
+				}
+				else
+				{
+					pendingCommand += text;
+				}
+			}
+		}
+		#endregion
+
+		#region Operations Manager & Relays
+
+		private void BeginConnect()
+		{
+			this.pendingMode = 8;
+			this.commandId = 17;
+			this.SendCommand(MessageCatalog.FormatMessage(17, "!timewin:22022017120000-02022018121000.", "", "", "", ""));
+		}
+
+		private void BeginScan()
+		{
+			this.pendingMode = 1;
+			this.commandId = 17;
+			this.SendCommand(MessageCatalog.FormatMessage(17, "!todo:16.", "", "", "", ""));
+		}
+
+		private void RequestSerial()
+		{
+			responseTimer.Stop();
+
+			this.deviceIndex = 0;
+			this.pendingMode = 9;
+			this.commandId = 13;
+			this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+		}
+
+		private async void ProcessMessage(int inCommand, string inData, string inResponse)
+		{
+			try
+			{
+				int outCommand = inCommand;
+				string outData = inData;
+				string outResponse = inResponse;
+
+				WelrizoHandle hoh = new WelrizoHandle(ref this.xProject, ref this.xConnected, ref this.deviceState, this);
+				// Exceptions from the awaited handler are caught below. In an async void method
+				// they would otherwise be raised on the UI context.
+				APIResult result = await hoh.HandleAPIResponse(outCommand, outData, outResponse);
+
+
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Erro confirmação da API.", ex.Message);
+			}
+
+		}
+
+		private void RefreshOnlineState()
+		{
+			try
+			{
+				// Polling runs only on the online page with no sequence pending. Page index 1
+				// reads state; 0 and 9 do nothing; any other index reads the gate with the chart
+				// enabled.
+				if (this.navigationFrame.SelectedPage == this.onlinePage && this.pendingMode == 0)
+				{
+					int num = this.onlineControl.activeOnlinePageIndex();
+					if (num == 1)
+					{
+						this.chartButton.Enabled = false;
+						this.RequestStateRead();
+					}
+					else if (num != 0 && num != 9)
+					{
+						this.chartButton.Enabled = true;
+						this.RequestGateRead();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Event Elapsed / Loop-Chart Started.", ex.Message);
+			}
+		}
+
+		private void RequestProjectName()
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				// The guard keeps a repeated call from restarting a name read that is already
+				// pending in mode 2.
+				if (pendingMode != 2)
+				{
+					pendingMode = 2;
+					deviceIndex = 0;
+					commandId = 75;
+					SendCommand(MessageCatalog.FormatMessage(75, "?name.", xProject.Name, "", "", ""));
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Polling Loop.", ex.Message);
+			}
+		}
+
+		private void RequestStateRead()
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				// The same guard applies to mode 4, so a pending state read is not restarted.
+				if (pendingMode != 4)
+				{
+					pendingMode = 4;
+					deviceIndex = 0;
+					commandId = 51;
+					SendCommand(MessageCatalog.FormatMessage(51, deviceIndex.ToString(), "", "", "", ""));
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "State Read.", ex.Message);
+			}
+		}
+
+		private void RequestGateRead()
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				// Unlike the name and state reads, this always sends, even if a gate read is
+				// already pending.
+				pendingMode = 3;
+				commandId = 42;
+				SendCommand(MessageCatalog.FormatMessage(42, "?gate.", "", "", "", ""));
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Gate Read.", ex.Message);
+			}
+		}
+
+		public void startChartLoop(int device = 0)
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			chartDevice = device;
+			try
+			{
+				pendingMode = 5;
+				commandId = 48;
+				SendCommand(MessageCatalog.FormatMessage(48, chartDevice.ToString(), "", "", "", ""));
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Chart Loop.", ex.Message);
+			}
+		}
+
+		private void AppendRecord(string ipClientDescription)
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			// Text is collected into lastInput only while a serial read (command 13) is current.
+			if (commandId == 13)
+			{
+				lastInput += ipClientDescription;
+			}
+		}
+
+		private void AddSlaveDevice(string ipClientChecksum)
+		{
+			// Only lines starting with "#41.1" reach the teach-in form; all others are dropped.
+			if (ipClientChecksum.StartsWith("#41.1"))
+			{
+				teachinForm.AddSlave(ipClientChecksum);
+			}
+		}
+
+		private void HandleNetworkData(int ipFirmware, int ipDevice, string ipHex)
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			// A firmware reply is stored on the current device. Anything else goes to the online
+			// control with commandId and deviceIndex.
+			if (commandId == 40)
+			{
+				this.xConnected.LiveDevices[deviceIndex].Firmware = MessageCatalog.TrimSeparators(ipHex);
+			}
+			else
+			{
+				onlineControl.handleComPortDataNetwork(commandId, deviceIndex, ipHex);
+			}
+		}
+
+		public void nextNetworkAction(int inAction)
+		{
+			if (isClosing2)
+			{
+				return;
+			}
+
+			// The per-device chain is 51, 23, 37, 40. Each reply moves to the next command for the
+			// same deviceIndex.
+			switch (commandId)
+			{
+				case 51:
+					this.commandId = 23;
+					this.SendCommand(MessageCatalog.FormatMessage(23, this.deviceIndex.ToString(), "", "", "", ""));
+					break;
+				case 23:
+					this.commandId = 37;
+					this.SendCommand(MessageCatalog.FormatMessage(37, this.deviceIndex.ToString(), "", "", "", ""));
+					break;
+				case 37:
+					this.commandId = 40;
+					this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+					break;
+				case 40:
+					this.pendingMode = 0;
+					break;
+			}
+
+			// While mode 4 is pending, nothing below runs; case 40 clears it. After that, for a
+			// master, the walk moves to the next device not in completedDevices and restarts the
+			// chain at command 51.
+			if (xConnected.Type == WELRIZO_TYPE.MASTER && pendingMode != 4)
+			{
+				if (deviceIndex < xConnected.LiveDevices.Count - 1)
+				{
+					// At most one completed device is skipped per step. If the device after it is
+					// also completed, or the list ends, the walk stops and RefreshOnlineState
+					// decides the next poll.
+					if (completedDevices.Contains(deviceIndex + 1))
+					{
+						deviceIndex++;
+					}
+
+					if (deviceIndex + 1 < xConnected.LiveDevices.Count && !completedDevices.Contains(deviceIndex + 1))
+					{
+						deviceIndex++;
+
+						this.pendingMode = 4;
+						this.commandId = 51;
+						this.SendCommand(MessageCatalog.FormatMessage(51, this.deviceIndex.ToString(), "", "", "", ""));
+					}
+					else
+					{
+						RefreshOnlineState();
+					}
+				}
+				else
+				{
+					RefreshOnlineState();
+				}
+			}
+		}
+
+
+		#endregion
+
+		#region lCommand 17
+		private void HandleNetworkResponse(string ipScanData)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				if (this.commandId == 17)
+				{
+					this.setConnection(ipScanData);
+					// The connection type fixes TechnologyId. Any type other than standalone or
+					// master ends the sequence, reinitialises the online control and disables the
+					// connection controls.
+					if (this.xConnected.Type == WELRIZO_TYPE.STANDALONE)
+					{
+						deviceState.TechnologyId = 1;
+					}
+					else if (this.xConnected.Type == WELRIZO_TYPE.MASTER)
+					{
+						deviceState.TechnologyId = 2;
+					}
+					else
+					{
+						this.pendingMode = 0;
+						this.onlineControl.Init(this, 14);
+						this.configButton.Enabled = false;
+						this.disconnectItem.Enabled = false;
+						this.scanItem.Enabled = false;
+						this.chartButton.Enabled = false;
+						XtraMessageBox.Show(Strings.main_welrizo_wrong_configuration, "welrizo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					}
+				}
+				else if (this.commandId == 74)
+				{
+					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(ipScanData);
+				}
+				else if (this.commandId == 76)
+				{
+					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(ipScanData);
+				}
+				else if (this.commandId == 78)
+				{
+					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(ipScanData);
+				}
+				else if (this.commandId == 80)
+				{
+					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(ipScanData);
+				}
+				else if (this.commandId == 61)
+				{
+					Session.ConnectedDevicePassword = MessageCatalog.GetTextAfterLastColon(ipScanData);
+				}
+				else if (this.commandId == 55)
+				{
+					this.completedDevices.Clear();
+					char[] separator = new char[] { ':' };
+
+					// The number of fields is the colon count plus one. A master adds one entry
+					// for itself unless the reply is empty. For "a:b", a master gets three devices
+					// numbered 0 to 2; a standalone gets two.
+					int num = ipScanData.Split(separator).Length - 1 + 1;
+					if (this.xConnected.Type == WELRIZO_TYPE.MASTER && !ipScanData.Equals(""))
+					{
+						num++;
+					}
+
+					for (int i = 0; i < num; i++)
+					{
+						LiveDevice liveDevice = new LiveDevice();
+						liveDevice.Number = i;
+						if (i > 0)
+						{
+							// Device 0 keeps the default name from LiveDevice; the rest are named
+							// gate1, gate2 and so on.
+							liveDevice.Name = "gate" + i.ToString();
+						}
+						// Devices are appended. Only completedDevices is cleared here, not
+						// LiveDevices.
+						this.xConnected.LiveDevices.Add(liveDevice);
+					}
+
+					this.deviceState.DeviceCount = num;
+				}
+				else if (this.commandId == 54)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = MessageCatalog.ParseIntStrippingMarker(ipScanData);
+					deviceState.DetentForceId = xConnected.LiveDevices[this.deviceIndex].DetentForceId;
+				}
+				else if (this.commandId == 33)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(ipScanData);
+					deviceState.TypeId = xConnected.LiveDevices[this.deviceIndex].TypeId;
+				}
+				else if (this.commandId == 70)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(ipScanData);
+				}
+				else if (this.commandId == 72)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(ipScanData);
+				}
+				else if (this.commandId == 90)
+				{
+					if (this.deviceIndex == 0)
+					{
+						// The runtime reset counter is taken only from device 0; replies for other
+						// devices are ignored.
+						this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(ipScanData);
+						this.deviceState.RuntimeReset = this.runtimeReset;
+					}
+				}
+				else if (this.commandId == 40)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Firmware = MessageCatalog.TrimSeparators(ipScanData);
+					this.deviceState.Firmware = xConnected.LiveDevices[this.deviceIndex].Firmware;
+				}
+				else if (this.commandId == 13)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Serial = MessageCatalog.TrimEndSeparators(ipScanData);
+					this.deviceState.Serial = xConnected.LiveDevices[this.deviceIndex].Serial;
+					if (this.deviceIndex == 0)
+					{
+						// Only device 0 takes the connected Bluetooth address as its MAC; other
+						// devices leave Mac untouched here.
+						this.xConnected.LiveDevices[this.deviceIndex].Mac = bluetoothClient.Address.ToString("X2");
+						this.deviceState.Mac = xConnected.LiveDevices[this.deviceIndex].Mac;
+						// isDisconnecting is a one-shot flag. It is cleared before the settings
+						// record is saved, so a later serial reply for device 0 does not save
+						// again.
+						if (this.isDisconnecting)
+						{
+							this.isDisconnecting = false;
+							database.SaveSettingsRecord(this.deviceState.Mac, "FF 00 00", this.deviceState.TypeId.ToString());
+						}
+					}
+				}
+				else if (this.commandId == 109)
+				{
+					string text = bluetoothClient.Address.ToString("X2").ToLower();
+					this.xConnected.LiveDevices[this.deviceIndex].Uid = MessageCatalog.TrimEndSeparatorsCopy(ipScanData);
+					string text2 = this.xConnected.LiveDevices[this.deviceIndex].Uid.ToLower();
+					// Ident is GetMd5Hash over the lowercase Bluetooth address in hex followed by
+					// the lowercase UID. Address "00A1" with UID "B2" hashes "00a1b2".
+					this.xConnected.LiveDevices[this.deviceIndex].Ident = Helper.GetMd5Hash(text + text2, false);
+					this.deviceState.Uid = this.xConnected.LiveDevices[this.deviceIndex].Uid;
+					this.deviceState.Ident = this.xConnected.LiveDevices[this.deviceIndex].Ident;
+				}
+				else if (this.commandId == 82)
+				{
+					// The first relay read creates five empty relays so that indices 0 to 4 exist;
+					// later reads overwrite them. Relays always go to device 0, whatever
+					// deviceIndex is.
+					if (this.xConnected.LiveDevices[0].RelayContent.Count == 0)
+					{
+						for (int j = 0; j < 5; j++)
+						{
+							this.xConnected.LiveDevices[0].RelayContent.Add(new Relay("", ""));
+						}
+					}
+
+					// SplitFiveFields must return at least five items. With fewer, the index below
+					// throws and the reply is only logged by the catch.
+					List<string> list = MessageCatalog.SplitFiveFields(ipScanData);
+					for (int k = 0; k < 5; k++)
+					{
+						this.xConnected.LiveDevices[0].RelayContent[k].Value = list[k];
+					}
+
+					if (this.deviceIndex == 0)
+					{
+						deviceState.HardwareVariant = ipScanData;
+					}
+				}
+				else if (this.commandId == 99)
+				{
+					this.SetRelayName(0, ipScanData);
+				}
+				else if (this.commandId == 101)
+				{
+					this.SetRelayName(1, ipScanData);
+				}
+				else if (this.commandId == 103)
+				{
+					this.SetRelayName(2, ipScanData);
+				}
+				else if (this.commandId == 105)
+				{
+					this.SetRelayName(3, ipScanData);
+				}
+				else if (this.commandId == 107)
+				{
+					this.SetRelayName(4, ipScanData);
+				}
+				else if (this.commandId == 51)
+				{
+					int stateId = MessageCatalog.ParseIntTrimEnd(ipScanData);
+					deviceState.StateId = stateId;
+				}
+				else if (this.commandId == 23)
+				{
+					int gateState = MessageCatalog.ParseIntTrimmed(ipScanData);
+					deviceState.GateState = gateState;
+				}
+				else if (this.commandId == 112)
+				{
+					int inputState = MessageCatalog.ParseIntColon(ipScanData);
+					deviceState.SecureInputs = inputState;
+				}
+				else if (this.commandId == 113)
+				{
+					int outputState = MessageCatalog.ParseIntSimple(ipScanData);
+					deviceState.SecureOutputs = outputState;
+				}
+				else if (this.commandId == 53)
+				{
+					int[] num2 = MessageCatalog.ParseSevenInts(ipScanData);
+					deviceState.GateOpened = num2[0];
+					deviceState.GateMagnetActivates = num2[1];
+					deviceState.GatePowerUndershot = num2[2];
+				}
+				else if (this.commandId == 34)
+				{
+					int[] num3 = MessageCatalog.ParseFiveCommaInts(ipScanData);
+					deviceState.GateSwitches = num3[0];
+				}
+				else if (this.commandId == 41)
+				{
+					int correctRFID = MessageCatalog.ParseIntSafe(ipScanData);
+					deviceState.CorrectRfid = correctRFID;
+				}
+				else if (this.commandId == 37)
+				{
+					string voltage = MessageCatalog.TrimSeparatorsAlt(ipScanData);
+					deviceState.Voltage = voltage;
+				}
+				else if (this.commandId == 111)
+				{
+					int magnetState = MessageCatalog.ParseIntPlain(ipScanData);
+					deviceState.MagnetState = magnetState;
+				}
+				else if (this.commandId == 69)
+				{
+					Session.BadLevel = MessageCatalog.ParseIntOrDefault200(ipScanData);
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Error on SetDeviceScanData.", ex.Message);
+			}
+		}
+
+		private void StartNetworkReadSequence()
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+
+				switch (this.commandId)
+				{
+					// Read order for a new connection: project texts, 69, password, device list,
+					// then per-device reads, relays, relay names and live state. Each case sends
+					// the request that follows the reply just handled, so reordering cases changes
+					// the sequence.
+					case 17:
+						this.commandId = 74;
+						this.SendCommand(MessageCatalog.FormatMessage(74, "?nm.", "", "", "", ""));
+						break;
+					case 74:
+						this.commandId = 76;
+						this.SendCommand(MessageCatalog.FormatMessage(76, "?rp.", "", "", "", ""));
+						break;
+					case 76:
+						this.commandId = 78;
+						this.SendCommand(MessageCatalog.FormatMessage(78, "?org.", "", "", "", ""));
+						break;
+					case 78:
+						this.commandId = 80;
+						this.SendCommand(MessageCatalog.FormatMessage(80, "?desc.", "", "", "", ""));
+						break;
+					case 80:
+						this.commandId = 69;
+						this.SendCommand(MessageCatalog.FormatMessage(69, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 69:
+						this.commandId = 61;
+						this.SendCommand(MessageCatalog.FormatMessage(61, "?pw.", "", "", "", ""));
+						break;
+					case 61:
+						this.commandId = 55;
+						this.SendCommand(MessageCatalog.FormatMessage(55, "", "", "", "", ""));
+						break;
+					case 55:
+						this.commandId = 54;
+						this.SendCommand(MessageCatalog.FormatMessage(54, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 54:
+						this.commandId = 33;
+						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 33:
+						this.commandId = 70;
+						this.SendCommand(MessageCatalog.FormatMessage(70, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 70:
+						this.commandId = 72;
+						this.SendCommand(MessageCatalog.FormatMessage(72, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 72:
+						this.commandId = 90;
+						this.SendCommand(MessageCatalog.FormatMessage(90, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 90:
+						this.commandId = 40;
+						this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 40:
+						this.commandId = 13;
+						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 13:
+						this.commandId = 109;
+						this.SendCommand(MessageCatalog.FormatMessage(109, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 109:
+						this.commandId = 82;
+						this.SendCommand(MessageCatalog.FormatMessage(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+						break;
+					case 82:
+						this.commandId = 99;
+						this.SendCommand(MessageCatalog.FormatMessage(99, "$gate01.", "", "", "", ""));
+						break;
+					case 99:
+						this.commandId = 101;
+						this.SendCommand(MessageCatalog.FormatMessage(101, "$gate02.", "", "", "", ""));
+						break;
+					case 101:
+						this.commandId = 103;
+						this.SendCommand(MessageCatalog.FormatMessage(103, "$gate03.", "", "", "", ""));
+						break;
+					case 103:
+						this.commandId = 105;
+						this.SendCommand(MessageCatalog.FormatMessage(105, "$gate04.", "", "", "", ""));
+						break;
+					case 105:
+						this.commandId = 107;
+						this.SendCommand(MessageCatalog.FormatMessage(107, "$gate05.", "", "", "", ""));
+						break;
+					case 107:
+						this.commandId = 51;
+						this.SendCommand(MessageCatalog.FormatMessage(51, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 51:
+						this.commandId = 23;
+						this.SendCommand(MessageCatalog.FormatMessage(23, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 23:
+						this.commandId = 112;
+						this.SendCommand(MessageCatalog.FormatMessage(112, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 112:
+						this.commandId = 113;
+						this.SendCommand(MessageCatalog.FormatMessage(113, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 113:
+						this.commandId = 53;
+						this.SendCommand(MessageCatalog.FormatMessage(53, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 53:
+						this.commandId = 34;
+						this.SendCommand(MessageCatalog.FormatMessage(34, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 34:
+						this.commandId = 41;
+						this.SendCommand(MessageCatalog.FormatMessage(41, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 41:
+						this.commandId = 37;
+						this.SendCommand(MessageCatalog.FormatMessage(37, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 37:
+						this.commandId = 111;
+						this.SendCommand(MessageCatalog.FormatMessage(111, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 111:
+						{
+							// On the last step, any type other than standalone starts a 250 ms
+							// polling timer and requests all ids in mode 12. Standalone reads the
+							// serial of device 0 in mode 10. System.Timers.Timer raises Elapsed on
+							// a thread-pool thread, not the UI thread.
+							this.pendingMode = 0;
+							if (this.xConnected.Type != WELRIZO_TYPE.STANDALONE)
+							{
+								this.chartTimer = new Timer(250.0);
+								this.chartTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.HandleScanLoopTimer);
+								this.chartTimer.Start();
+								this.pendingMode = 12;
+								this.commandId = 13;
+								this.SendCommand(MessageCatalog.FormatMessage(13, "!allid.", "", "", "", ""));
+							}
+							else
+							{
+								this.pendingMode = 10;
+								this.deviceIndex = 0;
+								this.commandId = 13;
+								this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+							}
+							break;
+						}
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "nextScanAction", ex.Message);
+			}
+		}
+		#endregion
+
+		#region lCommand 10
+		private void HandleSerialResponse(string ipSerial)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				if (this.commandId == 13)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Serial = ipSerial.Replace("#13.", string.Empty);
+					this.pendingMode = 0;
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Error on SetDeviceSerial.", ex.Message);
+			}
+		}
+
+		private void AdvanceDeviceIndex()
+		{
+			// While a serial read is still pending in mode 10, or for a non-master, the current
+			// state is only copied.
+			if (this.xConnected.Type == WELRIZO_TYPE.MASTER && this.pendingMode != 10)
+			{
+				// This is the serial walk over the master's devices in mode 10. A completed next
+				// device is skipped only if it is not the last one. Once the last index is
+				// reached, the walk restarts at device 0, reading types in mode 11.
+				if (this.deviceIndex < this.xConnected.LiveDevices.Count - 1)
+				{
+					if (this.completedDevices.Contains(this.deviceIndex + 1) && this.deviceIndex + 1 < this.xConnected.LiveDevices.Count - 1)
+					{
+						this.deviceIndex++;
+					}
+
+					if (this.deviceIndex + 1 < this.xConnected.LiveDevices.Count && !this.completedDevices.Contains(this.deviceIndex + 1))
+					{
+						this.deviceIndex++;
+						this.pendingMode = 10;
+						this.commandId = 13;
+						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+					}
+				}
+				else
+				{
+					this.deviceIndex = 0;
+					this.pendingMode = 11;
+					this.commandId = 33;
+					this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+				}
+			}
+			else
+			{
+				this.CopyDeviceState();
+			}
+		}
+		#endregion
+
+		#region lCommand 11
+		private void HandleTypeResponse(string ipType)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				if (this.commandId == 33)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(ipType);
+					this.pendingMode = 0;
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Error on SetDeviceType.", ex.Message);
+			}
+		}
+
+		private void AdvanceDeviceType()
+		{
+			if (this.xConnected.Type == WELRIZO_TYPE.MASTER && this.pendingMode != 11)
+			{
+				// The type walk in mode 11 follows the same skip rule as the serial walk. At the
+				// last device the state is copied instead of starting another pass.
+				if (this.deviceIndex < this.xConnected.LiveDevices.Count - 1)
+				{
+					if (this.completedDevices.Contains(this.deviceIndex + 1) && this.deviceIndex + 1 < this.xConnected.LiveDevices.Count - 1)
+					{
+						this.deviceIndex++;
+					}
+
+					if (this.deviceIndex + 1 < this.xConnected.LiveDevices.Count && !this.completedDevices.Contains(this.deviceIndex + 1))
+					{
+						this.deviceIndex++;
+						this.pendingMode = 11;
+						this.commandId = 33;
+						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+					}
+				}
+				else
+				{
+					this.CopyDeviceState();
+				}
+			}
+			else
+			{
+				this.CopyDeviceState();
+			}
+		}
+		#endregion
+
+		#region Scan Codes
+		public void handleScanAction(string inputData)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				if (this.commandId == 17)
+				{
+					this.setConnection(inputData);
+				}
+				else if (this.commandId == 74)
+				{
+					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 76)
+				{
+					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 78)
+				{
+					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 80)
+				{
+					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 61)
+				{
+					Session.ConnectedDevicePassword = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 55)
+				{
+					this.completedDevices.Clear();
+					char[] separator = new char[] { ':' };
+
+					int num = inputData.Split(separator).Length - 1 + 1;
+					// This is the same count as in HandleNetworkResponse, but here the master
+					// entry is left out only when the reply is exactly "#9.".
+					if (this.xConnected.Type == WELRIZO_TYPE.MASTER && !inputData.Equals("#9."))
+					{
+						num++;
+					}
+
+					for (int i = 0; i < num; i++)
+					{
+						LiveDevice liveDevice = new LiveDevice();
+						liveDevice.Number = i;
+						if (i > 0)
+						{
+							liveDevice.Name = "gate" + i.ToString();
+						}
+						this.xConnected.LiveDevices.Add(liveDevice);
+					}
+
+					this.deviceState.DeviceCount = num;
+				}
+				else if (this.commandId == 54)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = MessageCatalog.ParseIntStrippingMarker(inputData);
+				}
+				else if (this.commandId == 33)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(inputData);
+				}
+				else if (this.commandId == 70)
+				{
+					// During a scan, name and description are stored only for device 0.
+					if (this.deviceIndex == 0)
+					{
+						this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(inputData);
+					}
+				}
+				else if (this.commandId == 72)
+				{
+					if (this.deviceIndex == 0)
+					{
+						this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(inputData);
+					}
+				}
+				else if (this.commandId == 90)
+				{
+					if (this.deviceIndex == 0)
+					{
+						this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(inputData);
+					}
+				}
+				else if (this.commandId == 40)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Firmware = MessageCatalog.TrimSeparators(inputData);
+				}
+				else if (this.commandId == 13)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Serial = MessageCatalog.TrimEndSeparators(inputData);
+					if (this.deviceIndex == 0)
+					{
+						this.xConnected.LiveDevices[this.deviceIndex].Mac = bluetoothClient.Address.ToString("X2");
+					}
+				}
+				else if (this.commandId == 109)
+				{
+					string text = bluetoothClient.Address.ToString("X2").ToLower();
+					this.xConnected.LiveDevices[this.deviceIndex].Uid = MessageCatalog.TrimEndSeparatorsCopy(inputData);
+					string text2 = this.xConnected.LiveDevices[this.deviceIndex].Uid.ToLower();
+					this.xConnected.LiveDevices[this.deviceIndex].Ident = Helper.GetMd5Hash(text + text2, false);
+				}
+				else if (this.commandId == 82)
+				{
+					// This relies on device 0 already holding five relays. Otherwise the index
+					// throws and is logged by the catch below.
+					List<string> list = MessageCatalog.SplitFiveFields(inputData);
+					for (int j = 0; j < 5; j++)
+					{
+						this.xConnected.LiveDevices[0].RelayContent[j].Value = list[j];
+					}
+
+					if (this.deviceIndex == 0)
+					{
+						deviceState.HardwareVariant = inputData;
+					}
+				}
+				else if (this.commandId == 99)
+				{
+					this.SetRelayName(0, inputData);
+				}
+				else if (this.commandId == 101)
+				{
+					this.SetRelayName(1, inputData);
+				}
+				else if (this.commandId == 103)
+				{
+					this.SetRelayName(2, inputData);
+				}
+				else if (this.commandId == 105)
+				{
+					this.SetRelayName(3, inputData);
+				}
+				else if (this.commandId == 107)
+				{
+					this.SetRelayName(4, inputData);
+				}
+				else if (this.commandId == 69)
+				{
+					this.SetBadLevel(inputData);
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Error on handleScanAction.", ex.Message);
+			}
+		}
+
+		public void nextScanAction(int inAction)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				switch (this.commandId)
+				{
+					case 17:
+						this.commandId = 74;
+						this.SendCommand(MessageCatalog.FormatMessage(74, "?nm.", "", "", "", ""));
+						break;
+					case 74:
+						this.commandId = 76;
+						this.SendCommand(MessageCatalog.FormatMessage(76, "?rp.", "", "", "", ""));
+						break;
+					case 76:
+						this.commandId = 78;
+						this.SendCommand(MessageCatalog.FormatMessage(78, "?org.", "", "", "", ""));
+						break;
+					case 78:
+						this.commandId = 80;
+						this.SendCommand(MessageCatalog.FormatMessage(80, "?desc.", "", "", "", ""));
+						break;
+					// Unlike StartNetworkReadSequence, this sequence reads the password before
+					// command 69.
+					case 80:
+						this.commandId = 61;
+						this.SendCommand(MessageCatalog.FormatMessage(61, "?pw.", "", "", "", ""));
+						break;
+					case 61:
+						this.commandId = 69;
+						this.SendCommand(MessageCatalog.FormatMessage(69, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 69:
+						this.commandId = 55;
+						this.SendCommand(MessageCatalog.FormatMessage(55, "", "", "", "", ""));
+						break;
+					case 55:
+						this.commandId = 54;
+						this.SendCommand(MessageCatalog.FormatMessage(54, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 54:
+						this.commandId = 33;
+						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 33:
+						this.commandId = 70;
+						this.SendCommand(MessageCatalog.FormatMessage(70, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 70:
+						this.commandId = 72;
+						this.SendCommand(MessageCatalog.FormatMessage(72, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 72:
+						this.commandId = 90;
+						this.SendCommand(MessageCatalog.FormatMessage(90, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 90:
+						this.commandId = 40;
+						this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 40:
+						this.commandId = 13;
+						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 13:
+						this.commandId = 109;
+						this.SendCommand(MessageCatalog.FormatMessage(109, this.deviceIndex.ToString(), "", "", "", ""));
+						break;
+					case 109:
+						this.commandId = 82;
+						this.SendCommand(MessageCatalog.FormatMessage(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+						break;
+					case 82:
+						this.commandId = 99;
+						this.SendCommand(MessageCatalog.FormatMessage(99, "$gate01.", "", "", "", ""));
+						break;
+					case 99:
+						this.commandId = 101;
+						this.SendCommand(MessageCatalog.FormatMessage(101, "$gate02.", "", "", "", ""));
+						break;
+					case 101:
+						this.commandId = 103;
+						this.SendCommand(MessageCatalog.FormatMessage(103, "$gate03.", "", "", "", ""));
+						break;
+					case 103:
+						this.commandId = 105;
+						this.SendCommand(MessageCatalog.FormatMessage(105, "$gate04.", "", "", "", ""));
+						break;
+					case 105:
+						this.commandId = 107;
+						this.SendCommand(MessageCatalog.FormatMessage(107, "$gate05.", "", "", "", ""));
+						break;
+					case 107:
+						// Relay name 5 is the last scan read. The mode is cleared and no further
+						// request is sent.
+						this.pendingMode = 0;
+						break;
+					default:
+						break;
+				}
+				// The state is copied after every step, including the last and any unmatched
+				// commandId.
+				this.CopyDeviceState();
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "ResetDeviceProperties", ex.Message);
+			}
+		}
+		#endregion
+
+		#region Sync Operations
+		public void handleSyncAction(string inputData)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			try
+			{
+				if (this.commandId == 75)
+				{
+					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 77)
+				{
+					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 79)
+				{
+					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 81)
+				{
+					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(inputData);
+				}
+				else if (this.commandId == 47)
+				{
+					// int.Parse throws on a non-numeric value. The catch logs it, and the force id
+					// is left unchanged.
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = int.Parse(MessageCatalog.GetTextAfterLastSeparator(inputData));
+				}
+				else if (this.commandId == 71)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(inputData);
+				}
+				else if (this.commandId == 73)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(inputData);
+				}
+				else if (this.commandId == 83)
+				{
+					string value = MessageCatalog.ExtractSecondMatch(inputData);
+					// The relay number in the reply is 1-based, so "3" selects RelayContent[2]. A
+					// number outside the relay list throws and is logged.
+					int num = MessageCatalog.ExtractFirstNumberMinusOne(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[num].Value = value;
+				}
+				else if (this.commandId == 100)
+				{
+					// The raw reply becomes the relay name, with no separators stripped.
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[0].Name = inputData;
+				}
+				else if (this.commandId == 102)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[1].Name = inputData;
+				}
+				else if (this.commandId == 104)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[2].Name = inputData;
+				}
+				else if (this.commandId == 106)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[3].Name = inputData;
+				}
+				else if (this.commandId == 108)
+				{
+					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[4].Name = inputData;
+				}
+			}
+			catch (Exception ex)
+			{
+				Helper.Log(Session.DataPath, "Error on handleSyncAction.", ex.Message);
+			}
+		}
+
+		public async void nextSyncAction(int inAction)
+		{
+		}
+		#endregion
+
+		#region View Integration Functions
+		private void OnComPortData(int inCommand, string inData, ref DeviceState outDeviceState)
+		{
+			if (this.isClosing2)
+			{
+				return;
+			}
+
+			// addressUpdated is raised only when the gate address differs from the last one; it is
+			// not cleared here.
+			if (inCommand == 42)
+			{
+				if (!lastAddress.Equals(inData))
+				{
+					addressUpdated = true;
+					lastAddress = inData;
+				}
+			}
+			else if (inCommand == 82)
+			{
+				List<string> list = MessageCatalog.SplitFiveFields(inData);
+				for (int i = 0; i < 5; i++)
+				{
+					this.xConnected.LiveDevices[0].RelayContent[i].Value = list[i];
+				}
+			}
+			else if (inCommand == 90)
+			{
+				if (this.deviceIndex == 0)
+				{
+					this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(inData);
+				}
+			}
+			else if (inCommand == 51)
+			{
+				// The online control receives the field commandId, not inCommand.
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else if (inCommand == 99)
+			{
+				this.SetRelayName(0, inData);
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else if (inCommand == 101)
+			{
+				this.SetRelayName(1, inData);
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else if (inCommand == 103)
+			{
+				this.SetRelayName(2, inData);
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else if (inCommand == 105)
+			{
+				this.SetRelayName(3, inData);
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else if (inCommand == 107)
+			{
+				this.SetRelayName(4, inData);
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+			else
+			{
+				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+			}
+
+			// Every reply that gets past the closing check is echoed to the status memo.
+			onlineControl.statusMemo(inData);
+		}
+		#endregion
+	}
+}
