@@ -15,13 +15,13 @@ using welrizo.Properties;
 using wclCommunication;
 using wclBluetooth;
 using Newtonsoft.Json;
-using welrizo.Model.Business;
 using welrizo.Model.Object;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 
 namespace welrizo
 {
+    using Resources = welrizo.Properties.Resources;
     public partial class fMain : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
@@ -752,12 +752,12 @@ namespace welrizo
             // gives 11.
             ucSendMultipleCommands(new List<string>() { MessageCatalog.FormatMessage((int)sCommand.SET_DEVICE_SIZE, (commandId - 2).ToString(), "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SETPOINT_ENABLE, "1", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SETPOINT, "0", "0", "0", "0", ""), "C2", MessageCatalog.FormatMessage((int)sCommand.WRONG_THRESHOLD, "200", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.BATTERIE_TH, "300", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SAVE, "", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.PULSELENGHT, "2000", "", "", "", "") }, 10, Strings.main_send_module_changes);
             pendingMode = (int)uc.Teachin;
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Splash.sp02), false, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Form.fWait), false, true, false);
         }
 
         public async void ucTeachDevices()
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Splash.sp02), false, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Form.fWait), false, true, false);
             // Replaces entries 0 to 4 in place, so device 0 must already hold at least five relays
             // or the indexer throws.
             xConnected.LiveDevices[0].RelayContent[0] = new Relay(ResourceStrings.GetString(53373), ResourceStrings.GetString(53455));

@@ -112,6 +112,69 @@ namespace welrizo
 
     private void ResetState() => this.ShowHomePage();
 
+    private Task ga;
+
+    /// <summary>
+    /// Starters of the state machines below: iz checks for an update, StartUpdateCheck keeps that
+    /// task in ga, iy waits for ga and ja restarts after an installed update.
+    /// </summary>
+    private Task iz()
+    {
+      fMain.UpdateCheckState stateMachine = default(fMain.UpdateCheckState);
+      stateMachine.Builder = AsyncTaskMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+      return stateMachine.Builder.Task;
+    }
+
+    private Task StartUpdateCheck()
+    {
+      fMain.LoadDataState stateMachine = default(fMain.LoadDataState);
+      stateMachine.Builder = AsyncTaskMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+      return stateMachine.Builder.Task;
+    }
+
+    private Task iy()
+    {
+      fMain.WaitForTaskState stateMachine = default(fMain.WaitForTaskState);
+      stateMachine.Builder = AsyncTaskMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+      return stateMachine.Builder.Task;
+    }
+
+    private void ja()
+    {
+      fMain.RestartAfterUpdateState stateMachine = default(fMain.RestartAfterUpdateState);
+      stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+    }
+
+    private void onAsyncCommandClick(object sender, ItemClickEventArgs e)
+    {
+      fMain.ClickAsyncStateMachine stateMachine = default(fMain.ClickAsyncStateMachine);
+      stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+    }
+
+    private void StartNextSyncAction()
+    {
+      fMain.NextSyncActionState stateMachine = default(fMain.NextSyncActionState);
+      stateMachine.Builder = AsyncVoidMethodBuilder.Create();
+      stateMachine.Owner = this;
+      stateMachine.State = -1;
+      stateMachine.Builder.Start(ref stateMachine);
+    }
+
     /// <summary>
     /// A single shared instance and lazily cached delegates let repeated calls reuse the same
     /// delegate objects.
@@ -749,18 +812,6 @@ namespace welrizo
       {
         this.Builder.SetStateMachine(stateMachine);
       }
-    }
-
-    [StructLayout(LayoutKind.Auto)]
-    private partial struct IncomingDataProcessor : IAsyncStateMachine
-    {
-      public int State;
-      public AsyncVoidMethodBuilder Builder;
-      public fMain Owner;
-      public string Received;
-      public string ReceivedRaw;
-      public int Sequence;
-      private TaskAwaiter awaiter;
     }
   }
 }

@@ -18,7 +18,6 @@ using System.Threading;
 using System.Text;
 using System.Management;
 using System.ComponentModel;
-using MCRecording;
 using Microsoft.Win32;
 using Devart.Common;
 using System.Data;
@@ -1372,6 +1371,7 @@ namespace welrizo
 
 		public async void nextSyncAction(int inAction)
 		{
+			StartNextSyncAction();
 		}
 		#endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using welrizo.Model.Object;
-using welrizo.Services;
 
 namespace welrizo.Protocol
 {

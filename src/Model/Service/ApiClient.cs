@@ -4,7 +4,6 @@ using System.Management;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-using welrizo.DevicePlugin;
 using welrizo.Model.Object;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

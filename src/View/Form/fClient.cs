@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using welrizo.Model.IRepository;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using System;

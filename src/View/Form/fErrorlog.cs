@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraWaitForm;
-using welrizo.Model.IRepository;
 using welrizo.Properties;
 using System;
 using System.Collections.Generic;

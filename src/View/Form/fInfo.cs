@@ -5,6 +5,7 @@ using welrizo.Properties;
 
 namespace welrizo.View.Form
 {
+    using Resources = welrizo.Properties.Resources;
     /// <summary>
     /// About window with the program and database versions and the release notes.
     /// </summary>

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using welrizo.Controller;
-using welrizo.Model.Dao;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using System;

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace welrizo.View.Form
 {
+    using Resources = welrizo.Properties.Resources;
     public partial class fRegistration : XtraForm
     {
         #region Attributes

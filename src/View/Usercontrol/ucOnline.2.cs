@@ -12,6 +12,7 @@ using System;
 using System.Drawing;
 
 namespace welrizo.View.Usercontrol {
+    using Resources = welrizo.Properties.Resources;
 
     public partial class ucOnline : XtraUserControl {
 

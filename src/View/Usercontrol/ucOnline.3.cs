@@ -19,6 +19,7 @@ using Strings = welrizo.Properties.Strings;
 
 namespace welrizo.View.Usercontrol
 {
+    using Resources = welrizo.Properties.Resources;
     public partial class ucOnline : DevExpress.XtraEditors.XtraUserControl
     {
         #region Decls

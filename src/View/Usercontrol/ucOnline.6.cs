@@ -1,15 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
-using welrizo.Controller;
-using welrizo.Controller.BLL;
-using welrizo.Controller.DAL;
-using welrizo.Controller.HelpClass;
 using welrizo.Model;
-using welrizo.Model.Enum;
 using welrizo.Model.Object;
 using welrizo.Properties;
-using welrizo.View.Dialog;
 using welrizo.View.Form;
 using log4net;
 using System;
