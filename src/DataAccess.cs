@@ -593,7 +593,7 @@ internal class DataAccess
 	/// <summary>
 	/// Returns the new id read right after the insert on the same connection, or -1 on failure.
 	/// </summary>
-	public int InsertRecord(ProjectReference record)
+	public int InsertRecord(RecentProject record)
 	{
 		int result = -1;
 		UniCommand uniCommand = this.connection.CreateCommand();
@@ -625,9 +625,9 @@ internal class DataAccess
 	/// Id is -1 when no row exists. On an exception the object comes back as newly constructed,
 	/// without the -1 marker.
 	/// </summary>
-	public ProjectReference LoadRecord(int id)
+	public RecentProject LoadRecord(int id)
 	{
-		ProjectReference result = new ProjectReference();
+		RecentProject result = new RecentProject();
 		UniCommand uniCommand = this.connection.CreateCommand();
 		uniCommand.CommandText = ResourceStrings.GetString(54024);
 		uniCommand.Parameters.Add(ResourceStrings.GetString(54093), id);
@@ -661,7 +661,7 @@ internal class DataAccess
 	/// <summary>
 	/// True even when no row has this Id; false only when the statement throws.
 	/// </summary>
-	public bool UpdateRecord(ProjectReference record)
+	public bool UpdateRecord(RecentProject record)
 	{
 		bool result = true;
 		UniCommand uniCommand = this.connection.CreateCommand();

@@ -16,12 +16,12 @@ using wclCommunication;
 using wclBluetooth;
 using Newtonsoft.Json;
 using welrizo.Model.Object;
+using welrizo.Protocol;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 
 namespace welrizo
 {
-    using Resources = welrizo.Properties.Resources;
     public partial class fMain : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
@@ -45,23 +45,23 @@ namespace welrizo
                 {
                     case 51:
                         commandId = 23;
-                        this.sendCommand(MessageCatalog.FormatMessage(23, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(23, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 23:
                         commandId = 37;
-                        this.sendCommand(MessageCatalog.FormatMessage(37, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(37, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 37:
                         commandId = 42;
-                        this.sendCommand(MessageCatalog.FormatMessage(42, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(42, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 42:
                         commandId = 112;
-                        this.sendCommand(MessageCatalog.FormatMessage(112, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(112, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 112:
                         commandId = 113;
-                        this.sendCommand(MessageCatalog.FormatMessage(113, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(113, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     // Without addressUpdated the chain returns to 51 and repeats 23 to 113. It
                     // only continues past here once the flag is set, and clearing it makes the
@@ -71,69 +71,69 @@ namespace welrizo
                         {
                             addressUpdated = false;
                             commandId = 53;
-                            this.sendCommand(MessageCatalog.FormatMessage(53, deviceIndex.ToString(), "", "", "", ""));
+                            this.SendCommand(Command.Get(53, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else
                         {
                             commandId = 51;
-                            this.sendCommand(MessageCatalog.FormatMessage(51, deviceIndex.ToString(), "", "", "", ""));
+                            this.SendCommand(Command.Get(51, deviceIndex.ToString(), "", "", "", ""));
                         }
                         break;
                     case 53:
                         commandId = 34;
-                        this.sendCommand(MessageCatalog.FormatMessage(34, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(34, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 34:
                         commandId = 4;
-                        this.sendCommand(MessageCatalog.FormatMessage(4, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(4, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 4:
                         commandId = 29;
-                        this.sendCommand(MessageCatalog.FormatMessage(29, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(29, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 29:
                         commandId = 41;
-                        this.sendCommand(MessageCatalog.FormatMessage(41, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(41, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 41:
                         commandId = 90;
-                        this.sendCommand(MessageCatalog.FormatMessage(90, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(90, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 90:
                         commandId = 99;
-                        this.sendCommand(MessageCatalog.FormatMessage(99, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(99, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 99:
                         commandId = 101;
-                        this.sendCommand(MessageCatalog.FormatMessage(101, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(101, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 101:
                         commandId = 103;
-                        this.sendCommand(MessageCatalog.FormatMessage(103, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(103, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 103:
                         commandId = 105;
-                        this.sendCommand(MessageCatalog.FormatMessage(105, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(105, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 105:
                         commandId = 107;
-                        this.sendCommand(MessageCatalog.FormatMessage(107, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(107, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 107:
                         commandId = 54;
-                        this.sendCommand(MessageCatalog.FormatMessage(54, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(54, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 54:
                         commandId = 82;
-                        this.sendCommand(MessageCatalog.FormatMessage(82, ResourceStrings.GetString(53326), "", "", "", ""));
+                        this.SendCommand(Command.Get(82, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
                     case 82:
                         commandId = 69;
-                        this.sendCommand(MessageCatalog.FormatMessage(69, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(69, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 69:
                         commandId = 111;
-                        this.sendCommand(MessageCatalog.FormatMessage(111, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(111, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     // The two firmware thresholds are tested in this order. A device passing the
                     // first test gets 124 and then 115, and never reaches the second test.
@@ -144,12 +144,12 @@ namespace welrizo
                         if (Helper.checkCurrentVersionIsHigherOrEqual(xConnected.LiveDevices[deviceIndex].Firmware, ResourceStrings.GetString(53360)))
                         {
                             commandId = 124;
-                            this.sendCommand(MessageCatalog.FormatMessage(124, deviceIndex.ToString(), "", "", "", ""));
+                            this.SendCommand(Command.Get(124, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else if (Helper.checkCurrentVersionIsHigherOrEqual(xConnected.LiveDevices[deviceIndex].Firmware, ResourceStrings.GetString(53397)))
                         {
                             commandId = 115;
-                            this.sendCommand(MessageCatalog.FormatMessage(115, deviceIndex.ToString(), "", "", "", ""));
+                            this.SendCommand(Command.Get(115, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else
                         {
@@ -159,7 +159,7 @@ namespace welrizo
                         break;
                     case 124:
                         commandId = 115;
-                        this.sendCommand(MessageCatalog.FormatMessage(115, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(115, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     case 115:
                         pendingMode = 0;
@@ -190,7 +190,7 @@ namespace welrizo
                         deviceIndex++;
                         pendingMode = 9;
                         commandId = 13;
-                        this.sendCommand(MessageCatalog.FormatMessage(13, deviceIndex.ToString(), "", "", "", ""));
+                        this.SendCommand(Command.Get(13, deviceIndex.ToString(), "", "", "", ""));
                     }
                     else
                     {
@@ -361,7 +361,7 @@ namespace welrizo
                     deviceIndex++;
                     pendingMode = 1;
                     commandId = 54;
-                    this.sendCommand(MessageCatalog.FormatMessage(54, deviceIndex.ToString(), "", "", "", ""));
+                    this.SendCommand(Command.Get(54, deviceIndex.ToString(), "", "", "", ""));
                 }
             }
         }
@@ -483,7 +483,7 @@ namespace welrizo
         {
             try
             {
-                int[] counts = MessageCatalog.ParseIntPair(inData);
+                int[] counts = Command.GetCanGateway(inData);
                 // The pair from the device maps to the module type: (1,1) master, (0,0)
                 // standalone, (0,1) slave, anything else unknown. Slave and unknown leave
                 // ackPayload at its previous value.
@@ -523,7 +523,7 @@ namespace welrizo
                 ((DevExpress.XtraBars.BarItem)configButton).Enabled = true;
                 ((DevExpress.XtraBars.BarItem)disconnectItem).Enabled = true;
                 ((DevExpress.XtraBars.BarItem)scanItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Resources.bluetoothconnected;
+                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Properties.Resources.bluetoothconnected;
                 // Once connected, the radio instance, if there is one, is terminated.
                 wclBluetoothRadio radio = getBluetoothRadioInstance();
                 if (radio != null)
@@ -544,7 +544,7 @@ namespace welrizo
                 ((DevExpress.XtraBars.BarItem)configButton).Enabled = false;
                 ((DevExpress.XtraBars.BarItem)disconnectItem).Enabled = false;
                 ((DevExpress.XtraBars.BarItem)scanItem).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Resources.bluetooth;
+                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Properties.Resources.bluetooth;
                 ((DevExpress.XtraBars.BarItem)statusItem).Caption = "";
                 ((DevExpress.XtraBars.BarItem)chartButton).Enabled = false;
                 // From a non-UI thread it runs ResetState through Invoke, which blocks until the
@@ -685,7 +685,7 @@ namespace welrizo
                 deviceIndex = device;
                 pendingMode = 1;
                 commandId = 54;
-                this.sendCommand(MessageCatalog.FormatMessage((int)sCommand.GET_RELAY, deviceIndex.ToString(), "", "", "", ""));
+                this.SendCommand(Command.Get((int)sCommand.GET_RELAY, deviceIndex.ToString(), "", "", "", ""));
             }
         }
 
@@ -737,7 +737,7 @@ namespace welrizo
             foreach (var cmd in commands)
             {
                 setLabel(String.Format(Strings.label_status_defaultsender, txt, cmd));
-                this.sendCommand(cmd);
+                this.SendCommand(cmd);
                 await Task.Delay(ms);
             }
         }
@@ -745,12 +745,12 @@ namespace welrizo
         public async void ucDeleteDevices()
         {
             CloseSplashScreen("ucDeleteDevices");
-            this.sendCommand(MessageCatalog.FormatMessage((int)sCommand.RESET, xConnected.LiveDevices.Count.ToString(), "", "", "", ""));
+            this.SendCommand(Command.Get((int)sCommand.RESET, xConnected.LiveDevices.Count.ToString(), "", "", "", ""));
             await Task.Delay(50);
             // Not awaited, so pendingMode and the splash screen below are set before all of these
             // commands have gone out. The size argument is commandId minus 2; for example, 13
             // gives 11.
-            ucSendMultipleCommands(new List<string>() { MessageCatalog.FormatMessage((int)sCommand.SET_DEVICE_SIZE, (commandId - 2).ToString(), "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SETPOINT_ENABLE, "1", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SETPOINT, "0", "0", "0", "0", ""), "C2", MessageCatalog.FormatMessage((int)sCommand.WRONG_THRESHOLD, "200", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.BATTERIE_TH, "300", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SAVE, "", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.PULSELENGHT, "2000", "", "", "", "") }, 10, Strings.main_send_module_changes);
+            ucSendMultipleCommands(new List<string>() { Command.Get((int)sCommand.SET_DEVICE_SIZE, (commandId - 2).ToString(), "", "", "", ""), Command.Get((int)sCommand.SETPOINT_ENABLE, "1", "", "", "", ""), Command.Get((int)sCommand.SETPOINT, "0", "0", "0", "0", ""), "C2", Command.Get((int)sCommand.WRONG_THRESHOLD, "200", "", "", "", ""), Command.Get((int)sCommand.BATTERIE_TH, "300", "", "", "", ""), Command.Get((int)sCommand.SAVE, "", "", "", "", ""), Command.Get((int)sCommand.PULSELENGHT, "2000", "", "", "", "") }, 10, Strings.main_send_module_changes);
             pendingMode = (int)uc.Teachin;
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Form.fWait), false, true, false);
         }
@@ -767,7 +767,7 @@ namespace welrizo
             xConnected.LiveDevices[0].RelayContent[4] = new Relay(ResourceStrings.GetString(53528), ResourceStrings.GetString(53455));
             await Task.Delay(50);
             disableMasterFunction();
-            sendCommandWithDelay(new List<string>() { MessageCatalog.FormatMessage((int)sCommand.UPDATE_DEVICE, "1", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.UPDATE_DEVICE, "2", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.UPDATE_DEVICE, "3", "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.UPDATE_MASTER, centToHex(Session.BadLevel), "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.UPDATE_BATTERIE, "3", "16", "20", "", ""), MessageCatalog.FormatMessage((int)sCommand.UPDATE_IMPULS, Session.Pulslength.ToString(), "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.SAVE, "", "", "", "", "") }, 10, Strings.main_send_module_changes);
+            ucSendMultipleCommands(new List<string>() { Command.Get((int)sCommand.UPDATE_DEVICE, "1", "", "", "", ""), Command.Get((int)sCommand.UPDATE_DEVICE, "2", "", "", "", ""), Command.Get((int)sCommand.UPDATE_DEVICE, "3", "", "", "", ""), Command.Get((int)sCommand.UPDATE_MASTER, centToHex(Session.BadLevel), "", "", "", ""), Command.Get((int)sCommand.UPDATE_BATTERIE, "3", "16", "20", "", ""), Command.Get((int)sCommand.UPDATE_IMPULS, Session.Pulslength.ToString(), "", "", "", ""), Command.Get((int)sCommand.SAVE, "", "", "", "", "") }, 10, Strings.main_send_module_changes);
             // pendingMode switches to teach-in and the master function is re-enabled only after
             // this 450 ms wait.
             await Task.Delay(450);
@@ -788,11 +788,11 @@ namespace welrizo
             // the last field in place of the firmware.
             if (Session.ConnectedDevicePassword == inPassword)
             {
-                this.sendCommand(MessageCatalog.FormatMessage((int)sCommand.SET_PASSWORD, Session.ConnectedDevicePassword, Session.ConnectedDevicePassword, Session.ConnectedDeviceSerial, "48", ""));
+                this.SendCommand(Command.Get((int)sCommand.SET_PASSWORD, Session.ConnectedDevicePassword, Session.ConnectedDevicePassword, Session.ConnectedDeviceSerial, "48", ""));
             }
             else
             {
-                this.sendCommand(MessageCatalog.FormatMessage((int)sCommand.SET_PASSWORD, inPassword, Session.ConnectedDevicePassword, Session.ConnectedDeviceSerial, Session.ConnectedDeviceFirmware, ""));
+                this.SendCommand(Command.Get((int)sCommand.SET_PASSWORD, inPassword, Session.ConnectedDevicePassword, Session.ConnectedDeviceSerial, Session.ConnectedDeviceFirmware, ""));
             }
             await Task.Delay(10);
             pendingMode = 0;
@@ -802,7 +802,7 @@ namespace welrizo
 
         public void ucWriteComPort(string inString)
         {
-            this.sendCommand(inString);
+            this.SendCommand(inString);
         }
 
         public async void ucStartMagnetCalibration()
@@ -811,7 +811,7 @@ namespace welrizo
             disableMasterFunction();
             await Task.Delay(50);
             // The UPDATE_MASTER value is queued ahead of the calibration command.
-            sendCommandWithDelay(new List<string>() { MessageCatalog.FormatMessage((int)sCommand.UPDATE_MASTER, centToHex(5), "", "", "", ""), MessageCatalog.FormatMessage((int)sCommand.DO_MAGNET_CALIBRATION, "", "", "", "", "") });
+            ucSendMultipleCommands(new List<string>() { Command.Get((int)sCommand.UPDATE_MASTER, centToHex(5), "", "", "", ""), Command.Get((int)sCommand.DO_MAGNET_CALIBRATION, "", "", "", "", "") });
         }
 
         public void ucExportCurveData()
@@ -1104,12 +1104,12 @@ namespace welrizo
             {
                 if (!String.IsNullOrEmpty(projectPath))
                 {
-                    ProjectReference reference = new ProjectReference();
+                    RecentProject reference = new RecentProject();
                     reference.Standalone = xProject.Standalone;
                     // Falls back to the file name when the project has no name.
                     reference.Name = String.IsNullOrEmpty(xProject.Name) ? System.IO.Path.GetFileName(projectPath) : xProject.Name;
                     reference.Path = projectPath;
-                    database.InsertRecord(reference);
+                    database.CreateRecentProject(reference);
                 }
             }
             catch (System.Exception ex)

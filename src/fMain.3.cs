@@ -44,7 +44,7 @@ namespace welrizo
             try
             {
                 DataTable dt = null;
-                dt = database.GetAllRecords();
+                dt = database.ListRecentProjectsDataTable();
                 if (dt != null)
                 {
                     foreach (DataRow row in dt.Rows)

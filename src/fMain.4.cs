@@ -4,6 +4,7 @@ using DevExpress.XtraSplashScreen;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using welrizo.View.Form;
+using welrizo.Protocol;
 using Squirrel;
 using System;
 using System.Collections.Generic;
@@ -57,7 +58,7 @@ namespace welrizo
           ++this.deviceIndex;
           this.pendingMode = 1;
           this.commandId = 54;
-          this.jp(MessageCatalog.FormatMessage(54, this.deviceIndex.ToString(), "", "", "", ""));
+          this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
         }
         else
         {
@@ -86,7 +87,7 @@ namespace welrizo
             ++this.deviceIndex;
             this.pendingMode = 9;
             this.commandId = 13;
-            this.jp(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+            this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
             return;
           }
           this.BeginInvoke(new fMain.VoidHandler(this.CompleteSequence));
@@ -100,7 +101,7 @@ namespace welrizo
           ++this.deviceIndex;
           this.pendingMode = 10;
           this.commandId = 13;
-          this.jp(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+          this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
         }
         else
         {
@@ -624,36 +625,36 @@ namespace welrizo
                     List<string> stringList = new List<string>();
                     owner.pendingMode = 0;
                     for (int index = 0; index < owner.xConnected.LiveDevices.Count; ++index)
-                      stringList.Add(MessageCatalog.FormatMessage(47, index.ToString(), owner.xProject.Devices[index].DetentForceId.ToString(), "", "", ""));
+                      stringList.Add(Command.Get(47, index.ToString(), owner.xProject.Devices[index].DetentForceId.ToString(), "", "", ""));
                     this.deviceEnumerator = stringList.GetEnumerator();
                     sendDetents = true;
                     break;
                   case 75:
                     owner.commandId = 77;
-                    owner.jp(MessageCatalog.FormatMessage(77, ResourceStrings.GetString(20927), owner.xProject.ResponsiblePerson, "", "", ""));
+                    owner.SendCommand(Command.Get(77, ResourceStrings.GetString(20927), owner.xProject.ResponsiblePerson, "", "", ""));
                     break;
                   case 77:
                     owner.commandId = 79;
-                    owner.jp(MessageCatalog.FormatMessage(79, ResourceStrings.GetString(20927), owner.xProject.Organisation, "", "", ""));
+                    owner.SendCommand(Command.Get(79, ResourceStrings.GetString(20927), owner.xProject.Organisation, "", "", ""));
                     break;
                   case 79:
                     owner.commandId = 81;
-                    owner.jp(MessageCatalog.FormatMessage(81, ResourceStrings.GetString(20927), owner.xProject.Description, "", "", ""));
+                    owner.SendCommand(Command.Get(81, ResourceStrings.GetString(20927), owner.xProject.Description, "", "", ""));
                     break;
                   case 81:
                     if (owner.xProject.Standalone)
                     {
                       owner.commandId = 56;
-                      owner.jp(MessageCatalog.FormatMessage(56, ResourceStrings.GetString(20927), owner.xProject.Pulsdauer_info.ToString(), owner.xProject.Pausenzeit_info.ToString(), "", ""));
+                      owner.SendCommand(Command.Get(56, ResourceStrings.GetString(20927), owner.xProject.Pulsdauer_info.ToString(), owner.xProject.Pausenzeit_info.ToString(), "", ""));
                       break;
                     }
                     owner.commandId = 44;
-                    owner.jp(MessageCatalog.FormatMessage(44, owner.xProject.Bitdauer_serial.ToString(), owner.xProject.Pausenzeit_serial.ToString(), "", "", ""));
+                    owner.SendCommand(Command.Get(44, owner.xProject.Bitdauer_serial.ToString(), owner.xProject.Pausenzeit_serial.ToString(), "", "", ""));
                     break;
                   case 44:
                   case 56:
                     owner.commandId = 71;
-                    owner.jp(MessageCatalog.FormatMessage(71, ResourceStrings.GetString(20927), owner.xProject.Devices[owner.deviceIndex].Name, "", "", ""));
+                    owner.SendCommand(Command.Get(71, ResourceStrings.GetString(20927), owner.xProject.Devices[owner.deviceIndex].Name, "", "", ""));
                     break;
                   case 71:
                     owner.commandId = 83;
@@ -662,7 +663,7 @@ namespace welrizo
                     // delay, so eleven delays take at least 550 ms. Devices[0] and RelayContent[0]
                     // to [4] must exist; an index error is caught and logged below, after the
                     // earlier messages have already gone out.
-                    owner.jp(MessageCatalog.FormatMessage(83, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Value, "", "", ""));
+                    owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Value, "", "", ""));
                     awaiter = Task.Delay(50).GetAwaiter();
                     if (!awaiter.IsCompleted)
                     {
@@ -683,46 +684,46 @@ namespace welrizo
                   if (relayStep == 10)
                   {
                     owner.commandId = 73;
-                    owner.jp(MessageCatalog.FormatMessage(73, owner.xProject.Devices[0].Description, "", "", "", ""));
+                    owner.SendCommand(Command.Get(73, owner.xProject.Devices[0].Description, "", "", "", ""));
                     break;
                   }
                   switch (relayStep)
                   {
                     case 0:
-                      owner.jp(MessageCatalog.FormatMessage(83, ResourceStrings.GetString(20957), owner.xProject.Devices[0].RelayContent[1].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20957), owner.xProject.Devices[0].RelayContent[1].Value, "", "", ""));
                       break;
                     case 1:
-                      owner.jp(MessageCatalog.FormatMessage(83, ResourceStrings.GetString(20991), owner.xProject.Devices[0].RelayContent[2].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20991), owner.xProject.Devices[0].RelayContent[2].Value, "", "", ""));
                       break;
                     case 2:
-                      owner.jp(MessageCatalog.FormatMessage(83, ResourceStrings.GetString(20490), owner.xProject.Devices[0].RelayContent[3].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20490), owner.xProject.Devices[0].RelayContent[3].Value, "", "", ""));
                       break;
                     case 3:
-                      owner.jp(MessageCatalog.FormatMessage(83, ResourceStrings.GetString(20499), owner.xProject.Devices[0].RelayContent[4].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20499), owner.xProject.Devices[0].RelayContent[4].Value, "", "", ""));
                       break;
                     case 4:
                       owner.commandId = 100;
-                      owner.jp(MessageCatalog.FormatMessage(100, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Name, "", "", ""));
+                      owner.SendCommand(Command.Get(100, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Name, "", "", ""));
                       break;
                     case 5:
                       owner.commandId = 102;
-                      owner.jp(MessageCatalog.FormatMessage(102, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[1].Name, "", "", ""));
+                      owner.SendCommand(Command.Get(102, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[1].Name, "", "", ""));
                       break;
                     case 6:
                       owner.commandId = 104;
-                      owner.jp(MessageCatalog.FormatMessage(104, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[2].Name, "", "", ""));
+                      owner.SendCommand(Command.Get(104, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[2].Name, "", "", ""));
                       break;
                     case 7:
                       owner.commandId = 106;
-                      owner.jp(MessageCatalog.FormatMessage(106, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[3].Name, "", "", ""));
+                      owner.SendCommand(Command.Get(106, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[3].Name, "", "", ""));
                       break;
                     case 8:
                       owner.commandId = 108;
-                      owner.jp(MessageCatalog.FormatMessage(108, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[4].Name, "", "", ""));
+                      owner.SendCommand(Command.Get(108, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[4].Name, "", "", ""));
                       break;
                     case 9:
                       owner.commandId = 14;
-                      owner.jp(MessageCatalog.FormatMessage(14, ResourceStrings.GetString(20927), "", "", "", ""));
+                      owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20927), "", "", "", ""));
                       break;
                   }
                   ++relayStep;
@@ -749,7 +750,7 @@ namespace welrizo
                   }
                   while (this.deviceEnumerator.MoveNext())
                   {
-                    owner.jp(this.deviceEnumerator.Current);
+                    owner.SendCommand(this.deviceEnumerator.Current);
                     // Messages are spaced 50 ms apart; with 4 live devices this loop takes at
                     // least 200 ms.
                     awaiter = Task.Delay(50).GetAwaiter();
@@ -778,9 +779,9 @@ namespace welrizo
                 // MASTER connections get a different first argument for command 14 than other
                 // types.
                 if (owner.xConnected.Type == WELRIZO_TYPE.MASTER)
-                  owner.jp(MessageCatalog.FormatMessage(14, ResourceStrings.GetString(20497), "", "", "", ""));
+                  owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20497), "", "", "", ""));
                 else
-                  owner.jp(MessageCatalog.FormatMessage(14, ResourceStrings.GetString(20927), "", "", "", ""));
+                  owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20927), "", "", "", ""));
               }
               if (owner.pendingMode != 2)
               {

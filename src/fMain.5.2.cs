@@ -1,4 +1,20 @@
 using DevExpress.XtraEditors;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using wclBluetooth;
+using welrizo.Model.Object;
+using welrizo.Properties;
+using welrizo.Protocol;
+using welrizo.Model.Service;
+using welrizo.View.Form;
+using Timer = System.Timers.Timer;
 
 namespace welrizo
 {
@@ -7,6 +23,357 @@ namespace welrizo
         public fMain()
         {
             InitializeComponent();
+            responseTimer.Elapsed += OnResponseTimeout;
+            flashWorker.DoWork += runFirmwareTransfer;
+            flashWorker.RunWorkerCompleted += onFirmwareInstallCompleted;
+            adornerManager.QueryGuideFlyoutControl += provideGuideControl;
+        }
+
+        // Command chains: the command awaited, the device it is for and the mode that routes replies.
+        private int commandId;
+        private int deviceIndex;
+        private int pendingMode;
+        private int chartDevice;
+        private int runtimeReset;
+        private int lastReportedStateId;
+        private bool isClosing2;
+        private bool isConnected;
+        private bool isDisconnecting;
+        private bool addressUpdated;
+        public bool allowTextboxLogging;
+        public bool xProjectSave;
+        private string pendingCommand = "";
+        private string lastAddress = "";
+        private string lastInput = "";
+        private string projectPath = "";
+        public Project xProject = new Project();
+        public LiveProject xConnected = new LiveProject();
+        private DeviceState deviceState = new DeviceState();
+        private List<int> completedDevices = new List<int>();
+        private List<string> curveData = new List<string>();
+        private byte[] firmwareBytes = new byte[] { };
+
+        // Bluetooth LE: the GATT client and its characteristic are used by the static flash steps too.
+        private static wclGattClient bluetoothClient = new wclGattClient();
+        private static wclGattCharacteristic writeCharacteristic;
+        private wclBluetoothManager bluetoothManager = new wclBluetoothManager();
+        private wclGattService[] gattServices;
+        private wclGattCharacteristic[] gattCharacteristics;
+        private List<string> deviceAddresses = new List<string>();
+        private List<DeviceSummary> deviceItems = new List<DeviceSummary>();
+
+        private Timer responseTimer = new Timer(5000) { AutoReset = false };
+        private Timer chartTimer;
+        private System.Threading.Timer callbackTimer;
+        private BackgroundWorker flashWorker = new BackgroundWorker();
+        private ApiClient serviceClient = new ApiClient();
+        private fSync syncForm;
+        private fTeachin teachinForm;
+        private GuideControl guideControl = new GuideControl();
+        private int lessonCount = 5;
+
+        private void fMain_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                Directory.CreateDirectory(Session.DataPath);
+                Directory.CreateDirectory(Session.UserPath);
+                database.Init();
+                if (database.CompareDatabaseVersion())
+                {
+                    database.UpdateDatabase();
+                }
+
+                // Without a settings file the user registers first; the wizard writes it.
+                string settingsFile = Session.DataPath + Properties.Resources.settingFile;
+                if (!File.Exists(settingsFile))
+                {
+                    CloseSplashScreen("fMain_Load");
+                    new fRegistration().ShowDialog(this);
+                }
+                if (File.Exists(settingsFile))
+                {
+                    welrizo.Model.Object.Settings settings = JsonConvert.DeserializeObject<welrizo.Model.Object.Settings>(File.ReadAllText(settingsFile));
+                    Session.UserName = settings.name;
+                    Session.UserEmail = settings.email;
+                    Session.UserOrganisation = settings.organisation;
+                    if (settings.tutorial)
+                    {
+                        AdornerStartTutorial();
+                    }
+                }
+
+                loadRecentProjects();
+                DisableConnectedItems();
+                CloseSplashScreen("fMain_Load");
+                startDeviceScan();
+                StartUpdateCheck();
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "fMain_Load", ex.Message);
+            }
+        }
+
+        private void fMain_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                responseTimer.Stop();
+                if (chartTimer != null)
+                {
+                    chartTimer.Stop();
+                }
+                StopTimeoutTimer();
+                if (isConnected)
+                {
+                    disconnectAndClear();
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "fMain_FormClosing", ex.Message);
+            }
+        }
+
+        private void fMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            bluetoothManager.Close();
+        }
+
+        #region Bluetooth LE
+        private wclBluetoothRadio findAdapter()
+        {
+            for (int i = 0; i < bluetoothManager.Count; i++)
+            {
+                if (!bluetoothManager[i].Available) continue;
+                return bluetoothManager[i];
+            }
+            Helper.Log(Session.DataPath, "findAdapter", "No Radio");
+            return null;
+        }
+
+        // The radio, while the manager is open.
+        private wclBluetoothRadio getBluetoothRadioInstance()
+        {
+            return bluetoothManager.Active ? findAdapter() : null;
+        }
+
+        // Lists the devices in range: every device found is added once, and discovery starts again
+        // when it completes while no device is connected.
+        private void startDeviceScan()
+        {
+            try
+            {
+                if (!bluetoothManager.Active)
+                {
+                    bluetoothManager.OnDeviceFound += OnDeviceFound;
+                    bluetoothManager.OnDiscoveringCompleted += OnDiscoveringCompleted;
+                    bluetoothClient.OnConnect += OnGattConnect;
+                    bluetoothClient.OnCharacteristicChanged += OnDataReceived;
+                    bluetoothManager.Open();
+                }
+                wclBluetoothRadio radio = findAdapter();
+                if (radio != null)
+                {
+                    radio.Discover(10, wclBluetoothDiscoverKind.dkBle);
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "startDeviceScan", ex.Message);
+            }
+        }
+
+        private void OnDeviceFound(object sender, wclBluetoothRadio radio, long address)
+        {
+            string mac = address.ToString("X12");
+            if (deviceAddresses.Contains(mac)) return;
+            string name;
+            radio.GetRemoteName(address, out name);
+            DeviceSummary item = new DeviceSummary() { name = name, status = Helper.FormatMacAddress(mac) };
+            deviceAddresses.Add(mac);
+            deviceItems.Add(item);
+            deviceListBox.Items.Add(item);
+        }
+
+        private void OnDiscoveringCompleted(object sender, wclBluetoothRadio radio, int error)
+        {
+            if (!isConnected && !IsDisposed)
+            {
+                HandleScanLoop();
+            }
+        }
+
+        private async void HandleScanLoop()
+        {
+            await Task.Delay(1000);
+            if (!isConnected && !IsDisposed)
+            {
+                startDeviceScan();
+            }
+        }
+
+        private void OnGattConnect(object sender, int error)
+        {
+            try
+            {
+                if (error != 0)
+                {
+                    CloseSplashScreen("OnGattConnect");
+                    XtraMessageBox.Show("error code: " + error.ToString("X4"));
+                    return;
+                }
+                bluetoothClient.ReadServices(out gattServices);
+                bluetoothClient.ReadCharacteristics(gattServices[0], out gattCharacteristics);
+                foreach (wclGattCharacteristic characteristic in gattCharacteristics)
+                {
+                    if (characteristic.IsWritableWithoutResponse) writeCharacteristic = characteristic;
+                    if (characteristic.IsNotifiable) bluetoothClient.Subscribe(characteristic);
+                }
+                isConnected = true;
+                isClosing2 = false;
+                lastAddress = bluetoothClient.Address.ToString("X12");
+                BeginConnect();
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "OnGattConnect", ex.Message);
+            }
+        }
+
+        public void SendCommand(string s)
+        {
+            try
+            {
+                byte[] data = Encoding.ASCII.GetBytes(s + "\r\n");
+                if (isNewModule)
+                    data = new byte[] { 0x01 }.Concat(data).ToArray();
+                int result = bluetoothClient.WriteCharacteristicValue(writeCharacteristic, data, wclGattProtectionLevel.plNone, wclGattWriteKind.woWithoutResponse);
+                if (result != 0)
+                {
+                    onlineControl.statusMemo("write error: " + result.ToString("X4"));
+                }
+                else
+                {
+                    responseTimer.Start();
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "SendCommand", ex.Message);
+            }
+        }
+
+        private wclGattOperationStatus GattWriteCharacteristicValue(string inCommand, string inAddress, byte[] inData)
+        {
+            return new wclGattOperationStatus(bluetoothClient.WriteCharacteristicValue(writeCharacteristic, inData, wclGattProtectionLevel.plNone, wclGattWriteKind.woWithoutResponse));
+        }
+
+        private Task DisconnectGatt()
+        {
+            return Task.Run(() => bluetoothClient.Disconnect());
+        }
+
+        // Leaves the device list empty and stops the radio, so a new search starts from nothing.
+        private void closeDevice()
+        {
+            try
+            {
+                deviceItems.Clear();
+                deviceAddresses.Clear();
+                deviceListBox.Items.Clear();
+                wclBluetoothRadio radio = getBluetoothRadioInstance();
+                if (radio != null)
+                {
+                    radio.Terminate();
+                }
+                if (!isConnected)
+                {
+                    startDeviceScan();
+                }
+            }
+            catch (Exception ex)
+            {
+                Helper.Log(Session.DataPath, "closeDevice", ex.Message);
+            }
+        }
+
+        // A device that does not answer in time: the running sequence ends.
+        private void OnResponseTimeout(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            BeginInvoke(new VoidHandler(delegate
+            {
+                pendingMode = 0;
+                CloseSplashScreen("OnResponseTimeout");
+                onlineControl.statusMemo(Strings.main_welrizo_response_error);
+            }));
+        }
+
+        // Ticks while the ids of a network come in (mode 12); the first tick without new text ends
+        // the collection, and the serials are then read device by device (mode 10).
+        private int scanLoopLength = -1;
+        private void HandleScanLoopTimer(object sender, System.Timers.ElapsedEventArgs e)
+        {
+            if (pendingMode == 12 && lastInput.Length != scanLoopLength)
+            {
+                scanLoopLength = lastInput.Length;
+                return;
+            }
+            chartTimer.Stop();
+            scanLoopLength = -1;
+            if (pendingMode != 12) return;
+            BeginInvoke(new VoidHandler(delegate
+            {
+                pendingMode = 10;
+                deviceIndex = 0;
+                commandId = 13;
+                SendCommand(Command.Get(13, deviceIndex.ToString(), "", "", "", ""));
+            }));
+        }
+        #endregion
+
+        // Percent as the two hex digits the device takes.
+        private string centToHex(int inCent)
+        {
+            return inCent.ToString("X2");
+        }
+
+        // Master functions (teach-in, calibration) are not offered while their commands go out.
+        private void disableMasterFunction()
+        {
+            configButton.Enabled = false;
+            disconnectItem.Enabled = false;
+        }
+
+        private void enableMasterFunction()
+        {
+            configButton.Enabled = true;
+            disconnectItem.Enabled = true;
+        }
+
+        private void setLabel(string inText)
+        {
+            statusItem.Caption = inText;
+        }
+
+        private void activeStartValueAndColorTimer()
+        {
+            responseTimer.Start();
+        }
+
+        // One device found in range, as the device list shows it.
+        public class DeviceSummary
+        {
+            public string name { get; set; }
+            public string status { get; set; }
+            public string device_name { get { return name; } }
+        }
+
+        // Lesson text shown beside the tutorial's highlighted item.
+        private class GuideControl : LabelControl
+        {
+            public string LabelText { get { return Text; } set { Text = value; } }
         }
 
         public delegate void VoidHandler();
@@ -39,6 +406,8 @@ namespace welrizo
             UPDATE_BATTERIE,
             UPDATE_IMPULS
         }
+
+        private welrizo.Model.Database.Datamodul database = new welrizo.Model.Database.Datamodul();
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraBars.BarManager barManager;

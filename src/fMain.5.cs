@@ -26,6 +26,7 @@ using DevExpress.XtraTreeList.Columns;
 using wclCommunication;
 
 using welrizo.View.Form;
+using welrizo.Protocol;
 using Newtonsoft.Json;
 using log4net;
 using Squirrel;
@@ -118,7 +119,7 @@ namespace welrizo
                     {
                         onlineControl.HandleComPortData(commandId, received, ref deviceState);
                         commandId = 49;
-                        SendCommand(MessageCatalog.FormatMessage(49, chartDevice.ToString(), "", "", "", ""));
+                        SendCommand(Command.Get(49, chartDevice.ToString(), "", "", "", ""));
                     }
                     else if (commandId == 49)
                     {
@@ -218,7 +219,7 @@ namespace welrizo
 
         private async void SendUserDetailsAsync()
         {
-            await serviceClient.SendDiagnosticAsync(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
+            await serviceClient.SubmitDeviceState(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
         }
 
         private async void SendUserDetailsOnStateChangeAsync()
@@ -235,7 +236,7 @@ namespace welrizo
             // This is set before the await, so a call arriving while the send is pending already
             // sees the state as reported.
             lastReportedStateId = deviceState.StateId;
-            await serviceClient.SendDiagnosticAsync(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
+            await serviceClient.SubmitDeviceState(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
         }
 
         private async void RunDiagnosticSendAsync()
@@ -244,7 +245,7 @@ namespace welrizo
             await Task.Delay(200);
 
             isClosing2 = false;
-            bool result = await serviceClient.SendDiagnosticAsync(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
+            bool result = await serviceClient.SubmitDeviceState(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
 
             RefreshOnlineState();
             if (result)
@@ -264,7 +265,7 @@ namespace welrizo
 
             isClosing2 = false;
             pendingMode = 0;
-            SendCommand(MessageCatalog.FormatMessage(66, ResourceStrings.GetString(20843), "", "", "", ""));
+            SendCommand(Command.Get(66, ResourceStrings.GetString(20843), "", "", "", ""));
 
             // The pause leaves time for the delete command to go out before the link is dropped.
             await Task.Delay(200);
@@ -339,11 +340,11 @@ namespace welrizo
 
             isClosing2 = false;
             pendingMode = 0;
-            SendCommand(MessageCatalog.FormatMessage(62, ResourceStrings.GetString(20918), argument, "", "", ""));
+            SendCommand(Command.Get(62, ResourceStrings.GetString(20918), argument, "", "", ""));
 
             await Task.Delay(200);
 
-            SendCommand(MessageCatalog.FormatMessage(14, ResourceStrings.GetString(20918), "", "", "", ""));
+            SendCommand(Command.Get(14, ResourceStrings.GetString(20918), "", "", "", ""));
             await Task.Delay(200);
 
             // The confirmation follows the fixed pauses. No reply to either command is examined,

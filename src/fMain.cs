@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using welrizo.View.Form;
+using welrizo.Protocol;
 using welrizo.View.Usercontrol;
 using Newtonsoft.Json;
 using Squirrel;
@@ -165,7 +166,7 @@ namespace welrizo
 
 						// In mode 6 any line is processed, even an unknown or zero command number.
 						// Otherwise the number must be a key of MessageTable.
-						if ((num > 0 && MessageCatalog.MessageTable.ContainsKey(num)) || this.pendingMode == 6)
+						if ((num > 0 && Command.Map.ContainsKey(num)) || this.pendingMode == 6)
 						{
 							if (num == 83)
 							{
@@ -214,14 +215,14 @@ namespace welrizo
 		{
 			this.pendingMode = 8;
 			this.commandId = 17;
-			this.SendCommand(MessageCatalog.FormatMessage(17, "!timewin:22022017120000-02022018121000.", "", "", "", ""));
+			this.SendCommand(Command.Get(17, "!timewin:22022017120000-02022018121000.", "", "", "", ""));
 		}
 
 		private void BeginScan()
 		{
 			this.pendingMode = 1;
 			this.commandId = 17;
-			this.SendCommand(MessageCatalog.FormatMessage(17, "!todo:16.", "", "", "", ""));
+			this.SendCommand(Command.Get(17, "!todo:16.", "", "", "", ""));
 		}
 
 		private void RequestSerial()
@@ -231,7 +232,7 @@ namespace welrizo
 			this.deviceIndex = 0;
 			this.pendingMode = 9;
 			this.commandId = 13;
-			this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+			this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
 		}
 
 		private async void ProcessMessage(int inCommand, string inData, string inResponse)
@@ -242,10 +243,9 @@ namespace welrizo
 				string outData = inData;
 				string outResponse = inResponse;
 
-				WelrizoHandle hoh = new WelrizoHandle(ref this.xProject, ref this.xConnected, ref this.deviceState, this);
 				// Exceptions from the awaited handler are caught below. In an async void method
 				// they would otherwise be raised on the UI context.
-				APIResult result = await hoh.HandleAPIResponse(outCommand, outData, outResponse);
+				IncomingDataProcessor(outData, outResponse, outCommand);
 
 
 			}
@@ -300,7 +300,7 @@ namespace welrizo
 					pendingMode = 2;
 					deviceIndex = 0;
 					commandId = 75;
-					SendCommand(MessageCatalog.FormatMessage(75, "?name.", xProject.Name, "", "", ""));
+					SendCommand(Command.Get(75, "?name.", xProject.Name, "", "", ""));
 				}
 			}
 			catch (Exception ex)
@@ -324,7 +324,7 @@ namespace welrizo
 					pendingMode = 4;
 					deviceIndex = 0;
 					commandId = 51;
-					SendCommand(MessageCatalog.FormatMessage(51, deviceIndex.ToString(), "", "", "", ""));
+					SendCommand(Command.Get(51, deviceIndex.ToString(), "", "", "", ""));
 				}
 			}
 			catch (Exception ex)
@@ -346,7 +346,7 @@ namespace welrizo
 				// already pending.
 				pendingMode = 3;
 				commandId = 42;
-				SendCommand(MessageCatalog.FormatMessage(42, "?gate.", "", "", "", ""));
+				SendCommand(Command.Get(42, "?gate.", "", "", "", ""));
 			}
 			catch (Exception ex)
 			{
@@ -366,7 +366,7 @@ namespace welrizo
 			{
 				pendingMode = 5;
 				commandId = 48;
-				SendCommand(MessageCatalog.FormatMessage(48, chartDevice.ToString(), "", "", "", ""));
+				SendCommand(Command.Get(48, chartDevice.ToString(), "", "", "", ""));
 			}
 			catch (Exception ex)
 			{
@@ -408,7 +408,7 @@ namespace welrizo
 			// control with commandId and deviceIndex.
 			if (commandId == 40)
 			{
-				this.xConnected.LiveDevices[deviceIndex].Firmware = MessageCatalog.TrimSeparators(ipHex);
+				this.xConnected.LiveDevices[deviceIndex].Firmware = Command.ShowVersion(ipHex);
 			}
 			else
 			{
@@ -429,15 +429,15 @@ namespace welrizo
 			{
 				case 51:
 					this.commandId = 23;
-					this.SendCommand(MessageCatalog.FormatMessage(23, this.deviceIndex.ToString(), "", "", "", ""));
+					this.SendCommand(Command.Get(23, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
 				case 23:
 					this.commandId = 37;
-					this.SendCommand(MessageCatalog.FormatMessage(37, this.deviceIndex.ToString(), "", "", "", ""));
+					this.SendCommand(Command.Get(37, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
 				case 37:
 					this.commandId = 40;
-					this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+					this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
 				case 40:
 					this.pendingMode = 0;
@@ -465,7 +465,7 @@ namespace welrizo
 
 						this.pendingMode = 4;
 						this.commandId = 51;
-						this.SendCommand(MessageCatalog.FormatMessage(51, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(51, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 					else
 					{
@@ -519,23 +519,23 @@ namespace welrizo
 				}
 				else if (this.commandId == 74)
 				{
-					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(ipScanData);
+					this.xConnected.Name = Command.GetProjectSetting(ipScanData);
 				}
 				else if (this.commandId == 76)
 				{
-					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(ipScanData);
+					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(ipScanData);
 				}
 				else if (this.commandId == 78)
 				{
-					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(ipScanData);
+					this.xConnected.Organisation = Command.GetProjectSetting(ipScanData);
 				}
 				else if (this.commandId == 80)
 				{
-					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(ipScanData);
+					this.xConnected.Description = Command.GetProjectSetting(ipScanData);
 				}
 				else if (this.commandId == 61)
 				{
-					Session.ConnectedDevicePassword = MessageCatalog.GetTextAfterLastColon(ipScanData);
+					Session.ConnectedDevicePassword = Command.GetProjectSetting(ipScanData);
 				}
 				else if (this.commandId == 55)
 				{
@@ -570,21 +570,21 @@ namespace welrizo
 				}
 				else if (this.commandId == 54)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = MessageCatalog.ParseIntStrippingMarker(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = Command.GetDetentForce(ipScanData);
 					deviceState.DetentForceId = xConnected.LiveDevices[this.deviceIndex].DetentForceId;
 				}
 				else if (this.commandId == 33)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(ipScanData);
 					deviceState.TypeId = xConnected.LiveDevices[this.deviceIndex].TypeId;
 				}
 				else if (this.commandId == 70)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(ipScanData);
 				}
 				else if (this.commandId == 72)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(ipScanData);
 				}
 				else if (this.commandId == 90)
 				{
@@ -592,18 +592,18 @@ namespace welrizo
 					{
 						// The runtime reset counter is taken only from device 0; replies for other
 						// devices are ignored.
-						this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(ipScanData);
+						this.runtimeReset = Command.GetDeviceRuntime(ipScanData);
 						this.deviceState.RuntimeReset = this.runtimeReset;
 					}
 				}
 				else if (this.commandId == 40)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Firmware = MessageCatalog.TrimSeparators(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].Firmware = Command.ShowVersion(ipScanData);
 					this.deviceState.Firmware = xConnected.LiveDevices[this.deviceIndex].Firmware;
 				}
 				else if (this.commandId == 13)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Serial = MessageCatalog.TrimEndSeparators(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].Serial = Command.GetSerialNumber(ipScanData);
 					this.deviceState.Serial = xConnected.LiveDevices[this.deviceIndex].Serial;
 					if (this.deviceIndex == 0)
 					{
@@ -624,7 +624,7 @@ namespace welrizo
 				else if (this.commandId == 109)
 				{
 					string text = bluetoothClient.Address.ToString("X2").ToLower();
-					this.xConnected.LiveDevices[this.deviceIndex].Uid = MessageCatalog.TrimEndSeparatorsCopy(ipScanData);
+					this.xConnected.LiveDevices[this.deviceIndex].Uid = Command.GetUid(ipScanData);
 					string text2 = this.xConnected.LiveDevices[this.deviceIndex].Uid.ToLower();
 					// Ident is GetMd5Hash over the lowercase Bluetooth address in hex followed by
 					// the lowercase UID. Address "00A1" with UID "B2" hashes "00a1b2".
@@ -680,49 +680,49 @@ namespace welrizo
 				}
 				else if (this.commandId == 51)
 				{
-					int stateId = MessageCatalog.ParseIntTrimEnd(ipScanData);
+					int stateId = Command.GetDeviceState(ipScanData);
 					deviceState.StateId = stateId;
 				}
 				else if (this.commandId == 23)
 				{
-					int gateState = MessageCatalog.ParseIntTrimmed(ipScanData);
+					int gateState = Command.GetGateState(ipScanData);
 					deviceState.GateState = gateState;
 				}
 				else if (this.commandId == 112)
 				{
-					int inputState = MessageCatalog.ParseIntColon(ipScanData);
+					int inputState = Command.GetSafetyInState(ipScanData);
 					deviceState.SecureInputs = inputState;
 				}
 				else if (this.commandId == 113)
 				{
-					int outputState = MessageCatalog.ParseIntSimple(ipScanData);
+					int outputState = Command.GetSafetyOutState(ipScanData);
 					deviceState.SecureOutputs = outputState;
 				}
 				else if (this.commandId == 53)
 				{
-					int[] num2 = MessageCatalog.ParseSevenInts(ipScanData);
+					int[] num2 = Command.GetGateMonitoring(ipScanData);
 					deviceState.GateOpened = num2[0];
 					deviceState.GateMagnetActivates = num2[1];
 					deviceState.GatePowerUndershot = num2[2];
 				}
 				else if (this.commandId == 34)
 				{
-					int[] num3 = MessageCatalog.ParseFiveCommaInts(ipScanData);
+					int[] num3 = Command.GetAmountGateSwitches(ipScanData);
 					deviceState.GateSwitches = num3[0];
 				}
 				else if (this.commandId == 41)
 				{
-					int correctRFID = MessageCatalog.ParseIntSafe(ipScanData);
+					int correctRFID = Command.CorrectRfidTag(ipScanData);
 					deviceState.CorrectRfid = correctRFID;
 				}
 				else if (this.commandId == 37)
 				{
-					string voltage = MessageCatalog.TrimSeparatorsAlt(ipScanData);
+					string voltage = Command.ShowVoltage(ipScanData);
 					deviceState.Voltage = voltage;
 				}
 				else if (this.commandId == 111)
 				{
-					int magnetState = MessageCatalog.ParseIntPlain(ipScanData);
+					int magnetState = Command.GetMagnetState(ipScanData);
 					deviceState.MagnetState = magnetState;
 				}
 				else if (this.commandId == 69)
@@ -754,123 +754,123 @@ namespace welrizo
 					// the sequence.
 					case 17:
 						this.commandId = 74;
-						this.SendCommand(MessageCatalog.FormatMessage(74, "?nm.", "", "", "", ""));
+						this.SendCommand(Command.Get(74, "?nm.", "", "", "", ""));
 						break;
 					case 74:
 						this.commandId = 76;
-						this.SendCommand(MessageCatalog.FormatMessage(76, "?rp.", "", "", "", ""));
+						this.SendCommand(Command.Get(76, "?rp.", "", "", "", ""));
 						break;
 					case 76:
 						this.commandId = 78;
-						this.SendCommand(MessageCatalog.FormatMessage(78, "?org.", "", "", "", ""));
+						this.SendCommand(Command.Get(78, "?org.", "", "", "", ""));
 						break;
 					case 78:
 						this.commandId = 80;
-						this.SendCommand(MessageCatalog.FormatMessage(80, "?desc.", "", "", "", ""));
+						this.SendCommand(Command.Get(80, "?desc.", "", "", "", ""));
 						break;
 					case 80:
 						this.commandId = 69;
-						this.SendCommand(MessageCatalog.FormatMessage(69, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(69, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 69:
 						this.commandId = 61;
-						this.SendCommand(MessageCatalog.FormatMessage(61, "?pw.", "", "", "", ""));
+						this.SendCommand(Command.Get(61, "?pw.", "", "", "", ""));
 						break;
 					case 61:
 						this.commandId = 55;
-						this.SendCommand(MessageCatalog.FormatMessage(55, "", "", "", "", ""));
+						this.SendCommand(Command.Get(55, "", "", "", "", ""));
 						break;
 					case 55:
 						this.commandId = 54;
-						this.SendCommand(MessageCatalog.FormatMessage(54, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 54:
 						this.commandId = 33;
-						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 33:
 						this.commandId = 70;
-						this.SendCommand(MessageCatalog.FormatMessage(70, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(70, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 70:
 						this.commandId = 72;
-						this.SendCommand(MessageCatalog.FormatMessage(72, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(72, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 72:
 						this.commandId = 90;
-						this.SendCommand(MessageCatalog.FormatMessage(90, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(90, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 90:
 						this.commandId = 40;
-						this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 40:
 						this.commandId = 13;
-						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 13:
 						this.commandId = 109;
-						this.SendCommand(MessageCatalog.FormatMessage(109, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(109, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 109:
 						this.commandId = 82;
-						this.SendCommand(MessageCatalog.FormatMessage(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+						this.SendCommand(Command.Get(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
 						break;
 					case 82:
 						this.commandId = 99;
-						this.SendCommand(MessageCatalog.FormatMessage(99, "$gate01.", "", "", "", ""));
+						this.SendCommand(Command.Get(99, "$gate01.", "", "", "", ""));
 						break;
 					case 99:
 						this.commandId = 101;
-						this.SendCommand(MessageCatalog.FormatMessage(101, "$gate02.", "", "", "", ""));
+						this.SendCommand(Command.Get(101, "$gate02.", "", "", "", ""));
 						break;
 					case 101:
 						this.commandId = 103;
-						this.SendCommand(MessageCatalog.FormatMessage(103, "$gate03.", "", "", "", ""));
+						this.SendCommand(Command.Get(103, "$gate03.", "", "", "", ""));
 						break;
 					case 103:
 						this.commandId = 105;
-						this.SendCommand(MessageCatalog.FormatMessage(105, "$gate04.", "", "", "", ""));
+						this.SendCommand(Command.Get(105, "$gate04.", "", "", "", ""));
 						break;
 					case 105:
 						this.commandId = 107;
-						this.SendCommand(MessageCatalog.FormatMessage(107, "$gate05.", "", "", "", ""));
+						this.SendCommand(Command.Get(107, "$gate05.", "", "", "", ""));
 						break;
 					case 107:
 						this.commandId = 51;
-						this.SendCommand(MessageCatalog.FormatMessage(51, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(51, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 51:
 						this.commandId = 23;
-						this.SendCommand(MessageCatalog.FormatMessage(23, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(23, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 23:
 						this.commandId = 112;
-						this.SendCommand(MessageCatalog.FormatMessage(112, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(112, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 112:
 						this.commandId = 113;
-						this.SendCommand(MessageCatalog.FormatMessage(113, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(113, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 113:
 						this.commandId = 53;
-						this.SendCommand(MessageCatalog.FormatMessage(53, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(53, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 53:
 						this.commandId = 34;
-						this.SendCommand(MessageCatalog.FormatMessage(34, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(34, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 34:
 						this.commandId = 41;
-						this.SendCommand(MessageCatalog.FormatMessage(41, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(41, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 41:
 						this.commandId = 37;
-						this.SendCommand(MessageCatalog.FormatMessage(37, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(37, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 37:
 						this.commandId = 111;
-						this.SendCommand(MessageCatalog.FormatMessage(111, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(111, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 111:
 						{
@@ -886,14 +886,14 @@ namespace welrizo
 								this.chartTimer.Start();
 								this.pendingMode = 12;
 								this.commandId = 13;
-								this.SendCommand(MessageCatalog.FormatMessage(13, "!allid.", "", "", "", ""));
+								this.SendCommand(Command.Get(13, "!allid.", "", "", "", ""));
 							}
 							else
 							{
 								this.pendingMode = 10;
 								this.deviceIndex = 0;
 								this.commandId = 13;
-								this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+								this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
 							}
 							break;
 						}
@@ -949,7 +949,7 @@ namespace welrizo
 						this.deviceIndex++;
 						this.pendingMode = 10;
 						this.commandId = 13;
-						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 				}
 				else
@@ -957,7 +957,7 @@ namespace welrizo
 					this.deviceIndex = 0;
 					this.pendingMode = 11;
 					this.commandId = 33;
-					this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+					this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
 				}
 			}
 			else
@@ -979,7 +979,7 @@ namespace welrizo
 			{
 				if (this.commandId == 33)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(ipType);
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(ipType);
 					this.pendingMode = 0;
 				}
 			}
@@ -1007,7 +1007,7 @@ namespace welrizo
 						this.deviceIndex++;
 						this.pendingMode = 11;
 						this.commandId = 33;
-						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 				}
 				else
@@ -1038,23 +1038,23 @@ namespace welrizo
 				}
 				else if (this.commandId == 74)
 				{
-					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Name = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 76)
 				{
-					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 78)
 				{
-					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Organisation = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 80)
 				{
-					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Description = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 61)
 				{
-					Session.ConnectedDevicePassword = MessageCatalog.GetTextAfterLastColon(inputData);
+					Session.ConnectedDevicePassword = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 55)
 				{
@@ -1084,41 +1084,41 @@ namespace welrizo
 				}
 				else if (this.commandId == 54)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = MessageCatalog.ParseIntStrippingMarker(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = Command.GetDetentForce(inputData);
 				}
 				else if (this.commandId == 33)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].TypeId = MessageCatalog.ParseIntAfterLastSeparatorTrimmed(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(inputData);
 				}
 				else if (this.commandId == 70)
 				{
 					// During a scan, name and description are stored only for device 0.
 					if (this.deviceIndex == 0)
 					{
-						this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(inputData);
+						this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(inputData);
 					}
 				}
 				else if (this.commandId == 72)
 				{
 					if (this.deviceIndex == 0)
 					{
-						this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(inputData);
+						this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(inputData);
 					}
 				}
 				else if (this.commandId == 90)
 				{
 					if (this.deviceIndex == 0)
 					{
-						this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(inputData);
+						this.runtimeReset = Command.GetDeviceRuntime(inputData);
 					}
 				}
 				else if (this.commandId == 40)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Firmware = MessageCatalog.TrimSeparators(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].Firmware = Command.ShowVersion(inputData);
 				}
 				else if (this.commandId == 13)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Serial = MessageCatalog.TrimEndSeparators(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].Serial = Command.GetSerialNumber(inputData);
 					if (this.deviceIndex == 0)
 					{
 						this.xConnected.LiveDevices[this.deviceIndex].Mac = bluetoothClient.Address.ToString("X2");
@@ -1127,7 +1127,7 @@ namespace welrizo
 				else if (this.commandId == 109)
 				{
 					string text = bluetoothClient.Address.ToString("X2").ToLower();
-					this.xConnected.LiveDevices[this.deviceIndex].Uid = MessageCatalog.TrimEndSeparatorsCopy(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].Uid = Command.GetUid(inputData);
 					string text2 = this.xConnected.LiveDevices[this.deviceIndex].Uid.ToLower();
 					this.xConnected.LiveDevices[this.deviceIndex].Ident = Helper.GetMd5Hash(text + text2, false);
 				}
@@ -1190,89 +1190,89 @@ namespace welrizo
 				{
 					case 17:
 						this.commandId = 74;
-						this.SendCommand(MessageCatalog.FormatMessage(74, "?nm.", "", "", "", ""));
+						this.SendCommand(Command.Get(74, "?nm.", "", "", "", ""));
 						break;
 					case 74:
 						this.commandId = 76;
-						this.SendCommand(MessageCatalog.FormatMessage(76, "?rp.", "", "", "", ""));
+						this.SendCommand(Command.Get(76, "?rp.", "", "", "", ""));
 						break;
 					case 76:
 						this.commandId = 78;
-						this.SendCommand(MessageCatalog.FormatMessage(78, "?org.", "", "", "", ""));
+						this.SendCommand(Command.Get(78, "?org.", "", "", "", ""));
 						break;
 					case 78:
 						this.commandId = 80;
-						this.SendCommand(MessageCatalog.FormatMessage(80, "?desc.", "", "", "", ""));
+						this.SendCommand(Command.Get(80, "?desc.", "", "", "", ""));
 						break;
 					// Unlike StartNetworkReadSequence, this sequence reads the password before
 					// command 69.
 					case 80:
 						this.commandId = 61;
-						this.SendCommand(MessageCatalog.FormatMessage(61, "?pw.", "", "", "", ""));
+						this.SendCommand(Command.Get(61, "?pw.", "", "", "", ""));
 						break;
 					case 61:
 						this.commandId = 69;
-						this.SendCommand(MessageCatalog.FormatMessage(69, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(69, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 69:
 						this.commandId = 55;
-						this.SendCommand(MessageCatalog.FormatMessage(55, "", "", "", "", ""));
+						this.SendCommand(Command.Get(55, "", "", "", "", ""));
 						break;
 					case 55:
 						this.commandId = 54;
-						this.SendCommand(MessageCatalog.FormatMessage(54, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 54:
 						this.commandId = 33;
-						this.SendCommand(MessageCatalog.FormatMessage(33, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 33:
 						this.commandId = 70;
-						this.SendCommand(MessageCatalog.FormatMessage(70, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(70, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 70:
 						this.commandId = 72;
-						this.SendCommand(MessageCatalog.FormatMessage(72, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(72, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 72:
 						this.commandId = 90;
-						this.SendCommand(MessageCatalog.FormatMessage(90, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(90, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 90:
 						this.commandId = 40;
-						this.SendCommand(MessageCatalog.FormatMessage(40, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 40:
 						this.commandId = 13;
-						this.SendCommand(MessageCatalog.FormatMessage(13, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 13:
 						this.commandId = 109;
-						this.SendCommand(MessageCatalog.FormatMessage(109, this.deviceIndex.ToString(), "", "", "", ""));
+						this.SendCommand(Command.Get(109, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
 					case 109:
 						this.commandId = 82;
-						this.SendCommand(MessageCatalog.FormatMessage(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+						this.SendCommand(Command.Get(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
 						break;
 					case 82:
 						this.commandId = 99;
-						this.SendCommand(MessageCatalog.FormatMessage(99, "$gate01.", "", "", "", ""));
+						this.SendCommand(Command.Get(99, "$gate01.", "", "", "", ""));
 						break;
 					case 99:
 						this.commandId = 101;
-						this.SendCommand(MessageCatalog.FormatMessage(101, "$gate02.", "", "", "", ""));
+						this.SendCommand(Command.Get(101, "$gate02.", "", "", "", ""));
 						break;
 					case 101:
 						this.commandId = 103;
-						this.SendCommand(MessageCatalog.FormatMessage(103, "$gate03.", "", "", "", ""));
+						this.SendCommand(Command.Get(103, "$gate03.", "", "", "", ""));
 						break;
 					case 103:
 						this.commandId = 105;
-						this.SendCommand(MessageCatalog.FormatMessage(105, "$gate04.", "", "", "", ""));
+						this.SendCommand(Command.Get(105, "$gate04.", "", "", "", ""));
 						break;
 					case 105:
 						this.commandId = 107;
-						this.SendCommand(MessageCatalog.FormatMessage(107, "$gate05.", "", "", "", ""));
+						this.SendCommand(Command.Get(107, "$gate05.", "", "", "", ""));
 						break;
 					case 107:
 						// Relay name 5 is the last scan read. The mode is cleared and no further
@@ -1305,33 +1305,33 @@ namespace welrizo
 			{
 				if (this.commandId == 75)
 				{
-					this.xConnected.Name = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Name = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 77)
 				{
-					this.xConnected.ResponsiblePerson = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 79)
 				{
-					this.xConnected.Organisation = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Organisation = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 81)
 				{
-					this.xConnected.Description = MessageCatalog.GetTextAfterLastColon(inputData);
+					this.xConnected.Description = Command.GetProjectSetting(inputData);
 				}
 				else if (this.commandId == 47)
 				{
 					// int.Parse throws on a non-numeric value. The catch logs it, and the force id
 					// is left unchanged.
-					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = int.Parse(MessageCatalog.GetTextAfterLastSeparator(inputData));
+					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = int.Parse(Command.GetDeviceSetting(inputData));
 				}
 				else if (this.commandId == 71)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Name = MessageCatalog.GetTextAfterLastSeparator(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(inputData);
 				}
 				else if (this.commandId == 73)
 				{
-					this.xConnected.LiveDevices[this.deviceIndex].Description = MessageCatalog.GetTextAfterLastSeparator(inputData);
+					this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(inputData);
 				}
 				else if (this.commandId == 83)
 				{
@@ -1405,7 +1405,7 @@ namespace welrizo
 			{
 				if (this.deviceIndex == 0)
 				{
-					this.runtimeReset = MessageCatalog.ParseIntAfterLastSeparator(inData);
+					this.runtimeReset = Command.GetDeviceRuntime(inData);
 				}
 			}
 			else if (inCommand == 51)

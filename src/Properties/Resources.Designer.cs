@@ -80,6 +80,16 @@ namespace welrizo.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap Bitmap078 {
+            get {
+                object obj = ResourceManager.GetObject("Bitmap078", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap blue_magnet_border {
             get {
                 object obj = ResourceManager.GetObject(ResourceStrings.GetString(31359), resourceCulture);
@@ -1544,6 +1554,15 @@ namespace welrizo.Properties {
             get {
                 object obj = ResourceManager.GetObject(ResourceStrings.GetString(57286), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to settings.json.
+        /// </summary>
+        internal static string settingFile {
+            get {
+                return ResourceManager.GetString("settingFile", resourceCulture);
             }
         }
         

@@ -20,5 +20,29 @@ namespace welrizo.Properties {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://h2.devicecloud.example/api/v1/")]
+        public string UrlServer {
+            get {
+                return ((string)(this["UrlServer"]));
+            }
+            set {
+                this["UrlServer"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://update.devicecloud.example/releases")]
+        public string UrlUpdate {
+            get {
+                return ((string)(this["UrlUpdate"]));
+            }
+            set {
+                this["UrlUpdate"] = value;
+            }
+        }
     }
 }

@@ -74,6 +74,18 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string collonName {
+            get {
+                return ResourceManager.GetString("collonName", resourceCulture);
+            }
+        }
+        
+        public static string defaultcommand {
+            get {
+                return ResourceManager.GetString("defaultcommand", resourceCulture);
+            }
+        }
+        
         public static string errorlog_diagnostics_send_error {
             get {
                 return ResourceManager.GetString("errorlog_diagnostics_send_error", resourceCulture);
@@ -89,6 +101,24 @@ namespace welrizo.Properties {
         public static string errorlog_last_connection {
             get {
                 return ResourceManager.GetString("errorlog_last_connection", resourceCulture);
+            }
+        }
+        
+        public static string firmwareFile {
+            get {
+                return ResourceManager.GetString("firmwareFile", resourceCulture);
+            }
+        }
+        
+        public static string frm_main {
+            get {
+                return ResourceManager.GetString("frm_main", resourceCulture);
+            }
+        }
+        
+        public static string label_status_defaultsender {
+            get {
+                return ResourceManager.GetString("label_status_defaultsender", resourceCulture);
             }
         }
         
@@ -155,6 +185,12 @@ namespace welrizo.Properties {
         public static string main_change_language_dialog_2 {
             get {
                 return ResourceManager.GetString("main_change_language_dialog_2", resourceCulture);
+            }
+        }
+        
+        public static string main_check_message_bluetooth {
+            get {
+                return ResourceManager.GetString("main_check_message_bluetooth", resourceCulture);
             }
         }
         
@@ -269,6 +305,18 @@ namespace welrizo.Properties {
         public static string main_first_steps_intro {
             get {
                 return ResourceManager.GetString("main_first_steps_intro", resourceCulture);
+            }
+        }
+        
+        public static string main_save_password_success {
+            get {
+                return ResourceManager.GetString("main_save_password_success", resourceCulture);
+            }
+        }
+        
+        public static string main_send_module_changes {
+            get {
+                return ResourceManager.GetString("main_send_module_changes", resourceCulture);
             }
         }
         
@@ -482,6 +530,42 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string min_rlc_version {
+            get {
+                return ResourceManager.GetString("min_rlc_version", resourceCulture);
+            }
+        }
+        
+        public static string min_rs_version {
+            get {
+                return ResourceManager.GetString("min_rs_version", resourceCulture);
+            }
+        }
+        
+        public static string MSG_SLAVE_FOUND {
+            get {
+                return ResourceManager.GetString("MSG_SLAVE_FOUND", resourceCulture);
+            }
+        }
+        
+        public static string offlineLibConstructor {
+            get {
+                return ResourceManager.GetString("offlineLibConstructor", resourceCulture);
+            }
+        }
+        
+        public static string offlineLibDLL {
+            get {
+                return ResourceManager.GetString("offlineLibDLL", resourceCulture);
+            }
+        }
+        
+        public static string onlinepage_name_lrc {
+            get {
+                return ResourceManager.GetString("onlinepage_name_lrc", resourceCulture);
+            }
+        }
+        
         public static string project_add_contact {
             get {
                 return ResourceManager.GetString("project_add_contact", resourceCulture);
@@ -509,6 +593,12 @@ namespace welrizo.Properties {
         public static string project_new {
             get {
                 return ResourceManager.GetString("project_new", resourceCulture);
+            }
+        }
+        
+        public static string registration_caption {
+            get {
+                return ResourceManager.GetString("registration_caption", resourceCulture);
             }
         }
         
@@ -620,6 +710,18 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string relayName {
+            get {
+                return ResourceManager.GetString("relayName", resourceCulture);
+            }
+        }
+        
+        public static string relayValue {
+            get {
+                return ResourceManager.GetString("relayValue", resourceCulture);
+            }
+        }
+        
         public static string reset_password_1 {
             get {
                 return ResourceManager.GetString("reset_password_1", resourceCulture);
@@ -653,6 +755,12 @@ namespace welrizo.Properties {
         public static string reset_password_error {
             get {
                 return ResourceManager.GetString("reset_password_error", resourceCulture);
+            }
+        }
+        
+        public static string slashName {
+            get {
+                return ResourceManager.GetString("slashName", resourceCulture);
             }
         }
         
@@ -758,6 +866,24 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string sync_equal {
+            get {
+                return ResourceManager.GetString("sync_equal", resourceCulture);
+            }
+        }
+        
+        public static string sync_not_set {
+            get {
+                return ResourceManager.GetString("sync_not_set", resourceCulture);
+            }
+        }
+        
+        public static string sync_overwritten {
+            get {
+                return ResourceManager.GetString("sync_overwritten", resourceCulture);
+            }
+        }
+        
         public static string sync_password {
             get {
                 return ResourceManager.GetString("sync_password", resourceCulture);
@@ -806,6 +932,18 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string sync_will_be {
+            get {
+                return ResourceManager.GetString("sync_will_be", resourceCulture);
+            }
+        }
+        
+        public static string textFileFilter {
+            get {
+                return ResourceManager.GetString("textFileFilter", resourceCulture);
+            }
+        }
+        
         public static string uc_online_active {
             get {
                 return ResourceManager.GetString("uc_online_active", resourceCulture);
@@ -815,6 +953,36 @@ namespace welrizo.Properties {
         public static string uc_online_available {
             get {
                 return ResourceManager.GetString("uc_online_available", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_btn_test {
+            get {
+                return ResourceManager.GetString("uc_online_btn_test", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_btn_test_running {
+            get {
+                return ResourceManager.GetString("uc_online_btn_test_running", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_button_high_value {
+            get {
+                return ResourceManager.GetString("uc_online_button_high_value", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_button_low_value {
+            get {
+                return ResourceManager.GetString("uc_online_button_low_value", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_button_medium_value {
+            get {
+                return ResourceManager.GetString("uc_online_button_medium_value", resourceCulture);
             }
         }
         
@@ -893,6 +1061,60 @@ namespace welrizo.Properties {
         public static string uc_online_integer {
             get {
                 return ResourceManager.GetString("uc_online_integer", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_analogic_input_level {
+            get {
+                return ResourceManager.GetString("uc_online_label_analogic_input_level", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_badLevel {
+            get {
+                return ResourceManager.GetString("uc_online_label_badLevel", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_badLevel_serviceAdress {
+            get {
+                return ResourceManager.GetString("uc_online_label_badLevel_serviceAdress", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_celsius {
+            get {
+                return ResourceManager.GetString("uc_online_label_celsius", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_check_manual {
+            get {
+                return ResourceManager.GetString("uc_online_label_check_manual", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_device_temperature {
+            get {
+                return ResourceManager.GetString("uc_online_label_device_temperature", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_slaves_access {
+            get {
+                return ResourceManager.GetString("uc_online_label_slaves_access", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_statistics_badLevel {
+            get {
+                return ResourceManager.GetString("uc_online_label_statistics_badLevel", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_label_statistics_badLevel_serviceAddress {
+            get {
+                return ResourceManager.GetString("uc_online_label_statistics_badLevel_serviceAddress", resourceCulture);
             }
         }
         
@@ -998,6 +1220,30 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string uc_online_process_badLevel_pollutionhigh {
+            get {
+                return ResourceManager.GetString("uc_online_process_badLevel_pollutionhigh", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_process_badLevel_tumblertoread {
+            get {
+                return ResourceManager.GetString("uc_online_process_badLevel_tumblertoread", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_process_badLevel_tumblerunderrun {
+            get {
+                return ResourceManager.GetString("uc_online_process_badLevel_tumblerunderrun", resourceCulture);
+            }
+        }
+        
+        public static string uc_online_process_resting_force {
+            get {
+                return ResourceManager.GetString("uc_online_process_resting_force", resourceCulture);
+            }
+        }
+        
         public static string uc_online_process_tumbler_underrun {
             get {
                 return ResourceManager.GetString("uc_online_process_tumbler_underrun", resourceCulture);
@@ -1064,6 +1310,12 @@ namespace welrizo.Properties {
             }
         }
         
+        public static string uc_online_test_as2500 {
+            get {
+                return ResourceManager.GetString("uc_online_test_as2500", resourceCulture);
+            }
+        }
+        
         public static string uc_online_underrun {
             get {
                 return ResourceManager.GetString("uc_online_underrun", resourceCulture);
@@ -1091,6 +1343,18 @@ namespace welrizo.Properties {
         public static string uc_project_add_slave {
             get {
                 return ResourceManager.GetString("uc_project_add_slave", resourceCulture);
+            }
+        }
+        
+        public static string uc_project_standalone_name {
+            get {
+                return ResourceManager.GetString("uc_project_standalone_name", resourceCulture);
+            }
+        }
+        
+        public static string unknow {
+            get {
+                return ResourceManager.GetString("unknow", resourceCulture);
             }
         }
     }

@@ -26,6 +26,9 @@ namespace welrizo.Model.Database
             // open if file exist
             connectionString += "FailIfMissing=False;";
 
+            // a missing database is made from the schema shipped with the program
+            bool createDatabase = !System.IO.File.Exists(Session.DataPath + "welrizo.db");
+
             try
             {
                 connection = new UniConnection(connectionString);
@@ -37,6 +40,27 @@ namespace welrizo.Model.Database
                 // Without a connection object no other method can work, so the process ends with
                 // exit code 1.
                 Environment.Exit(1);
+            }
+
+            if (createDatabase)
+            {
+                try
+                {
+                    UniCommand command = connection.CreateCommand();
+
+                    command.CommandText = System.IO.File.ReadAllText(Session.AppPath + "welrizo.sql");
+
+                    connection.Open();
+                    command.ExecuteNonQuery();
+                }
+                catch (Exception exception)
+                {
+                    Helper.Log(Session.DataPath, "Datamodul.Init", exception.Message);
+                }
+                finally
+                {
+                    connection.Close();
+                }
             }
         }
 
@@ -67,6 +91,39 @@ namespace welrizo.Model.Database
             {
                 result = false;
                 Helper.Log(Session.DataPath, "Datamodul.UpdateDatabase", exception.Message);
+            }
+            finally
+            {
+                connection.Close();
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Stores text and value under inName (a device's MAC), replacing the row already kept for it.
+        /// </summary>
+        public bool SaveSettingsRecord(string inName, string inText, string inValue)
+        {
+            bool result = true;
+
+            UniCommand command = connection.CreateCommand();
+
+            command.CommandText = "INSERT OR REPLACE INTO settings (name,text,value) VALUES (:name,:text,:value)";
+
+            command.Parameters.Add("name", inName);
+            command.Parameters.Add("text", inText);
+            command.Parameters.Add("value", inValue);
+
+            try
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+            catch (Exception exception)
+            {
+                result = false;
+                Helper.Log(Session.DataPath, "Datamodul.SaveSettingsRecord", exception.Message);
             }
             finally
             {

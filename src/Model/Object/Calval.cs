@@ -46,5 +46,10 @@ namespace welrizo.Model.Object
         /// 전압강하여부
         /// </summary>
         public bool Drop { get; set; }
+
+        /// <summary>
+        /// The device has additional power (the wire carries power and signal).
+        /// </summary>
+        public bool Power { get; set; }
     }
 }

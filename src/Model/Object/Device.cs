@@ -81,9 +81,15 @@ namespace welrizo.Model.Object
         /// </summary>
         public List<RelayValue> RelayValues { get; set; }
 
+        /// <summary>
+        /// Relay names and values (five for a master or standalone device); starts empty.
+        /// </summary>
+        public List<Relay> RelayContent { get; set; }
+
         public Device()
         {
             RelayValues = new List<RelayValue>();
+            RelayContent = new List<Relay>();
         }
     }
 }

@@ -87,6 +87,14 @@ namespace welrizo.Model.Object
             get { return hardwareVariant; }
             set { hardwareVariant = value; }
         }
+        /// <summary>
+        /// The hardware variant under the name the cloud reports use ("b10d").
+        /// </summary>
+        public string B10D
+        {
+            get { return hardwareVariant; }
+            set { hardwareVariant = value; }
+        }
 
         /// <summary>
         /// Status codes are plain ints. An unset code reads 0, which cannot be told apart from a

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using welrizo.Properties;
 using System;
 using System.Data;
@@ -21,7 +22,7 @@ namespace welrizo.View.Form
             set { _clientDevice = value; }
         }
 
-        private DataAccess _modelDevice { get; set; }
+        private Datamodul _modelDevice { get; set; }
         private string _previousDeviceName { get; set; }
 
         public string PreviousDeviceName
@@ -46,10 +47,10 @@ namespace welrizo.View.Form
             InitializeComponent();
 
             this._clientDevice = new Device();
-            this._modelDevice = new DataAccess();
+            this._modelDevice = new Datamodul();
             // The connection is opened here because init queries the database right after
             // construction.
-            this._modelDevice.InitConnection();
+            this._modelDevice.Init();
         }
         #endregion
 
@@ -64,7 +65,7 @@ namespace welrizo.View.Form
             this.isAdmin = _isAdmin;
             try
             {
-                DataTable dtDeviceType = this._modelDevice.LoadRows(3);
+                DataTable dtDeviceType = this._modelDevice.ListDeviceTypes(3);
                 this.cbType.Properties.Items.Add(new ImageComboBoxItem(Strings.client_please_choose, ResourceStrings.GetString(21524), -1));
                 if (dtDeviceType != null)
                 {
@@ -74,7 +75,7 @@ namespace welrizo.View.Form
                     }
                 }
 
-                DataTable dtDetentForce = this._modelDevice.QueryTable(ResourceStrings.GetString(22636), ResourceStrings.GetString(22639), ResourceStrings.GetString(22529), ResourceStrings.GetString(22639));
+                DataTable dtDetentForce = this._modelDevice.ReadDataTable(ResourceStrings.GetString(22636), ResourceStrings.GetString(22639), ResourceStrings.GetString(22529), ResourceStrings.GetString(22639));
 
                 this.cmbDetentForce.Properties.Items.Add(new ImageComboBoxItem(Strings.client_please_choose, ResourceStrings.GetString(21524), -1));
                 foreach (DataRow row in dtDetentForce.Rows)

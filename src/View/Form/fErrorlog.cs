@@ -1,6 +1,8 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraWaitForm;
 using welrizo.Properties;
+using welrizo.Model.Service;
+using welrizo.Model.Database;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,7 +19,7 @@ namespace welrizo.View.Form
     {
         #region Members
         private ApiClient _apiClient { get; set; }
-        private DataAccess _modelDevice { get; set; }
+        private Datamodul _modelDevice { get; set; }
 
         #endregion
 
@@ -27,7 +29,7 @@ namespace welrizo.View.Form
             InitializeComponent();
 
             _apiClient = new ApiClient();
-            _modelDevice = new DataAccess();
+            _modelDevice = new Datamodul();
 
             // The session list is read at construction, and a missing SessionLogPath makes
             // GetFiles throw.

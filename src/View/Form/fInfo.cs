@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using welrizo.Properties;
+using welrizo.Model.Database;
 
 namespace welrizo.View.Form
 {
@@ -11,7 +12,7 @@ namespace welrizo.View.Form
     /// </summary>
     public class fInfo : DevExpress.XtraEditors.XtraForm
     {
-        SessionDatabase _FirebirdController;
+        Datamodul _FirebirdController;
 
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl panelControl1;
@@ -27,12 +28,12 @@ namespace welrizo.View.Form
         public fInfo()
         {
             InitializeComponent();
-            _FirebirdController = new SessionDatabase();
+            _FirebirdController = new Datamodul();
             // The connection is opened before the schema version is read; GetSchemaVersion runs
             // against it.
-            _FirebirdController.InitializeConnection();
+            _FirebirdController.Init();
             string appVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            string DBVersion = _FirebirdController.GetSchemaVersion().ToString();
+            string DBVersion = _FirebirdController.ReadDatabaseVersion().ToString();
             labelControl3.Text = "Version: " + appVersion + " - Database " + DBVersion;
             informationSynch();
         }

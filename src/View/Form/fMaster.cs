@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using welrizo.Properties;
 using System;
 using System.Collections.Generic;
@@ -14,7 +15,7 @@ namespace welrizo.View.Form
     {
         private bool newDeviceState;
         private Device device;
-        private DataAccess c;
+        private Datamodul c;
 
         private int bitduration;
 
@@ -56,8 +57,8 @@ namespace welrizo.View.Form
             InitializeComponent();
             this.thisIsANewProject = thisIsANewProject;
             device = new Device();
-            c = new DataAccess();
-            c.InitConnection();
+            c = new Datamodul();
+            c.Init();
         }
 
         /// <summary>
@@ -68,7 +69,7 @@ namespace welrizo.View.Form
         {
             this.newDeviceState = newDevice;
 
-            DataTable dataSource = c.LoadRows(2);
+            DataTable dataSource = c.ListDeviceTypes(2);
 
             // The placeholder with value "0" goes first, so btnOk_Click parses 0 when nothing real
             // is chosen.
@@ -84,7 +85,7 @@ namespace welrizo.View.Form
                 }
             }
 
-            dataSource = c.QueryTable("WELRIZO_DetentForce", "idWELRIZO_DetentForce", "name", "idWELRIZO_DetentForce");
+            dataSource = c.ReadDataTable("WELRIZO_DetentForce", "idWELRIZO_DetentForce", "name", "idWELRIZO_DetentForce");
 
             this.cboRestingForce.Properties.Items.Add(new ImageComboBoxItem(Strings.master_please_choose, "0", -1));
 

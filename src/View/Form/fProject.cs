@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
@@ -19,7 +20,7 @@ namespace welrizo.View.Form
         public string ProjectDescription { get { return projectdescription; } set { projectdescription = value; } }
 
         private bool newproject;
-        private DataAccess dataaccess;
+        private Datamodul dataaccess;
         private Project project;
         private bool projectstandalone;
         private string projectname;
@@ -36,8 +37,8 @@ namespace welrizo.View.Form
             InitializeComponent();
 
             project = new Project();
-            dataaccess = new DataAccess();
-            dataaccess.InitConnection();
+            dataaccess = new Datamodul();
+            dataaccess.Init();
 
             if (!newProject)
                 tctSystemType.Enabled = false;

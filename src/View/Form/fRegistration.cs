@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using welrizo.Model.Object;
 using welrizo.Properties;
+using welrizo.Model.Service;
 using Newtonsoft.Json;
 using System;
 using System.IO;

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -15,7 +16,7 @@ namespace welrizo.View.Form
     {
         #region Attributes
         private Boolean newDevice;
-        private DataAccess controller; // controller class
+        private Datamodul controller; // controller class
 
         /// <summary>
         /// Edited in place by Save and set to null by btnCancel, so its contents depend on which
@@ -63,8 +64,8 @@ namespace welrizo.View.Form
         {
             InitializeComponent();
             standaloneDevice = new Device();
-            controller = new DataAccess();
-            controller.InitConnection();
+            controller = new Datamodul();
+            controller.Init();
         }
         #endregion Constructors
 
@@ -82,7 +83,7 @@ namespace welrizo.View.Form
             // up to that point.
             try
             {
-                DataTable deviceTypes = controller.LoadRows(1);
+                DataTable deviceTypes = controller.ListDeviceTypes(1);
                 // The placeholder carries value "-1" so a new device can start with nothing
                 // chosen. It is added before the loaded rows so it stays first.
                 comboBoxEdit_Zugkraftauswahl.Properties.Items.Add(
@@ -97,7 +98,7 @@ namespace welrizo.View.Form
                         new ImageComboBoxItem(row["Name"].ToString() + ", " + row["Description"].ToString(), row["Id"].ToString(), -1));
                     }
                 }
-                deviceTypes = controller.QueryTable(ResourceStrings.GetString(17058), "Id", "Name", "Id");
+                deviceTypes = controller.ReadDataTable(ResourceStrings.GetString(17058), "Id", "Name", "Id");
                 comboBoxEdit_Standalone.Properties.Items.Add(
                         new ImageComboBoxItem(welrizo.Properties.Strings.standalone_please_choose, "-1", -1));
                 foreach (DataRow row in deviceTypes.Rows)

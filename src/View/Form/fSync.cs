@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using welrizo.Properties;
 using DevExpress.XtraWaitForm;
 using welrizo.View.Form;
@@ -15,7 +16,7 @@ namespace welrizo.View.Form
     {
         fMain parent;
 
-        DataAccess blDevice;
+        Datamodul blDevice;
 
         int devRuntime;
         public int DeviceRuntime { set => devRuntime = value; }
@@ -26,8 +27,8 @@ namespace welrizo.View.Form
         public fSync()
         {
             InitializeComponent();         
-            blDevice = new DataAccess();
-            blDevice.InitConnection();
+            blDevice = new Datamodul();
+            blDevice.Init();
         }
 
         /// <summary>
@@ -58,8 +59,8 @@ namespace welrizo.View.Form
 
                 // Resting-force text for each device is looked up through blDevice from the
                 // DetentForceId of each side.
-                string syncDev0 = blDevice.GetStringColumn(Strings.offlineLibDLL, project.Devices[i].DetentForceId, Strings.offlineLibConstructor);
-                string connectedDev0 = blDevice.GetStringColumn(Strings.offlineLibDLL, connected.LiveDevices[i].DetentForceId, Strings.offlineLibConstructor);
+                string syncDev0 = blDevice.ReadString(Strings.offlineLibDLL, project.Devices[i].DetentForceId, Strings.offlineLibConstructor);
+                string connectedDev0 = blDevice.ReadString(Strings.offlineLibDLL, connected.LiveDevices[i].DetentForceId, Strings.offlineLibConstructor);
 
                 // Only the first device gets the project fields and the relay rows. Later devices
                 // show just their name and resting force.

@@ -44,7 +44,7 @@ namespace welrizo.View.Usercontrol {
                 TileItemElement elemImg = new TileItemElement();
                 // The image depends only on whether IsCodeMatch accepts the device's TypeId; every
                 // other type gets the second image.
-                elemImg.Image = deviceLogic.IsCodeMatch(tmpItem.TypeId) ? Resources.rl_network_closed160x120 : Resources.rs_network_close160x120;
+                elemImg.Image = deviceLogic.IsLargeDevice(tmpItem.TypeId) ? Resources.rl_network_closed160x120 : Resources.rs_network_close160x120;
                 elemImg.ImageAlignment = TileItemContentAlignment.TopRight;
                 // With TopRight alignment the location is an offset from that corner, so -20 moves
                 // the image 20 px left of the right edge.
@@ -119,7 +119,7 @@ namespace welrizo.View.Usercontrol {
                 DeviceTile10.SuperTip = null;
                 DeviceTile9.SuperTip = null;
 
-                var level = deviceLogic.FindIdFor(status);
+                var level = deviceLogic.ReadStateMessageTypeID(status);
                 Image tileBackgroundImage;
                 string levelMsg = "";
                 switch (level) {
@@ -149,7 +149,7 @@ namespace welrizo.View.Usercontrol {
                 DevExpress.Utils.SuperToolTipSetupArgs superToolTipSetupArgs1 = new DevExpress.Utils.SuperToolTipSetupArgs();
 
                 superToolTipSetupArgs1.Title.Text = "Status";
-                StateMessage stateMessage = deviceLogic.GetStateMessage(status, Session.AppLanguage);
+                StateMessage stateMessage = deviceLogic.ReadStateMessage(status, Session.AppLanguage);
                 superToolTipSetupArgs1.Contents.Text = stateMessage.Message;
                 superToolTip1.Setup(superToolTipSetupArgs1);
 
@@ -451,34 +451,34 @@ namespace welrizo.View.Usercontrol {
             string _outState9 = "";
 
             if (state[0] != 0) {
-                _outState0 = deviceLogic.GetStateMessage(state[0], Session.AppLanguage).Message;
+                _outState0 = deviceLogic.ReadStateMessage(state[0], Session.AppLanguage).Message;
             }
             if (state[1] != 0) {
-                _outState1 = deviceLogic.GetStateMessage(state[1], Session.AppLanguage).Message;
+                _outState1 = deviceLogic.ReadStateMessage(state[1], Session.AppLanguage).Message;
             }
             if (state[2] != 0) {
-                _outState2 = deviceLogic.GetStateMessage(state[2], Session.AppLanguage).Message;
+                _outState2 = deviceLogic.ReadStateMessage(state[2], Session.AppLanguage).Message;
             }
             if (state[3] != 0) {
-                _outState3 = deviceLogic.GetStateMessage(state[3], Session.AppLanguage).Message;
+                _outState3 = deviceLogic.ReadStateMessage(state[3], Session.AppLanguage).Message;
             }
             if (state[4] != 0) {
-                _outState4 = deviceLogic.GetStateMessage(state[4], Session.AppLanguage).Message;
+                _outState4 = deviceLogic.ReadStateMessage(state[4], Session.AppLanguage).Message;
             }
             if (state[5] != 0) {
-                _outState5 = deviceLogic.GetStateMessage(state[5], Session.AppLanguage).Message;
+                _outState5 = deviceLogic.ReadStateMessage(state[5], Session.AppLanguage).Message;
             }
             if (state[6] != 0) {
-                _outState6 = deviceLogic.GetStateMessage(state[6], Session.AppLanguage).Message;
+                _outState6 = deviceLogic.ReadStateMessage(state[6], Session.AppLanguage).Message;
             }
             if (state[7] != 0) {
-                _outState7 = deviceLogic.GetStateMessage(state[7], Session.AppLanguage).Message;
+                _outState7 = deviceLogic.ReadStateMessage(state[7], Session.AppLanguage).Message;
             }
             if (state[8] != 0) {
-                _outState8 = deviceLogic.GetStateMessage(state[8], Session.AppLanguage).Message;
+                _outState8 = deviceLogic.ReadStateMessage(state[8], Session.AppLanguage).Message;
             }
             if (state[9] != 0) {
-                _outState9 = deviceLogic.GetStateMessage(state[9], Session.AppLanguage).Message;
+                _outState9 = deviceLogic.ReadStateMessage(state[9], Session.AppLanguage).Message;
             }
 
             try {

@@ -3,6 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using welrizo.View.Form;
+using welrizo.Protocol;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -73,7 +74,7 @@ namespace welrizo.View.Usercontrol
         {
             try
             {
-                string restingForceLabel = deviceLogic.checkDigitalInputLevelValue("pt_sys", df, "badlevelvalue");
+                string restingForceLabel = deviceLogic.ReadString("pt_sys", df, "badlevelvalue");
 
                 // "undefined" comes back when the resting force has no matching entry, and it is
                 // shown as the localized unknown text instead.
@@ -291,7 +292,7 @@ namespace welrizo.View.Usercontrol
             imageModeCombo.Properties.Items.Clear();
 
             //fill recent commands
-            foreach (KeyValuePair<int, string> item in MessageCatalog.MessageTable.OrderBy(x => x.Value))
+            foreach (KeyValuePair<int, string> item in Command.Map.OrderBy(x => x.Value))
             {
                 // Catalog entries are listed alphabetically by text, each with its numeric key as
                 // the value.
@@ -299,7 +300,7 @@ namespace welrizo.View.Usercontrol
             }
 
             //find slaves commands and fill the list
-            List<string> slaveCommands = deviceLogic.findUserCommandsForActuales();
+            List<string> slaveCommands = deviceLogic.ListAdditionalCommands();
             if (slaveCommands.Count > 0)
             {
                 // The separator row goes in only when slave commands exist, so it never appears
@@ -330,7 +331,7 @@ namespace welrizo.View.Usercontrol
 
             // The list is rebuilt afterwards so the new command appears at once. Empty input is
             // ignored above.
-            deviceLogic.updateNewUserCommand(textSendInput.Text);
+            deviceLogic.CreateAdditionalCommand(textSendInput.Text);
             RefreshModeItems();
             textSendInput.Text = "";
         }
@@ -345,7 +346,7 @@ namespace welrizo.View.Usercontrol
                 return;
             }
 
-            if (!deviceLogic.deleteUserCommand(imageModeCombo.Text))
+            if (!deviceLogic.DeleteAdditionalCommand(imageModeCombo.Text))
             {
                 return;
             }
@@ -365,7 +366,7 @@ namespace welrizo.View.Usercontrol
                 string plainText = Helper.LDecrypt(File.ReadAllText(f.FileName));
                 fLog logVisualizer = new fLog();
                 logVisualizer.Text = Path.GetFileNameWithoutExtension(f.FileName); //put file name as form title
-                logVisualizer.init(plainText);
+                logVisualizer.SetText(plainText);
                 logVisualizer.ShowDialog();
             }
         }
@@ -600,7 +601,7 @@ namespace welrizo.View.Usercontrol
                 {
                     XtraInputBoxArgs args = new XtraInputBoxArgs();
                     ImageComboBoxEdit comboBox = new ImageComboBoxEdit();
-                    DataTable forceValues = deviceLogic.getDataTable(ResourceStrings.GetString(10044), ResourceStrings.GetString(10071), ResourceStrings.GetString(10068), ResourceStrings.GetString(10071));
+                    DataTable forceValues = deviceLogic.ReadDataTable(ResourceStrings.GetString(10044), ResourceStrings.GetString(10071), ResourceStrings.GetString(10068), ResourceStrings.GetString(10071));
                     foreach (DataRow row in forceValues.Rows)
                     {
                         comboBox.Properties.Items.Add(new ImageComboBoxItem(row[ResourceStrings.GetString(10068)].ToString(), row[ResourceStrings.GetString(10071)].ToString(), -1));
@@ -727,7 +728,7 @@ namespace welrizo.View.Usercontrol
 
                     // Message 14 is appended last, so it goes out after all relay value and name
                     // commands.
-                    relayCommands.Add(MessageCatalog.FormatMessage(14, ResourceStrings.GetString(10698), "", "", "", ""));
+                    relayCommands.Add(Command.Get(14, ResourceStrings.GetString(10698), "", "", "", ""));
                     mainForm.ucSendMultipleCommands(relayCommands, 50, ResourceStrings.GetString(10696));
                 }
             }
@@ -880,10 +881,10 @@ namespace welrizo.View.Usercontrol
         private void OnPollutionTextChanged(object sender, EventArgs e)
         {
             blankValue = textThirtyB.Text.Trim();
-            versionText = MessageCatalog.FormatMessage(16, blankValue, "\\", "", "", "");
+            versionText = Command.Get(16, blankValue, "\\", "", "", "");
             // The label and versionText are built from the same message 16. The label only adds
             // the " (Auth 1)" suffix.
-            labelVersion.Text = MessageCatalog.FormatMessage(16, blankValue, "\\", "", "", "") + " (Auth 1)";
+            labelVersion.Text = Command.Get(16, blankValue, "\\", "", "", "") + " (Auth 1)";
         }
 
         private void OpenConfigPageAltClick(object sender, EventArgs e)
@@ -926,7 +927,7 @@ namespace welrizo.View.Usercontrol
                             // multiple of 10 rounds up, so 5000 to 5005 still sends one step.
                             for (int level = currentBadLevel; level < newBadLevel; level += 10)
                             {
-                                teachMarksCodes.Add(MessageCatalog.FormatMessage(67, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
+                                teachMarksCodes.Add(Command.Get(67, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
                             }
 
                             //send commands
@@ -942,7 +943,7 @@ namespace welrizo.View.Usercontrol
                             // sent.
                             for (int level = currentBadLevel; level > newBadLevel; level -= 10)
                             {
-                                teachMarksCodes.Add(MessageCatalog.FormatMessage(68, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
+                                teachMarksCodes.Add(Command.Get(68, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
                             }
 
                             //send commands

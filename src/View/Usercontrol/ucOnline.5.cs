@@ -19,7 +19,6 @@ using System.IO.Ports;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Mask;
 using wclBluetooth;
-using Squirrel.Lib;
 using DevExpress.XtraEditors.Controls;
 using Microsoft.Win32;
 

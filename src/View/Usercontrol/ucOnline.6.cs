@@ -5,6 +5,7 @@ using welrizo.Model;
 using welrizo.Model.Object;
 using welrizo.Properties;
 using welrizo.View.Form;
+using welrizo.Protocol;
 using log4net;
 using System;
 using System.Text;
@@ -77,6 +78,35 @@ namespace welrizo.View.Usercontrol
         }
 
         /// <summary>
+        /// Sends a command of the SSP mode through the COM port editor
+        /// </summary>
+        public void sspCommand(string inCommand)
+        {
+            this.comPortEdit.Text = inCommand;
+            SendComPortText();
+        }
+
+        private void OnTileAsyncClick(object sender, TileItemEventArgs e)
+        {
+            btnCalibMagnet_Click(sender, e);
+        }
+
+        private void OnStartPollAsync(object sender, EventArgs e)
+        {
+            OnTimeoutToggleClick(sender, e);
+        }
+
+        private void OnStartScanAsync(object sender, EventArgs e)
+        {
+            this.mainForm.scanDevicesAgain();
+        }
+
+        private void OnStartFlashAsync(object sender, EventArgs e)
+        {
+            OnFlashFirmwareClick(sender, e);
+        }
+
+        /// <summary>
         /// Waits for the calibration, closes the wait form and enables the tiles again
         /// </summary>
         private async Task ConfirmAccessAsync()
@@ -108,9 +138,9 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucEnableSlotBill()
         {
-            string hexASCIIquery = MessageCatalog.FormatMessage(16, ResourceStrings.GetString(21987), ResourceStrings.GetString(21985), "", "", "");
-            string hexASCIIquery2 = MessageCatalog.FormatMessage(11, ResourceStrings.GetString(21985), "", "", "", "");
-            string hexASCIIquery3 = MessageCatalog.FormatMessage(14, ResourceStrings.GetString(21987), "", "", "", "");
+            string hexASCIIquery = Command.Get(16, ResourceStrings.GetString(21987), ResourceStrings.GetString(21985), "", "", "");
+            string hexASCIIquery2 = Command.Get(11, ResourceStrings.GetString(21985), "", "", "", "");
+            string hexASCIIquery3 = Command.Get(14, ResourceStrings.GetString(21987), "", "", "", "");
 
             // SSP mode is set before any write, so all three commands go out in that mode.
             this.mainForm.ucSetCommandSSPMode();
@@ -132,8 +162,8 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucEnableTwoWays()
         {
-            string hexASCIIquery2 = MessageCatalog.FormatMessage(11, ResourceStrings.GetString(22002), "", "", "", "");
-            string hexASCIIquery3 = MessageCatalog.FormatMessage(14, ResourceStrings.GetString(23023), "", "", "", "");
+            string hexASCIIquery2 = Command.Get(11, ResourceStrings.GetString(22002), "", "", "", "");
+            string hexASCIIquery3 = Command.Get(14, ResourceStrings.GetString(23023), "", "", "", "");
 
             this.mainForm.ucSetCommandSSPMode();
 
@@ -153,10 +183,10 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucDisableSlotBill()
         {
-            string hexASCIIquery = MessageCatalog.FormatMessage(11, ResourceStrings.GetString(22012), "", "", "", "");
-            string hexASCIIquery2 = MessageCatalog.FormatMessage(14, ResourceStrings.GetString(22012), "", "", "", "");
+            string hexASCIIquery = Command.Get(11, ResourceStrings.GetString(22012), "", "", "", "");
+            string hexASCIIquery2 = Command.Get(14, ResourceStrings.GetString(22012), "", "", "", "");
 
-            string hexASCIIquery3 = MessageCatalog.FormatMessage(16, ResourceStrings.GetString(22012), ResourceStrings.GetString(22012), "", "", "");
+            string hexASCIIquery3 = Command.Get(16, ResourceStrings.GetString(22012), ResourceStrings.GetString(22012), "", "", "");
 
             this.mainForm.ucSetCommandSSPMode();
 

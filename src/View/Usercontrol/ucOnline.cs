@@ -4,6 +4,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
+using welrizo.Protocol;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,7 +18,7 @@ namespace welrizo.View.Usercontrol
         #region Vars
 
         private fMain mainForm;
-        private DataAccess deviceLogic;
+        private Datamodul deviceLogic;
 
         /// <summary>
         /// This holds the last LED reply text and is compared against each new reply to skip
@@ -34,7 +36,7 @@ namespace welrizo.View.Usercontrol
         private bool isSafetyRelayOn = false;
         private bool gateClosed = false;
         private string blankValue = ResourceStrings.GetString(21089);
-        private string versionText = MessageCatalog.FormatMessage(16, ResourceStrings.GetString(21089), ResourceStrings.GetString(21089), "", "", "");
+        private string versionText = Command.Get(16, ResourceStrings.GetString(21089), ResourceStrings.GetString(21089), "", "", "");
         private bool isReady = true;
 
         /// <summary>
@@ -236,8 +238,8 @@ namespace welrizo.View.Usercontrol
             // stays null.
             if (!DesignMode)
             {
-                deviceLogic = new DataAccess();
-                deviceLogic.InitConnection();
+                deviceLogic = new Datamodul();
+                deviceLogic.Init();
 
                 RefreshModeItems();
             }
@@ -376,24 +378,24 @@ namespace welrizo.View.Usercontrol
             {       
                 case 23:
                 {
-                    int input = MessageCatalog.ParseIntTrimmed(data);
+                    int input = Command.GetGateState(data);
                     UpdateNetworkDeviceImage(input, device);
 
                         break;
                     }
                 case 37:
                     {
-                        string voltage = MessageCatalog.TrimSeparatorsAlt(data);
+                        string voltage = Command.ShowVoltage(data);
                         UISetNetworkTemperature(voltage, device);
 
                         break;
                     }
                 case 51:
                     {
-                        int deviceState = MessageCatalog.ParseIntTrimEnd(data);
+                        int deviceState = Command.GetDeviceState(data);
                         // The raw device state is translated through FindIdFor before display. The
                         // status switch and the tooltip lookup both use the translated id.
-                        int state = deviceLogic.FindIdFor(deviceState);
+                        int state = deviceLogic.ReadStateMessageTypeID(deviceState);
                         UISetNetworkDeviceStatus(state, device);
                         break;
                     }
@@ -440,7 +442,7 @@ namespace welrizo.View.Usercontrol
                 SuperToolTip sTooltip1 = new SuperToolTip();
                 SuperToolTipSetupArgs args1 = new SuperToolTipSetupArgs();
                 args1.Title.Text = "Status";
-                StateMessage sm = deviceLogic.GetStateMessage(status, Session.AppLanguage);
+                StateMessage sm = deviceLogic.ReadStateMessage(status, Session.AppLanguage);
                 args1.Contents.Text = sm.Message;
                 sTooltip1.Setup(args1);
                 t.SuperTip = sTooltip1;
@@ -462,11 +464,11 @@ namespace welrizo.View.Usercontrol
                 // IsCodeMatch on the device TypeId chooses between the two image families.
                 if (input == 0)
                 {
-                    t.Elements[1].Image = (deviceLogic.IsCodeMatch(mainForm.xConnected.LiveDevices[device].TypeId) == true) ? Properties.Resources.rl_network160x120 : Properties.Resources.rs_network160x120;
+                    t.Elements[1].Image = (deviceLogic.IsLargeDevice(mainForm.xConnected.LiveDevices[device].TypeId) == true) ? Properties.Resources.rl_network160x120 : Properties.Resources.rs_network160x120;
                 }
                 else
                 {
-                    t.Elements[1].Image = (deviceLogic.IsCodeMatch(mainForm.xConnected.LiveDevices[device].TypeId) == true) ? Properties.Resources.rl_network_closed160x120 : Properties.Resources.rs_network_close160x120;
+                    t.Elements[1].Image = (deviceLogic.IsLargeDevice(mainForm.xConnected.LiveDevices[device].TypeId) == true) ? Properties.Resources.rl_network_closed160x120 : Properties.Resources.rs_network_close160x120;
                 }
             }
             catch (Exception ex)
@@ -533,7 +535,7 @@ namespace welrizo.View.Usercontrol
                             // Parsing comes before any assignment, so a reply that fails to parse
                             // leaves the state object untouched. The outer catch logs the error
                             // and the tiles stay as they were.
-                            int stIdTmp = MessageCatalog.ParseIntTrimEnd(data);
+                            int stIdTmp = Command.GetDeviceState(data);
                             state.StateId = stIdTmp;
                             // Both alarm flags are recomputed on every 51 reply from an exact,
                             // case-sensitive match of the raw text. Any other text clears both.
@@ -550,14 +552,14 @@ namespace welrizo.View.Usercontrol
                         }
                     case 23:
                         {
-                            int gateStateTmp = MessageCatalog.ParseIntTrimmed(data);
+                            int gateStateTmp = Command.GetGateState(data);
                             state.GateState = gateStateTmp;
                             SetDoorState(gateStateTmp);
                             break;
                         }
                     case 112:
                         {
-                            int secureInputTmp = MessageCatalog.ParseIntColon(data);
+                            int secureInputTmp = Command.GetSafetyInState(data);
                             state.SecureInputs = secureInputTmp;
                             // The parsed number is stored, but the tile follows the literal text:
                             // only exactly "OFF" shows the warning. Any other reply, including a
@@ -580,7 +582,7 @@ namespace welrizo.View.Usercontrol
                         }
                     case 113:
                         {
-                            int secureOutputTmp = MessageCatalog.ParseIntSimple(data);
+                            int secureOutputTmp = Command.GetSafetyOutState(data);
                             state.SecureOutputs = secureOutputTmp;
 
                             // Alarm flags take precedence over the OFF/ON text. In this branch
@@ -610,7 +612,7 @@ namespace welrizo.View.Usercontrol
                         }
                     case 111:
                         {
-                            int magnetState = MessageCatalog.ParseIntPlain(data);
+                            int magnetState = Command.GetMagnetState(data);
                             
                             // A magnet state of 0 means no data. Any other value, including
                             // negatives, counts as available.
@@ -629,7 +631,7 @@ namespace welrizo.View.Usercontrol
                         }
                     case 53:
                         {
-                            int[] tmp = MessageCatalog.ParseSevenInts(data);
+                            int[] tmp = Command.GetGateMonitoring(data);
 
                             // Only the first three of the parsed values are kept in the device
                             // state. The full array still goes to SetCounters for display.
@@ -642,7 +644,7 @@ namespace welrizo.View.Usercontrol
                         }
                     case 34:
                         {
-                            int[] tmp = MessageCatalog.ParseFiveCommaInts(data);
+                            int[] tmp = Command.GetAmountGateSwitches(data);
 
                             // The first value is both the switch count and the cycle count tile.
                             // The whole array, including that first value, is passed on to
@@ -682,7 +684,7 @@ namespace welrizo.View.Usercontrol
                         }
                     case 4:
                         {
-                            int input = MessageCatalog.ParseIntRequired(data);
+                            int input = Command.ShowResults(data);
                             UpdateBufferStatus(input);
                             break;
                         }
@@ -694,27 +696,27 @@ namespace welrizo.View.Usercontrol
                             if (!this.lastLedData.Equals(data))
                             {
                                 this.lastLedData = data;
-                                int[] arrayTmp = MessageCatalog.ParseThreeColonInts(data);
+                                int[] arrayTmp = Command.ShowDeviceLedColor(data);
                                 UISetDeviceLedState(arrayTmp);
                             }
                             break;
                         }
                     case 41:
                         {
-                            int rfidTmp = MessageCatalog.ParseIntSafe(data);
+                            int rfidTmp = Command.CorrectRfidTag(data);
                             state.CorrectRfid = rfidTmp;
                             UISetRfidState(rfidTmp);
                             break;
                         }
                     case 54:
                         {
-                            int detentForceTmp = MessageCatalog.ParseIntStrippingMarker(data);
+                            int detentForceTmp = Command.GetDetentForce(data);
                             UISetDetentForce(detentForceTmp);
                             break;
                         }
                     case 37:
                         {
-                            string voltageTmp = MessageCatalog.TrimSeparatorsAlt(data);
+                            string voltageTmp = Command.ShowVoltage(data);
                             state.Voltage = voltageTmp;
                             UISetDeviceTemperature(voltageTmp);
                             break;
@@ -731,13 +733,13 @@ namespace welrizo.View.Usercontrol
                         }
                     case 115:
                         {
-                            int[] array3 = MessageCatalog.ParseTenInts(data);
+                            int[] array3 = Command.GetErrorHistory(data);
                             SetErrorMessages(array3);
                             break;
                         }
                     case 124:
                         {
-                            int[] bufferValues = MessageCatalog.ParseFiveColonInts(data);
+                            int[] bufferValues = Command.GetDiagData(data);
                             SetBufferValues(bufferValues);
                             break;
                         }

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using welrizo.Model.Object;
+using welrizo.Model.Database;
 using welrizo.View.Form;
 using System;
 using System.Collections.Generic;
@@ -17,7 +18,7 @@ namespace welrizo.View.Usercontrol
     public class ucProject : XtraUserControl
     {
         private fMain parent;
-        private DataAccess logic;
+        private Datamodul logic;
         /// <summary>
         /// Only assigned when a master is created in tileItemClick; new clients copy it into
         /// DetentForceId.
@@ -44,8 +45,8 @@ namespace welrizo.View.Usercontrol
         public ucProject()
         {
             InitializeComponent();
-            this.logic = new DataAccess();
-            this.logic.InitConnection();
+            this.logic = new Datamodul();
+            this.logic.Init();
         }
 
         /// <summary>
@@ -221,7 +222,7 @@ namespace welrizo.View.Usercontrol
 
             //Image
             DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
-            tileItemElement2.Image = this.logic.IsCodeMatch(device.TypeId) ? global::welrizo.Properties.Resources.rl_standalone_closed160x120 : global::welrizo.Properties.Resources.rs_standalone_closed160x120;
+            tileItemElement2.Image = this.logic.IsLargeDevice(device.TypeId) ? global::welrizo.Properties.Resources.rl_standalone_closed160x120 : global::welrizo.Properties.Resources.rs_standalone_closed160x120;
             tileItemElement2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopRight;
             tileItemElement2.ImageLocation = new Point(-20, 0);
             tileItem.Elements.Add(tileItemElement2);
@@ -272,7 +273,7 @@ namespace welrizo.View.Usercontrol
                     this.parent.xProject.Pausenzeit_info = form.Pausenzeit;
                     this.parent.xProject.Devices[pos] = form.StandaloneDevice;
                     e.Item.Elements[0].Text = "+ " + this.parent.xProject.Devices[pos].Name + " +";
-                    e.Item.Elements[1].Image = this.logic.IsCodeMatch(this.parent.xProject.Devices[pos].TypeId) ? global::welrizo.Properties.Resources.rl_standalone_closed160x120 : global::welrizo.Properties.Resources.rs_standalone_closed160x120;
+                    e.Item.Elements[1].Image = this.logic.IsLargeDevice(this.parent.xProject.Devices[pos].TypeId) ? global::welrizo.Properties.Resources.rl_standalone_closed160x120 : global::welrizo.Properties.Resources.rs_standalone_closed160x120;
 
                     this.parent.xProjectSave = false;
                     this.parent.Text = Properties.Strings.frm_main + " - " + this.parent.xProject.Name + " *";
@@ -385,7 +386,7 @@ namespace welrizo.View.Usercontrol
 
             //Image
             DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
-            tileItemElement2.Image = this.logic.IsCodeMatch(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
+            tileItemElement2.Image = this.logic.IsLargeDevice(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
             tileItemElement2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopRight;
             tileItemElement2.ImageLocation = new System.Drawing.Point(-20, 0);
             tileItem.Elements.Add(tileItemElement2);
@@ -430,7 +431,7 @@ namespace welrizo.View.Usercontrol
 
             //Image
             DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
-            tileItemElement2.Image = this.logic.IsCodeMatch(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
+            tileItemElement2.Image = this.logic.IsLargeDevice(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
             tileItemElement2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopRight;
             tileItemElement2.ImageLocation = new System.Drawing.Point(-20, 0);
             tileItem.Elements.Add(tileItemElement2);
@@ -476,7 +477,7 @@ namespace welrizo.View.Usercontrol
 
             //Image
             DevExpress.XtraEditors.TileItemElement tileItemElement2 = new DevExpress.XtraEditors.TileItemElement();
-            tileItemElement2.Image = this.logic.IsCodeMatch(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
+            tileItemElement2.Image = this.logic.IsLargeDevice(device.TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
             tileItemElement2.ImageAlignment = DevExpress.XtraEditors.TileItemContentAlignment.TopRight;
             tileItemElement2.ImageLocation = new System.Drawing.Point(-20, 0);
             tileItem.Elements.Add(tileItemElement2);
@@ -618,7 +619,7 @@ namespace welrizo.View.Usercontrol
         private void UpdateProjectItemMaster(TileItemEventArgs e, int pos)
         {
             e.Item.Elements[0].Text = "Device " + this.parent.xProject.Devices[pos].Name + " ";
-            e.Item.Elements[1].Image = this.logic.IsCodeMatch(this.parent.xProject.Devices[pos].TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
+            e.Item.Elements[1].Image = this.logic.IsLargeDevice(this.parent.xProject.Devices[pos].TypeId) ? global::welrizo.Properties.Resources.rl_network_closed160x120 : global::welrizo.Properties.Resources.rs_network_close160x120;
         }
 
         /// <summary>
@@ -682,7 +683,7 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private void CalculationStandAlone()
         {
-            double detentForce = this.logic.IsCodeMatch(this.parent.xProject.Devices[0].TypeId) ? 69 : 80;
+            double detentForce = this.logic.IsLargeDevice(this.parent.xProject.Devices[0].TypeId) ? 69 : 80;
             double length = this.parent.xProject.Devices[0].WireLength;
             double summandCheck = length * 0.05;
             double sumOhmStandAlone = (length * 0.1) + detentForce;
@@ -744,7 +745,7 @@ namespace welrizo.View.Usercontrol
             // The master's cable counts length * 0.1, while clients use length * 0.05.
             tmpCalval.OhmLength = tmpCalval.CableLength * 0.1;
             // With the 80 value: 1 / (1/80 + 1/48000) ≈ 79.87.
-            tmpCalval.Ohm = 1 / ((1 / (this.logic.IsCodeMatch(this.parent.xProject.Devices[0].TypeId) ? 69d : 80d)) + (1 / (2 * tmpOhmAmp)));
+            tmpCalval.Ohm = 1 / ((1 / (this.logic.IsLargeDevice(this.parent.xProject.Devices[0].TypeId) ? 69d : 80d)) + (1 / (2 * tmpOhmAmp)));
             // The master always counts as powered. It therefore always opens group 1, and the
             // first pass of the grouping loop below always finds its key.
             tmpCalval.Power = true;
@@ -756,7 +757,7 @@ namespace welrizo.View.Usercontrol
                 Calval hd = new Calval();
                 hd.CableLength = this.parent.xProject.Devices[iterator].WireLength;
                 hd.OhmLength = hd.CableLength * 0.05;
-                hd.Ohm = this.logic.IsCodeMatch(this.parent.xProject.Devices[iterator].TypeId) ? 69 : 80;
+                hd.Ohm = this.logic.IsLargeDevice(this.parent.xProject.Devices[iterator].TypeId) ? 69 : 80;
                 hd.Power = this.parent.xProject.Devices[iterator].AdditionalPower;
                 // Number is the device's index in both Devices and calvals; the display loop
                 // indexes calvals with it.
