@@ -21,27 +21,21 @@ namespace welrizo.Properties {
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://h2.devicecloud.example/api/v1/")]
         public string UrlServer {
             get {
                 return ((string)(this["UrlServer"]));
             }
-            set {
-                this["UrlServer"] = value;
-            }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://update.devicecloud.example/releases")]
         public string UrlUpdate {
             get {
                 return ((string)(this["UrlUpdate"]));
-            }
-            set {
-                this["UrlUpdate"] = value;
             }
         }
     }
