@@ -243,7 +243,7 @@ namespace welrizo
               }
               else
               {
-                managerTask = UpdateManager.GitHubUpdateManager(ResourceStrings.GetString(20841)).GetAwaiter();
+                managerTask = UpdateManager.GitHubUpdateManager(Properties.Settings.Default.UrlUpdate).GetAwaiter();
                 if (!managerTask.IsCompleted)
                 {
                   this.State = state = 0;

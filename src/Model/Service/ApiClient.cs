@@ -38,7 +38,7 @@ namespace welrizo.Model.Service
                 var mClient = new HttpClient();
                 var mContent = new StringContent(JsonConvert.SerializeObject(mRequest), Encoding.UTF8, "application/json");
 
-                HttpResponseMessage mResponse = await mClient.PostAsync("https://h2.devicecloud.example/api/v1/post", mContent);
+                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "post", mContent);
 
                 if (mResponse.StatusCode != System.Net.HttpStatusCode.OK)
                 {
@@ -86,7 +86,7 @@ namespace welrizo.Model.Service
                 var mClient = new HttpClient();
                 var mContent = new StringContent(JsonConvert.SerializeObject(mRequest), Encoding.UTF8, "application/json");
 
-                HttpResponseMessage mResponse = await mClient.PostAsync("https://h2.devicecloud.example/api/v1/code", mContent);
+                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "code", mContent);
 
                 if (mResponse.StatusCode != System.Net.HttpStatusCode.OK)
                 {
@@ -132,7 +132,7 @@ namespace welrizo.Model.Service
                 // name, never the local directory.
                 mFormData.Add(mContent, "log", Path.GetFileName(pFilePath));
 
-                HttpResponseMessage mResponse = await mClient.PostAsync("https://h2.devicecloud.example/api/v1/upload", mFormData);
+                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "upload", mFormData);
 
                 // A 401 reply is let through like a 200, so this method returns true for either
                 // and false only for other statuses or an exception.
@@ -210,7 +210,7 @@ namespace welrizo.Model.Service
                 var mClient = new HttpClient();
                 var mContent = new StringContent(JsonConvert.SerializeObject(mRequest), Encoding.UTF8, "application/json");
 
-                HttpResponseMessage mResponse = await mClient.PostAsync("https://h2.devicecloud.example/api/v1/register", mContent);
+                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "register", mContent);
 
                 if (mResponse.StatusCode != System.Net.HttpStatusCode.OK)
                 {
@@ -256,7 +256,7 @@ namespace welrizo.Model.Service
             {
                 var mClient = new HttpClient();
 
-                HttpResponseMessage mResponse = await mClient.GetAsync("https://update.devicecloud.example/releases");
+                HttpResponseMessage mResponse = await mClient.GetAsync(Properties.Settings.Default.UrlUpdate);
 
                 if (mResponse.StatusCode != System.Net.HttpStatusCode.OK)
                 {
@@ -305,7 +305,7 @@ namespace welrizo.Model.Service
                 var mClient = new HttpClient();
                 var mContent = new StringContent(JsonConvert.SerializeObject(mRequest), Encoding.UTF8, "application/json");
 
-                HttpResponseMessage mResponse = await mClient.PostAsync("https://h2.devicecloud.example/api/v1/product", mContent);
+                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "product", mContent);
 
                 if (mResponse.StatusCode != System.Net.HttpStatusCode.OK)
                 {
