@@ -386,7 +386,7 @@ namespace DevExpress.XtraEditors
             using (var b = new SolidBrush(app.BackColor)) e.Graphics.FillRectangle(b, e.Bounds);
             Rectangle r = new Rectangle(e.Bounds.X + ItemPadding.Left, e.Bounds.Y + ItemPadding.Top,
                 e.Bounds.Width - ItemPadding.Horizontal, e.Bounds.Height - ItemPadding.Vertical);
-            if (Templates.Count > 0)
+            if (Templates.Count > 0 && Templates[0].Elements.Count > 0)
                 Templates[0].Draw(e.Graphics, r, item, app);
             else
                 TextRenderer.DrawText(e.Graphics, GetItemText(item), app.GetFont(), r, app.ForeColor, TileLayout.Flags(app.TextOptions.ToContentAlignment()));
