@@ -1,0 +1,133 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using welrizo.View.Form;
+using Xunit;
+
+namespace welrizo.Tests
+{
+    /// <summary>The main window's start-up path, run on a thread of its own with an X display (Xvfb).</summary>
+    public class StartTests : IDisposable
+    {
+        public StartTests()
+        {
+            Session.AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
+            Session.DataPath = DatamodulTests.NewFolder();
+            Session.UserPath = DatamodulTests.NewFolder();
+            Session.UserName = "";
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Session.DataPath, true);
+            Directory.Delete(Session.UserPath, true);
+        }
+
+        public static void OnUiThread(Action action)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Closes the first open form of type T once the message loop runs (also inside ShowDialog).</summary>
+        public static Func<bool> CloseWhenShown<T>() where T : Form
+        {
+            bool shown = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is T && form.Visible)
+                    {
+                        shown = true;
+                        timer.Stop();
+                        form.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return () => shown;
+        }
+
+        public static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        public static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        [Fact]
+        public void Start_with_settings_file_puts_the_user_into_the_session()
+        {
+            File.WriteAllText(Session.DataPath + Properties.Resources.settingFile,
+                "{\"tutorial\":false,\"name\":\"Ann Smith\",\"email\":\"ann@example.org\",\"organisation\":\"Gates Ltd\"}");
+            OnUiThread(() =>
+            {
+                Func<bool> wizardShown = CloseWhenShown<fRegistration>();
+                using (fMain main = new fMain())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Assert.False(wizardShown());
+                    Assert.Equal("Ann Smith", Session.UserName);
+                    Assert.Equal("Gates Ltd", Session.UserOrganisation);
+                    Assert.True(File.Exists(Session.DataPath + "welrizo.db"));
+                    main.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void Start_without_settings_file_runs_the_registration_wizard()
+        {
+            OnUiThread(() =>
+            {
+                Func<bool> wizardShown = CloseWhenShown<fRegistration>();
+                using (fMain main = new fMain())
+                {
+                    main.Show();
+                    Assert.True(wizardShown());
+                    Assert.Equal("", Session.UserName);
+                    main.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void Info_dialog_and_first_tutorial_lesson_open_from_the_main_window()
+        {
+            File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
+            OnUiThread(() =>
+            {
+                using (fMain main = new fMain())
+                {
+                    main.Show();
+                    Func<bool> infoShown = CloseWhenShown<fInfo>();
+                    Call(main, "showInfoDialog", null, null);
+                    Assert.True(infoShown());
+
+                    Call(main, "onTutorialClick", null, null);
+                    var guide = (DevExpress.Utils.VisualEffects.Guide)Field(main, "adornerGuide");
+                    Assert.Same(Field(main, "connectItem"), guide.TargetElement);
+                    Assert.Equal(Properties.Strings.main_adorner_1, ((Control)Field(main, "guideControl")).Text);
+                    main.Close();
+                }
+            });
+        }
+    }
+}
