@@ -33,19 +33,22 @@ CREATE TABLE additional_commands (
 );
 
 -- type: 1, 2 or 3 (WELRIZO_TYPE); a name starting with "RL" is a large device (IsLargeDevice).
+-- fStandalone takes a device's TypeId from id, fMaster from idWELRIZO_DetentForce: both hold the same
+-- number, the one IsLargeDevice looks up by id.
 CREATE TABLE device_types (
     id INTEGER PRIMARY KEY,
+    idWELRIZO_DetentForce INTEGER NOT NULL,
     type INTEGER NOT NULL,
     name TEXT NOT NULL,
     description TEXT,
     yFactor REAL NOT NULL DEFAULT 1
 );
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (1, 1, 'RL 100', 'large gate', 1.0);
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (2, 1, 'RS 50', 'small gate', 0.5);
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (3, 2, 'RL 100 S', 'large gate, standalone', 1.0);
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (4, 2, 'RS 50 S', 'small gate, standalone', 0.5);
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (5, 3, 'RL 100 C', 'large gate, client', 1.0);
-INSERT INTO device_types (id, type, name, description, yFactor) VALUES (6, 3, 'RS 50 C', 'small gate, client', 0.5);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (1, 1, 1, 'RL 100', 'large gate', 1.0);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (2, 2, 1, 'RS 50', 'small gate', 0.5);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (3, 3, 2, 'RL 100 S', 'large gate, standalone', 1.0);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (4, 4, 2, 'RS 50 S', 'small gate, standalone', 0.5);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (5, 5, 3, 'RL 100 C', 'large gate, client', 1.0);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (6, 6, 3, 'RS 50 C', 'small gate, client', 0.5);
 
 -- resting (detent) force: the choices of the device forms, and its text by id (pt_sys)
 CREATE TABLE WELRIZO_DetentForce (
