@@ -138,6 +138,9 @@ namespace welrizo
 
         private void fMain_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The GATT client is static: a closed window takes no more of its events.
+            bluetoothClient.OnConnect -= OnGattConnect;
+            bluetoothClient.OnCharacteristicChanged -= OnDataReceived;
             bluetoothManager.Close();
         }
 
