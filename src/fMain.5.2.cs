@@ -204,11 +204,11 @@ namespace welrizo
         {
             if (!isConnected && !IsDisposed)
             {
-                HandleScanLoop();
+                restartDeviceScan();
             }
         }
 
-        private async void HandleScanLoop()
+        private async void restartDeviceScan()
         {
             await Task.Delay(1000);
             if (!isConnected && !IsDisposed)
@@ -252,7 +252,7 @@ namespace welrizo
                 byte[] data = Encoding.ASCII.GetBytes(s + "\r\n");
                 if (isNewModule)
                     data = new byte[] { 0x01 }.Concat(data).ToArray();
-                int result = bluetoothClient.WriteCharacteristicValue(writeCharacteristic, data, wclGattProtectionLevel.plNone, wclGattWriteKind.woWithoutResponse);
+                int result = GattWriteCharacteristicValue(s, lastAddress, data).Status;
                 if (result != 0)
                 {
                     onlineControl.statusMemo("write error: " + result.ToString("X4"));

@@ -10,21 +10,8 @@ using static welrizo.Tests.StartTests;
 namespace welrizo.Tests
 {
     /// <summary>Connect as a user does it: double-click a device of the home page's list (simulator, stubs/Wcl/devices.json).</summary>
-    public class BluetoothTests : IDisposable
+    public class BluetoothTests : SessionFolders
     {
-        public BluetoothTests()
-        {
-            Session.AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
-            Session.DataPath = DatamodulTests.NewFolder();
-            Session.UserPath = DatamodulTests.NewFolder();
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(Session.DataPath, true);
-            Directory.Delete(Session.UserPath, true);
-        }
-
         private static void Wait(Func<bool> done, int seconds)
         {
             DateTime deadline = DateTime.Now.AddSeconds(seconds);

@@ -8,20 +8,11 @@ using static welrizo.Tests.StartTests;
 namespace welrizo.Tests
 {
     /// <summary>Project jobs through fMain's own methods: save, close, open again; the shipped report layout.</summary>
-    public class ProjectTests : IDisposable
+    public class ProjectTests : SessionFolders
     {
         public ProjectTests()
         {
-            Session.AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
-            Session.DataPath = DatamodulTests.NewFolder();
-            Session.UserPath = DatamodulTests.NewFolder();
             File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(Session.DataPath, true);
-            Directory.Delete(Session.UserPath, true);
         }
 
         [Fact]

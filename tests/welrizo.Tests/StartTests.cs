@@ -8,21 +8,29 @@ using Xunit;
 
 namespace welrizo.Tests
 {
-    /// <summary>The main window's start-up path, run on a thread of its own with an X display (Xvfb).</summary>
-    public class StartTests : IDisposable
+    /// <summary>Fresh data and user folders for each test, with the program's files beside the tests.</summary>
+    public abstract class SessionFolders : IDisposable
     {
-        public StartTests()
+        protected SessionFolders()
         {
             Session.AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
             Session.DataPath = DatamodulTests.NewFolder();
             Session.UserPath = DatamodulTests.NewFolder();
-            Session.UserName = "";
         }
 
         public void Dispose()
         {
             Directory.Delete(Session.DataPath, true);
             Directory.Delete(Session.UserPath, true);
+        }
+    }
+
+    /// <summary>The main window's start-up path, run on a thread of its own with an X display (Xvfb).</summary>
+    public class StartTests : SessionFolders
+    {
+        public StartTests()
+        {
+            Session.UserName = "";
         }
 
         public static void OnUiThread(Action action)
