@@ -289,6 +289,11 @@ namespace welrizo
                 await DisconnectGatt();
                 checkBluetoothState();
             }
+            else if (isConnected && navigationFrame.SelectedPage == onlinePage)
+            {
+                // On the online page the connected devices are read again (serials, mode 9).
+                ScanDevicesStateMachine();
+            }
         }
 
         public void setNavigationPageOnline()
@@ -394,6 +399,9 @@ namespace welrizo
                 onlineControl.Init(this, -1);
                 DisableMissingSlaves();
                 CloseSplashScreen(ResourceStrings.GetString(56141));
+                // The device read is complete: its state goes to the cloud, which is asked for newer firmware.
+                SendUserDetailsAsync();
+                CheckFirmwareAsync();
                 RefreshOnlineState();
             }
         }
@@ -580,7 +588,7 @@ namespace welrizo
                 foreach (Device device in xProject.Devices)
                 {
                     DataRow Row = myDataTable.NewRow();
-                    Row[ResourceStrings.GetString(50957)] = device.Number.ToString();
+                    Row[ResourceStrings.GetString(55921)] = device.Number.ToString();
                     Row[ResourceStrings.GetString(50162)] = device.Name;
                     Row[ResourceStrings.GetString(49695)] = ResourceStrings.GetString(50966);
                     myDataTable.Rows.Add(Row);
@@ -623,6 +631,14 @@ namespace welrizo
         public async void ucStartSync()
         {
             pendingMode = (int)uc.Start;
+            // Late replies are dropped for 200 ms; RequestProjectName then sends the first command
+            // of the chain that nextSyncAction continues.
+            isClosing2 = true;
+            await Task.Delay(200);
+
+            isClosing2 = false;
+            pendingMode = 0;
+            RequestProjectName();
         }
 
         public void ucStartReferenceCurve()
@@ -687,6 +703,11 @@ namespace welrizo
                 commandId = 54;
                 this.SendCommand(Command.Get((int)sCommand.GET_RELAY, deviceIndex.ToString(), "", "", "", ""));
             }
+            else
+            {
+                // The active device is already read: its page is shown at once.
+                InitializeAfterConnectAsync(device);
+            }
         }
 
         public bool ucIsStandalone()
@@ -745,7 +766,7 @@ namespace welrizo
         public async void ucDeleteDevices()
         {
             CloseSplashScreen("ucDeleteDevices");
-            this.SendCommand(Command.Get((int)sCommand.RESET, xConnected.LiveDevices.Count.ToString(), "", "", "", ""));
+            this.SendCommand(Command.Get(Command.X_DELETE_DEVICES, xConnected.LiveDevices.Count.ToString(), "", "", "", ""));
             await Task.Delay(50);
             // Not awaited, so pendingMode and the splash screen below are set before all of these
             // commands have gone out. The size argument is commandId minus 2; for example, 13
@@ -753,6 +774,7 @@ namespace welrizo
             ucSendMultipleCommands(new List<string>() { Command.Get((int)sCommand.SET_DEVICE_SIZE, (commandId - 2).ToString(), "", "", "", ""), Command.Get((int)sCommand.SETPOINT_ENABLE, "1", "", "", "", ""), Command.Get((int)sCommand.SETPOINT, "0", "0", "0", "0", ""), "C2", Command.Get((int)sCommand.WRONG_THRESHOLD, "200", "", "", "", ""), Command.Get((int)sCommand.BATTERIE_TH, "300", "", "", "", ""), Command.Get((int)sCommand.SAVE, "", "", "", "", ""), Command.Get((int)sCommand.PULSELENGHT, "2000", "", "", "", "") }, 10, Strings.main_send_module_changes);
             pendingMode = (int)uc.Teachin;
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(welrizo.View.Form.fWait), false, true, false);
+            ShowTeachinForm();
         }
 
         public async void ucTeachDevices()
@@ -773,6 +795,15 @@ namespace welrizo
             await Task.Delay(450);
             pendingMode = (int)uc.Teachin;
             enableMasterFunction();
+            ShowTeachinForm();
+        }
+
+        // Teach-in lists the clients the master reports (AddSlaveDevice); closing the list stops teach-in.
+        private void ShowTeachinForm()
+        {
+            teachinForm = new welrizo.View.Form.fTeachin();
+            teachinForm.Init(this);
+            teachinForm.Show(this);
         }
 
         public async void ucStopTeachDevices()

@@ -61,7 +61,7 @@ namespace welrizo
                             new DevExpress.XtraBars.BarButtonItem(barManager, rString);
                         // The tag carries the project file path that recentProjectClicked hands to
                         // openProject.
-                        item.Tag = row["file"].ToString();
+                        item.Tag = row["path"].ToString();
                         item.ItemClick += recentProjectClicked;
 
                         recentProjectsItem.AddItem(item);
@@ -649,7 +649,7 @@ namespace welrizo
                         XtraReport rep = new XtraReport();
                         // The layout file must sit next to the executable, and its parameter names
                         // must match the ones set below.
-                        rep.LoadLayout(Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "r_Project.repx");
+                        rep.LoadLayout(Session.AppPath + "r_Project.repx");
 
                         rep.Parameters["pInfo"].Value = ResourceStrings.GetString(52315);
                         rep.Parameters["pProjectName"].Value = xProject.Name;
@@ -718,6 +718,11 @@ namespace welrizo
                 string mac = bluetoothClient.Address.ToString("X12").ToLower();
                 string uid = xConnected.LiveDevices[0].Uid.ToLower();
 
+                // One preview window, made at the first sync; the sync chain fills it again when done.
+                if (syncForm == null)
+                {
+                    syncForm = new fSync();
+                }
                 syncForm.Init(this, xProject, xConnected);
                 syncForm.DeviceRuntime = runtimeReset;
                 syncForm.DeviceIdent = Helper.GetMd5Hash((mac + uid), false);
@@ -774,6 +779,12 @@ namespace welrizo
 
         private void onNoOpClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            // Diagnostics: the logs of the chosen session go to the cloud, then the device's state.
+            fErrorlog errorlog = new fErrorlog();
+            if (errorlog.ShowDialog() == DialogResult.OK)
+            {
+                RunDiagnosticSendAsync();
+            }
         }
 
         private void showInfoDialog(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

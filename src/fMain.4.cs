@@ -684,7 +684,7 @@ namespace welrizo
                   if (relayStep == 10)
                   {
                     owner.commandId = 73;
-                    owner.SendCommand(Command.Get(73, owner.xProject.Devices[0].Description, "", "", "", ""));
+                    owner.SendCommand(Command.Get(73, ResourceStrings.GetString(20927), owner.xProject.Devices[0].Description, "", "", ""));
                     break;
                   }
                   switch (relayStep)

@@ -105,6 +105,11 @@ namespace welrizo
 
                 loadRecentProjects();
                 DisableConnectedItems();
+                // A project opened from the command line (Program.Main) stays on its page.
+                if (!String.IsNullOrEmpty(projectPath))
+                {
+                    navigationFrame.SelectedPage = projectPage;
+                }
                 CloseSplashScreen("fMain_Load");
                 startDeviceScan();
                 StartUpdateCheck();

@@ -118,12 +118,16 @@ namespace welrizo
                     if (commandId == 48)
                     {
                         onlineControl.HandleComPortData(commandId, received, ref deviceState);
+                        // The curve export writes the last curve pair, one reply per line.
+                        curveData.Clear();
+                        curveData.Add(received);
                         commandId = 49;
                         SendCommand(Command.Get(49, chartDevice.ToString(), "", "", "", ""));
                     }
                     else if (commandId == 49)
                     {
                         onlineControl.HandleComPortData(commandId, received, ref deviceState);
+                        curveData.Add(received);
                         pendingMode = 0;
                     }
                 }
@@ -355,6 +359,14 @@ namespace welrizo
 
         private async void CheckFirmwareAsync()
         {
+            // The cloud is asked for a newer firmware of this device first; without one (or when the
+            // image does not match its checksum) the device is left alone.
+            welrizo.Model.Service.ApiClient.FirmwareResponse firmware = await serviceClient.CheckFirmware(xConnected.LiveDevices[0].Firmware, Session.UserEmail, xConnected.LiveDevices[0].Ident);
+            if (!"success".Equals(firmware.status) || !Helper.GetMd5Hash(firmware.firmware, false).Equals(firmware.checksum))
+            {
+                return;
+            }
+
             isClosing2 = true;
             await Task.Delay(200);
 
@@ -375,6 +387,12 @@ namespace welrizo
             await Task.Delay(num2);
 
             RefreshOnlineState();
+
+            // The new firmware is flashed when the user agrees.
+            if (XtraMessageBox.Show(welrizo.Properties.Strings.main_new_firmware + " (" + firmware.message + ")", "welrizo", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                flashBytes(Convert.FromBase64String(firmware.firmware));
+            }
         }
     }
 }

@@ -1278,6 +1278,13 @@ namespace welrizo
 						// Relay name 5 is the last scan read. The mode is cleared and no further
 						// request is sent.
 						this.pendingMode = 0;
+						// A network device chosen on the overview (ucSetActiveNetworkDevice) is shown
+						// once it is read.
+						if (this.xConnected.Type == WELRIZO_TYPE.MASTER)
+						{
+							this.InitializeAfterConnectAsync(this.deviceIndex);
+							return;
+						}
 						break;
 					default:
 						break;
@@ -1412,6 +1419,7 @@ namespace welrizo
 			{
 				// The online control receives the field commandId, not inCommand.
 				onlineControl.HandleComPortData(commandId, inData, ref deviceState);
+				SendUserDetailsOnStateChangeAsync();
 			}
 			else if (inCommand == 99)
 			{

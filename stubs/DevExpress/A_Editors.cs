@@ -509,7 +509,9 @@ namespace DevExpress.XtraEditors
         public string DefaultExt { get { return Dialog.DefaultExt; } set { Dialog.DefaultExt = value; } }
         public string FileName { get { return Dialog.FileName; } set { Dialog.FileName = value; } }
         public string[] FileNames { get { return Dialog.FileNames; } }
-        public string Filter { get { return Dialog.Filter; } set { Dialog.Filter = value; } }
+        // A filter built from hidden-string placeholders (the ResourceStrings stand-in) has no "|" pattern list and is
+        // refused by Windows Forms: the dialog then shows all files.
+        public string Filter { get { return Dialog.Filter; } set { try { Dialog.Filter = value; } catch (ArgumentException) { Dialog.Filter = ""; } } }
         public int FilterIndex { get { return Dialog.FilterIndex; } set { Dialog.FilterIndex = value; } }
         public string InitialDirectory { get { return Dialog.InitialDirectory; } set { Dialog.InitialDirectory = value; } }
         public bool RestoreDirectory { get { return Dialog.RestoreDirectory; } set { Dialog.RestoreDirectory = value; } }

@@ -56,7 +56,7 @@ namespace DeviceSimulator
         }
 
         /// <summary>
-        /// { "devices": [ { "name": "...", "mac": "00A0501B2C01", "gates": [ { "SERIALNUMBER": "1001", ... }, ... ] } ] }
+        /// { "devices": [ { "name": "...", "mac": "00A0501B2C01", "silent": false, "gates": [ { "SERIALNUMBER": "1001", ... }, ... ] } ] }
         /// Gate 0 is the device itself, further gates are the slaves behind a master. A gate's keys are the command
         /// names without their GET/SET/SHOW/SEND prefix; numbers are taken as their text.
         /// </summary>
@@ -68,6 +68,7 @@ namespace DeviceSimulator
                 var device = new SimulatedDevice();
                 device.Name = (string)d["name"];
                 device.Address = Convert.ToInt64(((string)d["mac"]).Replace(":", "").Replace("-", ""), 16);
+                device.Silent = (bool?)d["silent"] ?? false;
                 foreach (JObject g in d["gates"])
                 {
                     var gate = new Dictionary<string, string>();
@@ -95,6 +96,8 @@ namespace DeviceSimulator
 
         public string Name;
         public long Address;
+        /// <summary>"silent": true in the file: the device takes every write and answers nothing (a device out of order).</summary>
+        public bool Silent;
         public List<Dictionary<string, string>> Gates = new List<Dictionary<string, string>>();
 
         /// <summary>True between "startbootloader()" and the end of the XMODEM transfer (or a disconnect).</summary>
@@ -112,6 +115,8 @@ namespace DeviceSimulator
             lock (this)
             {
                 var replies = new List<byte[]>();
+                if (Silent)
+                    return replies;
                 // New modules put a 0x01 byte in front of each write; it and other control bytes are no text.
                 byte[] text = frame.Where(b => b >= 0x20 || b == '\r' || b == '\n').ToArray();
                 if (InBootloader)
@@ -198,6 +203,9 @@ namespace DeviceSimulator
                 // SETPW(new, current): the new password is taken when the current one is given.
                 if (key == "PW" && comma >= 0 && rest == Value(0, "PW"))
                     data = first;
+                else if (key == "PW")
+                    // A wrong current password leaves the password as it is.
+                    data = Value(0, "PW");
                 if (key == "B10DWERT")
                 {
                     // SETB10DWERT(relay, value): relay 1 to 5 within the five ':' separated values of the device.

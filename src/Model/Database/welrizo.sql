@@ -32,7 +32,8 @@ CREATE TABLE additional_commands (
     name TEXT NOT NULL
 );
 
--- type: 1, 2 or 3 (WELRIZO_TYPE); a name starting with "RL" is a large device (IsLargeDevice).
+-- type: the number the device forms pass to ListDeviceTypes: 1 standalone (fStandalone), 2 master (fMaster),
+-- 3 client (fClient); a name starting with "RL" is a large device (IsLargeDevice).
 -- fStandalone takes a device's TypeId from id, fMaster from idWELRIZO_DetentForce: both hold the same
 -- number, the one IsLargeDevice looks up by id.
 CREATE TABLE device_types (
@@ -43,10 +44,10 @@ CREATE TABLE device_types (
     description TEXT,
     yFactor REAL NOT NULL DEFAULT 1
 );
-INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (1, 1, 1, 'RL 100', 'large gate', 1.0);
-INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (2, 2, 1, 'RS 50', 'small gate', 0.5);
-INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (3, 3, 2, 'RL 100 S', 'large gate, standalone', 1.0);
-INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (4, 4, 2, 'RS 50 S', 'small gate, standalone', 0.5);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (1, 1, 2, 'RL 100', 'large gate', 1.0);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (2, 2, 2, 'RS 50', 'small gate', 0.5);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (3, 3, 1, 'RL 100 S', 'large gate, standalone', 1.0);
+INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (4, 4, 1, 'RS 50 S', 'small gate, standalone', 0.5);
 INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (5, 5, 3, 'RL 100 C', 'large gate, client', 1.0);
 INSERT INTO device_types (id, idWELRIZO_DetentForce, type, name, description, yFactor) VALUES (6, 6, 3, 'RS 50 C', 'small gate, client', 0.5);
 

@@ -114,6 +114,8 @@ namespace welrizo.View.Form
             // The archive is built on the UI thread before the first await. ZipArchiveMode.Create
             // fails if a file of that name already exists.
             string zipPath = Path.GetTempPath() + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(21752);
+            // With the stand-in string table the date format is a plain number, so every archive has the same name.
+            File.Delete(zipPath);
             using (var archive = ZipFile.Open(zipPath, ZipArchiveMode.Create))
             {
                 archive.CreateEntryFromFile(Session.DataPath + ResourceStrings.GetString(22280), ResourceStrings.GetString(22312) + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(22323), CompressionLevel.Optimal);
@@ -124,9 +126,9 @@ namespace welrizo.View.Form
                 int i = 0;
                 foreach (FileInfo logFile in logFiles)
                 {
-                    // Only files whose first seven characters equal the id are packed. A file name
-                    // shorter than seven characters throws.
-                    if (logFile.Name.Substring(0, 7).Equals(selectedSessionId))
+                    // Only files that begin with the id are packed (StartsWith: the stand-in's log file
+                    // name, ResourceStrings 22280, is shorter than the seven characters of an id).
+                    if (logFile.Name.StartsWith(selectedSessionId))
                     {
                         archive.CreateEntryFromFile(logFile.FullName, Path.GetFileName(logFile.FullName), CompressionLevel.Optimal);
                         i++;

@@ -58,9 +58,10 @@ namespace welrizo.View.Usercontrol {
                 elem1.TextLocation = new Point(20, -30);
 
                 client.Elements.Add(elem1);                
-                client.Name = "Client" + tmpItem.Number.ToString();
+                client.Name = ResourceStrings.GetString(22270) + tmpItem.Number.ToString();
                 // client_ItemClick parses the device number back from this Tag. For example,
-                // device 7 gets the name "Client7" and Tag 7.
+                // device 7 gets the name prefix + "7" and Tag 7; the tile methods of ucOnline.cs
+                // look it up by the same prefix.
                 client.Tag = tmpItem.Number;
                 client.ItemSize = TileItemSize.Wide;
                 client.AppearanceItem.Normal.BackColor = Color.Transparent;

@@ -91,19 +91,21 @@ namespace welrizo.View.Usercontrol
             btnCalibMagnet_Click(sender, e);
         }
 
+        // The three SSP buttons of the log page (buttonNine, buttonTen, buttonEleven) start the
+        // three SSP sequences below, in the same order.
         private void OnStartPollAsync(object sender, EventArgs e)
         {
-            OnTimeoutToggleClick(sender, e);
+            ucEnableSlotBill();
         }
 
         private void OnStartScanAsync(object sender, EventArgs e)
         {
-            this.mainForm.scanDevicesAgain();
+            ucEnableTwoWays();
         }
 
         private void OnStartFlashAsync(object sender, EventArgs e)
         {
-            OnFlashFirmwareClick(sender, e);
+            ucDisableSlotBill();
         }
 
         /// <summary>

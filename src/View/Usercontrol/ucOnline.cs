@@ -412,8 +412,8 @@ namespace welrizo.View.Usercontrol
             try
             {
                 // The tile is found by a name made of a resource prefix followed by the device
-                // index, for example prefix + "3" for device 3. Each tile method here uses its own
-                // prefix.
+                // index, for example prefix + "3" for device 3. The tile methods here use the prefix
+                // UiSetNetworkConnected names the tiles with.
                 string deviceName = ResourceStrings.GetString(22270) + device.ToString();
 
                 TileItem t = DeviceGroup.GetTileItemByName(deviceName);
@@ -457,7 +457,7 @@ namespace welrizo.View.Usercontrol
         {
             try
             {
-                string tileName = ResourceStrings.GetString(16733) + device.ToString();
+                string tileName = ResourceStrings.GetString(22270) + device.ToString();
                 TileItem t = DeviceGroup.GetTileItemByName(tileName);
 
                 // A value of 0 picks the open image and any other value the closed one.
@@ -481,7 +481,7 @@ namespace welrizo.View.Usercontrol
         {
             try
             {
-                string tileName = ResourceStrings.GetString(16877) + device.ToString();
+                string tileName = ResourceStrings.GetString(22270) + device.ToString();
 
                 TileItem t = DeviceGroup.GetTileItemByName(tileName);
                 t.Elements[2].Text = "Temperature: " + temperature + " °C";
@@ -502,7 +502,7 @@ namespace welrizo.View.Usercontrol
             {
                 foreach (int slave in missingSlaves)
                 {
-                    string tileName = ResourceStrings.GetString(16450) + slave.ToString();
+                    string tileName = ResourceStrings.GetString(22270) + slave.ToString();
                     TileItem t = DeviceGroup.GetTileItemByName(tileName);
 
                     // Without this check a single unknown slave number would throw and stop the

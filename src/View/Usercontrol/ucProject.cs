@@ -447,7 +447,7 @@ namespace welrizo.View.Usercontrol
             tileItemElement4.TextLocation = new System.Drawing.Point(20, -30);
             tileItem.Elements.Add(tileItemElement4);
 
-            tileItem.Name = "tileItemDeviceMaster";
+            tileItem.Name = "tileItemDevice0";
             tileItem.Tag = 0;
             tileItem.ItemSize = DevExpress.XtraEditors.TileItemSize.Wide;
             tileItem.AppearanceItem.Normal.BackColor = Color.Transparent;
