@@ -394,7 +394,16 @@ namespace welrizo
 
         public void flashBytes(byte[] inData)
         {
+            // Same transfer as flashFile, with an image that is already in memory.
+            firmwareBytes = inData;
+            SplashScreenManager.ShowForm(this, typeof(fWait), true, true, 0);
+            SplashScreenManager.Default.SetWaitFormCaption(Properties.Strings.main_please_wait);
+            SplashScreenManager.Default.SetWaitFormDescription(Properties.Strings.main_firmware_install);
 
+            if (!this.flashWorker.IsBusy)
+            {
+                this.flashWorker.RunWorkerAsync();
+            }
         }
 
         ///Have device in bootloader mode

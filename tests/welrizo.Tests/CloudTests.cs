@@ -24,7 +24,6 @@ namespace welrizo.Tests
             server.Start();
             Properties.Settings.Default["UrlServer"] = server.UrlServer;
             Properties.Settings.Default["UrlUpdate"] = server.UrlUpdate;
-            Session.SessionLogPath = Session.DataPath;
         }
 
         void IDisposable.Dispose()

@@ -16,6 +16,7 @@ namespace welrizo.Tests
             Session.AppPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
             Session.DataPath = DatamodulTests.NewFolder();
             Session.UserPath = DatamodulTests.NewFolder();
+            Session.SessionLogPath = Session.DataPath;
         }
 
         public void Dispose()

@@ -20,7 +20,6 @@ namespace welrizo.Tests
         public SyncTests()
         {
             File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
-            Session.SessionLogPath = Session.DataPath;
             DeviceSimulator.Simulator.Reload();
         }
 
@@ -205,6 +204,7 @@ namespace welrizo.Tests
                 project.Devices[0].Name = "Gate A";
                 project.ResponsiblePerson = "Max Roe";
                 project.Devices[0].Description = "Door";
+                project.Devices[0].RelayContent[0].Name = "Pump";
 
                 Func<string> done = null;
                 OnShown(f => f is fSync, f =>
@@ -225,6 +225,7 @@ namespace welrizo.Tests
                 Assert.Equal("Gate A", gate["DEVICENAME"]);
                 Assert.Equal("Max Roe", gate["CONTACTPERSON"]);
                 Assert.Equal("Door", gate["DEVICEDESCRIPTION"]);
+                Assert.Equal("Pump", gate["B10D1DESCRIPTION"]);
             });
         }
     }
