@@ -398,7 +398,6 @@ namespace welrizo
         // Older command names, kept on the keys of Protocol.Command where the device has that command.
         private enum sCommand
         {
-            RESET = Protocol.Command.X_RESET,
             SAVE = Protocol.Command.X_SAVE_SETTINGS,
             SET_PASSWORD = Protocol.Command.X_SET_PW,
             GET_RELAY = Protocol.Command.X_GET_B10DWERT,
