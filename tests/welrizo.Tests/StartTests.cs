@@ -138,5 +138,30 @@ namespace welrizo.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Start_with_a_project_file_shows_that_project()
+        {
+            File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
+            string path = Session.UserPath + "yard.wlz";
+            OnUiThread(() =>
+            {
+                using (fMain main = new fMain())
+                {
+                    main.xProject.Name = "Yard";
+                    typeof(fMain).GetField("projectPath", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, path);
+                    Call(main, "SaveProject");
+                }
+                // As Program.Main does with its argument: the project is opened before the window shows.
+                using (fMain main = new fMain())
+                {
+                    main.openProject(path);
+                    main.Show();
+                    Assert.Equal("Yard", main.xProject.Name);
+                    Assert.Same(Field(main, "projectPage"), ((DevExpress.XtraBars.Navigation.NavigationFrame)Field(main, "navigationFrame")).SelectedPage);
+                    main.Close();
+                }
+            });
+        }
     }
 }
