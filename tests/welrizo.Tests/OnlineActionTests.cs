@@ -259,5 +259,26 @@ namespace welrizo.Tests
                 }
             });
         }
+
+        [Fact]
+        public void Magnet_calibration_asks_the_password_and_locks_its_tiles_under_the_wait_form()
+        {
+            OnUiThread(() =>
+            {
+                using (fMain main = new fMain())
+                {
+                    object online = Connect(main, "WELRIZO RS 1001");
+                    var magnet = (DevExpress.XtraEditors.TileItem)Field(online, "MagnetTile");
+                    Answer(Input("0000"), Press(DialogResult.OK));
+                    Call(online, "OnTileAsyncClick", null, null);
+                    Assert.True(magnet.Enabled);
+                    Answer(Input("1234"));
+                    Call(online, "OnTileAsyncClick", null, null);
+                    Assert.False(magnet.Enabled);
+                    Assert.True(DevExpress.XtraSplashScreen.SplashScreenManager.Default.IsSplashFormVisible);
+                    main.Close();
+                }
+            });
+        }
     }
 }
