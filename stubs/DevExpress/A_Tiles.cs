@@ -394,7 +394,10 @@ namespace DevExpress.XtraEditors
                 if (back.A > 0) using (var b = new SolidBrush(back)) g.FillRectangle(b, r);
                 if (item.BackgroundImage != null) g.DrawImage(item.BackgroundImage, r);
                 Font font = item.AppearanceItem.Normal.Font ?? AppearanceItem.Normal.Font ?? AppearanceText.Font ?? Font;
-                Color fore = Pick(item.AppearanceItem.Normal.ForeColor, AppearanceItem.Normal.ForeColor, Color.White);
+                // Default text: white on a dark tile, the control's text colour on a light one (or where
+                // a transparent tile shows the control's background).
+                Color under = back.A == 0 ? BackColor : back;
+                Color fore = Pick(item.AppearanceItem.Normal.ForeColor, AppearanceItem.Normal.ForeColor, under.GetBrightness() > 0.6f ? ForeColor : Color.White);
                 Rectangle area = new Rectangle(r.X + ItemPadding.Left, r.Y + ItemPadding.Top, r.Width - ItemPadding.Horizontal, r.Height - ItemPadding.Vertical);
                 g.SetClip(r);
                 foreach (TileItemElement el in item.Elements)
