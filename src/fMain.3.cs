@@ -372,17 +372,7 @@ namespace welrizo
                 if (Helper.prepareFirmwareFile(filePathToFlash))
                 {
                     // get bytes from file
-                    firmwareBytes = File.ReadAllBytes(filePathToFlash);
-                    SplashScreenManager.ShowForm(this, typeof(fWait), true, true, 0);
-                    SplashScreenManager.Default.SetWaitFormCaption(Properties.Strings.main_please_wait);
-                    SplashScreenManager.Default.SetWaitFormDescription(Properties.Strings.main_firmware_install);
-
-                    if (!this.flashWorker.IsBusy)
-                    {
-                        this.flashWorker.RunWorkerAsync();
-                        return;
-                    }
-
+                    flashBytes(File.ReadAllBytes(filePathToFlash));
                 }
                 else
                 {
@@ -394,7 +384,6 @@ namespace welrizo
 
         public void flashBytes(byte[] inData)
         {
-            // Same transfer as flashFile, with an image that is already in memory.
             firmwareBytes = inData;
             SplashScreenManager.ShowForm(this, typeof(fWait), true, true, 0);
             SplashScreenManager.Default.SetWaitFormCaption(Properties.Strings.main_please_wait);
