@@ -40,7 +40,7 @@ namespace welrizo.Tests
             Call(main, "connectToDevice", list, EventArgs.Empty);
         }
 
-        private static void UseThisThread()
+        public static void UseThisThread()
         {
             // Mono posts every WindowsFormsSynchronizationContext callback to one control made on the first UI
             // thread of the process (an earlier test's, now gone): make it on this thread.

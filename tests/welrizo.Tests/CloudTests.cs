@@ -37,10 +37,7 @@ namespace welrizo.Tests
         /// <summary>On this UI thread: async continuations run here, and each message box is closed (Yes/No: not Yes) with its text kept.</summary>
         private void AnswerMessages()
         {
-            var invoke = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
-            Control control = new Control();
-            control.CreateControl();
-            invoke?.SetValue(null, control);
+            UseThisThread();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -165,16 +162,11 @@ namespace welrizo.Tests
                 using (fMain main = new fMain())
                 {
                     main.Show();
-                    var timer = new Timer { Interval = 100 };
-                    timer.Tick += (s, e) =>
+                    OnShown(f => f is fErrorlog, form =>
                     {
-                        fErrorlog form = Application.OpenForms.OfType<fErrorlog>().FirstOrDefault(f => f.Visible);
-                        if (form == null) return;
-                        timer.Stop();
                         ((CheckedListBoxControl)Field(form, "clbSession")).SetItemChecked(0, true);
                         Call(form, "btSend_Click", null, EventArgs.Empty);
-                    };
-                    timer.Start();
+                    });
                     Call(main, "onNoOpClick", null, null);
                     Wait(() => messages.Count == 2, 15);
                     main.Close();

@@ -23,18 +23,10 @@ namespace welrizo.Tests
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         }
 
-        /// <summary>Runs act on the first visible form of type T once the message loop runs (also inside ShowDialog).</summary>
+        /// <summary>Runs act on the visible form of type T once the message loop runs (also inside ShowDialog).</summary>
         static void WhenShown<T>(Action<T> act) where T : Form
         {
-            Timer timer = new Timer() { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                act(form);
-            };
-            timer.Start();
+            OnShown(f => f is T, f => act((T)f));
         }
 
         /// <summary>Answers the next message box or file dialog (Mono's forms): types path into the file name box, presses the button.</summary>

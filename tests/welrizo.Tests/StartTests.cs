@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -48,25 +49,31 @@ namespace welrizo.Tests
             if (error != null) throw new Exception(error.Message, error);
         }
 
-        /// <summary>Closes the first open form of type T once the message loop runs (also inside ShowDialog).</summary>
-        public static Func<bool> CloseWhenShown<T>() where T : Form
+        /// <summary>Acts once on the latest visible form that match accepts, once the message loop runs (also inside ShowDialog).</summary>
+        public static void OnShown(Func<Form, bool> match, Action<Form> act)
         {
-            bool shown = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms)
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
+                if (form != null)
                 {
-                    if (form is T && form.Visible)
-                    {
-                        shown = true;
-                        timer.Stop();
-                        form.Close();
-                        return;
-                    }
+                    timer.Stop();
+                    act(form);
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>Closes the open form of type T once the message loop runs (also inside ShowDialog).</summary>
+        public static Func<bool> CloseWhenShown<T>() where T : Form
+        {
+            bool shown = false;
+            OnShown(f => f is T, f =>
+            {
+                shown = true;
+                f.Close();
+            });
             return () => shown;
         }
 

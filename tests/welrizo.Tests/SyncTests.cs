@@ -23,22 +23,6 @@ namespace welrizo.Tests
             DeviceSimulator.Simulator.Reload();
         }
 
-        /// <summary>Acts once on the latest visible form that match accepts (also inside ShowDialog).</summary>
-        private static void OnShown(Func<Form, bool> match, Action<Form> act)
-        {
-            Timer timer = new Timer() { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
-                if (form != null)
-                {
-                    timer.Stop();
-                    act(form);
-                }
-            };
-            timer.Start();
-        }
-
         /// <summary>Types the path into the Windows Forms file dialog and presses its Open/Save button.</summary>
         private static void AnswerFileDialog(string path)
         {
