@@ -205,6 +205,8 @@ namespace welrizo.Tests
                 Assert.Equal(Properties.Strings.main_sync_done, done());
 
                 var gate = DeviceSimulator.Simulator.Find(RS1001).Gates[0];
+                // The first report of the end can come before the last relay step has sent the description.
+                Wait(() => gate["DEVICEDESCRIPTION"] == "Door", 5);
                 Assert.Equal("North site", gate["PROJECTNAME"]);
                 Assert.Equal("Gate A", gate["DEVICENAME"]);
                 Assert.Equal("Max Roe", gate["CONTACTPERSON"]);
