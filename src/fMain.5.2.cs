@@ -347,11 +347,16 @@ namespace welrizo
             return inCent.ToString("X2");
         }
 
-        // Master functions (teach-in, calibration) are not offered while their commands go out.
+        // Master functions (teach-in, calibration) are not offered while their commands go out: the
+        // status chain ends (mode 0), so their replies start no second chain, and import and sync
+        // come back when the wait form shown for them closes.
         private void disableMasterFunction()
         {
+            pendingMode = 0;
             configButton.Enabled = false;
             disconnectItem.Enabled = false;
+            fWait wait = Application.OpenForms.OfType<fWait>().LastOrDefault();
+            if (wait != null) wait.FormClosed += (s, e) => enableMasterFunction();
         }
 
         private void enableMasterFunction()

@@ -261,7 +261,7 @@ namespace welrizo.Tests
         }
 
         [Fact]
-        public void Magnet_calibration_asks_the_password_and_locks_its_tiles_under_the_wait_form()
+        public void Magnet_calibration_asks_the_password_locks_its_tiles_under_the_wait_form_and_frees_them_and_the_ribbon_after_it()
         {
             OnUiThread(() =>
             {
@@ -276,6 +276,18 @@ namespace welrizo.Tests
                     Call(online, "OnTileAsyncClick", null, null);
                     Assert.False(magnet.Enabled);
                     Assert.True(DevExpress.XtraSplashScreen.SplashScreenManager.Default.IsSplashFormVisible);
+                    // The status chain has ended: the calibration's replies start no second one that floods the message loop.
+                    Assert.Equal(0, Mode(main));
+                    // After the fixed wait the form is gone and the message loop is free again: a timer ticks.
+                    bool ticked = false;
+                    var timer = new Timer { Interval = 100 };
+                    timer.Tick += (s, e) => ticked = magnet.Enabled && !Application.OpenForms.OfType<View.Form.fWait>().Any();
+                    timer.Start();
+                    Wait(() => ticked, 25);
+                    timer.Stop();
+                    Assert.True(ticked);
+                    Assert.True(((DevExpress.XtraBars.BarItem)Field(main, "configButton")).Enabled);
+                    Assert.True(((DevExpress.XtraBars.BarItem)Field(main, "disconnectItem")).Enabled);
                     main.Close();
                 }
             });
