@@ -877,6 +877,8 @@ namespace welrizo
                 if (frmProject.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
                 {
                     StopTimeoutTimer();
+                    // A new project has no file yet: Save asks for one.
+                    projectPath = "";
                     xProject.Name = frmProject.ProjectName;
                     xProject.Organisation = frmProject.ProjectOrganisation;
                     xProject.ResponsiblePerson = frmProject.ProjectResponsiblePerson;

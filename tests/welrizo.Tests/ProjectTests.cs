@@ -160,9 +160,9 @@ namespace welrizo.Tests
         }
 
         [Fact]
-        public void Save_as_writes_the_encrypted_file_and_close_clears_the_project()
+        public void Save_as_writes_the_encrypted_file_a_new_project_asks_for_its_own_and_close_clears_the_project()
         {
-            string path = Session.UserPath + "copy.wlz";
+            string path = Session.UserPath + "copy.wlz", barn = Session.UserPath + "barn.wlz";
             OnUiThread(() =>
             {
                 using (fMain main = Start())
@@ -174,6 +174,14 @@ namespace welrizo.Tests
                     Datamodul db = new Datamodul();
                     db.Init();
                     Assert.Equal(path, db.ListRecentProjectsDataTable().Rows[0]["path"]);
+
+                    // Save after New asks for a file name; the project opened before keeps its file.
+                    NewProject(main, "Barn", true);
+                    Func<bool> asked = Answer("Save", barn);
+                    Call(main, "onProjectActionClick", null, null);
+                    Assert.True(asked());
+                    Assert.Contains("\"Name\":\"Yard\"", Helper.DecryptString(File.ReadAllText(path)));
+                    Assert.Contains("\"Name\":\"Barn\"", Helper.DecryptString(File.ReadAllText(barn)));
 
                     Call(main, "onDisconnectClick", null, null);
                     Assert.Equal("", main.xProject.Name);
