@@ -228,6 +228,8 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItemComboBox CreateProperties() { return new RepositoryItemComboBox(); }
         public RepositoryItemComboBox Properties { get; }
         public virtual object EditValue { get { return SelectedItem ?? Text; } set { SelectedItem = value; if (SelectedItem == null) Text = value == null ? "" : value.ToString(); } }
+        // An index with no item behind it selects nothing.
+        public override int SelectedIndex { get { return base.SelectedIndex; } set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; } }
         internal void SyncItems(IList<object> items)
         {
             object selected = SelectedItem;

@@ -166,7 +166,7 @@ namespace welrizo.Tests
         }
 
         [Fact]
-        public void A_device_that_does_not_answer_ends_in_the_response_timeout()
+        public void A_device_that_does_not_answer_ends_in_the_response_timeout_and_the_expert_page_opens_empty()
         {
             WithMain(main =>
             {
@@ -178,6 +178,10 @@ namespace welrizo.Tests
                 Assert.False(DevExpress.XtraSplashScreen.SplashScreenManager.Default?.IsSplashFormVisible ?? false);
                 var frame = (DevExpress.XtraBars.Navigation.NavigationFrame)Field(main, "navigationFrame");
                 Assert.Same(Field(main, "homePage"), frame.SelectedPage);
+                // Ctrl+Shift+P: the online page opens with no device to choose.
+                Call(main, "ProcessCmdKey", new Message(), Keys.Control | Keys.Shift | Keys.P);
+                Assert.Same(Field(main, "onlinePage"), frame.SelectedPage);
+                Assert.Equal(-1, ((ComboBox)Online(main, "comboDevices")).SelectedIndex);
             });
         }
 
