@@ -91,6 +91,7 @@ namespace welrizo
                 // Indices outside 0 to lessonCount - 1 are ignored; only 0 to 4 have a lesson, so
                 // larger indices that pass this check do nothing.
                 if ((index < 0) || (lessonCount - 1 < index)) return;
+                guideControl.Lesson = index;
 
                 switch (index)
                 {

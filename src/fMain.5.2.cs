@@ -383,10 +383,21 @@ namespace welrizo
             public string device_name { get { return name; } }
         }
 
-        // Lesson text shown beside the tutorial's highlighted item.
+        // Lesson text shown beside the tutorial's highlighted item; a click on it leads to the next
+        // lesson, and after the last one ends the tutorial.
         private class GuideControl : LabelControl
         {
+            public GuideControl() { Cursor = Cursors.Hand; }
             public string LabelText { get { return Text; } set { Text = value; } }
+            public int Lesson;
+
+            protected override void OnClick(EventArgs e)
+            {
+                base.OnClick(e);
+                fMain main = (fMain)FindForm();
+                if (Lesson + 1 < main.lessonCount) main.AdornerSetLesson(Lesson + 1);
+                else main.AdornerEndTutorial();
+            }
         }
 
         public delegate void VoidHandler();

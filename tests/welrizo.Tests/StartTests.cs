@@ -125,7 +125,7 @@ namespace welrizo.Tests
         }
 
         [Fact]
-        public void Info_dialog_and_first_tutorial_lesson_open_from_the_main_window()
+        public void Info_dialog_opens_and_the_tutorial_leads_through_its_lessons_to_the_end()
         {
             File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
             OnUiThread(() =>
@@ -140,7 +140,24 @@ namespace welrizo.Tests
                     Call(main, "onTutorialClick", null, null);
                     var guide = (DevExpress.Utils.VisualEffects.Guide)Field(main, "adornerGuide");
                     Assert.Same(Field(main, "connectItem"), guide.TargetElement);
-                    Assert.Equal(Properties.Strings.main_adorner_1, ((Control)Field(main, "guideControl")).Text);
+                    Control lesson = (Control)Field(main, "guideControl");
+                    Assert.Equal(Properties.Strings.main_adorner_1, lesson.Text);
+                    // A click on the lesson leads to the next one, each framing its own item; after the fifth the tutorial ends.
+                    foreach (string item in new[] { "bluetoothItem", "firmwareItem", "disconnectItem", "infoItem" })
+                    {
+                        Application.DoEvents();
+                        Assert.Same(main, lesson.FindForm());
+                        Call(lesson, "OnClick", EventArgs.Empty);
+                        Assert.Same(Field(main, item), guide.TargetElement);
+                    }
+                    Assert.Equal(Properties.Strings.main_adorner_5, lesson.Text);
+                    var adorner = (DevExpress.Utils.VisualEffects.AdornerUIManager)Field(main, "adornerManager");
+                    Assert.Equal(DevExpress.Utils.DefaultBoolean.True, adorner.ShowGuides);
+                    Application.DoEvents();
+                    Call(lesson, "OnClick", EventArgs.Empty);
+                    Assert.Equal(DevExpress.Utils.DefaultBoolean.Default, adorner.ShowGuides);
+                    Application.DoEvents();
+                    Assert.Null(lesson.Parent);
                     main.Close();
                 }
             });
