@@ -19,8 +19,6 @@ namespace welrizo.Tests
         public ProjectTests()
         {
             File.WriteAllText(Session.DataPath + Properties.Resources.settingFile, "{\"tutorial\":false,\"name\":\"Ann\"}");
-            // Mono's file dialog falls back to the desktop folder when the start folder (named by hidden strings) is missing.
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         }
 
         /// <summary>Runs act on the visible form of type T once the message loop runs (also inside ShowDialog).</summary>

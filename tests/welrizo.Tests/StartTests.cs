@@ -18,6 +18,8 @@ namespace welrizo.Tests
             Session.DataPath = DatamodulTests.NewFolder();
             Session.UserPath = DatamodulTests.NewFolder();
             Session.SessionLogPath = Session.DataPath;
+            // Mono's file dialog falls back to the desktop folder when the start folder (named by hidden strings) is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
         }
 
         public void Dispose()
