@@ -167,10 +167,10 @@ internal class DataAccess
 				uniCommand.CommandText = ResourceStrings.GetString(15728);
 				UniParameter parameter = uniCommand.Parameters.Add(ResourceStrings.GetString(15374), UniDbType.VarChar);
 				parameter.Value = iso639Key;
-				parameter = uniCommand.Parameters.Add(ResourceStrings.GetString(15379), UniDbType.VarChar);
+				parameter = new UniParameter(ResourceStrings.GetString(15379), UniDbType.VarChar);
 				parameter.Value = text;
 				uniCommand.Parameters.Add(parameter);
-				parameter = uniCommand.Parameters.Add(ResourceStrings.GetString(15398), UniDbType.VarChar);
+				parameter = new UniParameter(ResourceStrings.GetString(15398), UniDbType.VarChar);
 				parameter.Value = value;
 				uniCommand.Parameters.Add(parameter);
 			}
@@ -179,10 +179,10 @@ internal class DataAccess
 				uniCommand.CommandText = ResourceStrings.GetString(15402);
 				UniParameter parameter2 = uniCommand.Parameters.Add(ResourceStrings.GetString(15374), UniDbType.VarChar);
 				parameter2.Value = iso639Key;
-				parameter2 = uniCommand.Parameters.Add(ResourceStrings.GetString(15379), UniDbType.VarChar);
+				parameter2 = new UniParameter(ResourceStrings.GetString(15379), UniDbType.VarChar);
 				parameter2.Value = text;
 				uniCommand.Parameters.Add(parameter2);
-				parameter2 = uniCommand.Parameters.Add(ResourceStrings.GetString(15398), UniDbType.VarChar);
+				parameter2 = new UniParameter(ResourceStrings.GetString(15398), UniDbType.VarChar);
 				parameter2.Value = value;
 				uniCommand.Parameters.Add(parameter2);
 			}
@@ -340,7 +340,7 @@ internal class DataAccess
 			uniCommand.CommandText = ResourceStrings.GetString(9853);
 			UniParameter value = uniCommand.Parameters.Add(ResourceStrings.GetString(10522), UniDbType.VarChar);
 			value.Value = text;
-			value = uniCommand.Parameters.Add(ResourceStrings.GetString(10543), UniDbType.VarChar);
+			value = new UniParameter(ResourceStrings.GetString(10543), UniDbType.VarChar);
 			value.Value = select;
 			uniCommand.Parameters.Add(value);
 			this.connection.Open();

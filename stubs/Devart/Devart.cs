@@ -89,6 +89,11 @@ namespace Devart.Data.Universal
 
     public class UniParameter
     {
+        public UniParameter() { }
+
+        /// <summary>SQLite stores any value in any column, so the type is not kept.</summary>
+        public UniParameter(string name, UniDbType type) { ParameterName = name; }
+
         public string ParameterName { get; set; }
         public object Value { get; set; }
     }
