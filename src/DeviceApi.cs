@@ -206,9 +206,8 @@ internal class DeviceApi
                     ApiResponse message = JsonConvert.DeserializeObject<ApiResponse>(apiResponse);
 
                     // Status maps to the JSON "error" key, so it is null when the service omits
-                    // that key, and Equals on it then throws into the catch below, making the call
-                    // return false.
-                    if (message.Status.Equals("Error"))
+                    // that key, and that case is treated as success.
+                    if (string.Equals(message.Status, "Error"))
                     {
                         Helper.Log(Session.DataPath, "AddDevice error", message.Message);
                         value = false;
@@ -344,8 +343,8 @@ internal class DeviceApi
                     DeviceResponse message = JsonConvert.DeserializeObject<DeviceResponse>(apiResponse, new BooleanJsonConverter());
 
                     // Status can be null here as well when "error" is missing. In that case the
-                    // method logs through the catch and returns null instead of a device.
-                    if (message.Status.Equals("Error") )
+                    // device from the body is returned.
+                    if (string.Equals(message.Status, "Error") )
                         Helper.Log(Session.DataPath, "GetQtrDevice error", message.Message);
                     else
                         qtrDevice = message.Device;
