@@ -551,8 +551,8 @@ namespace welrizo.Protocol
     }
 
     /// <summary>
-    /// Same extraction rule, but the field is not trimmed first. A trailing ';' makes TryParse fail
-    /// and the method returns 0.
+    /// Same extraction rule: the field is trimmed and then parsed. A non-numeric field makes
+    /// TryParse fail and the method returns 0.
     /// </summary>
     public static int GetDeviceRuntime(string comdata)
     {
@@ -561,7 +561,7 @@ namespace welrizo.Protocol
       {
         var pos = comdata.LastIndexOf(":") + 1;
         var comdataLength = comdata.Length;
-        Int32.TryParse(comdata.Substring(pos, comdataLength - pos), out runtime);
+        Int32.TryParse(comdata.Substring(pos, comdataLength - pos).Trim(trimChars), out runtime);
       }
       catch (Exception ex)
       {
