@@ -167,9 +167,9 @@ namespace welrizo.View.Form
                         this.device.TypeId = int.Parse(imageComboBoxItem.Value.ToString());
                         this.device.Name = this.nameEdit.Text;
                         this.device.DetentForceId = int.Parse(imageComboBoxItem2.Value.ToString());
-                        // The text is parsed with the invariant culture, so it expects a dot as
-                        // the decimal separator whatever the user's locale.
-                        this.device.WireLength = float.Parse(this.wireLengthEdit.EditValue.ToString(), CultureInfo.InvariantCulture);
+                        // The text is parsed with the current culture, matching how init and the
+                        // numeric mask format it for the user's locale.
+                        this.device.WireLength = float.Parse(this.wireLengthEdit.EditValue.ToString(), CultureInfo.CurrentCulture);
                         this.device.Description = this.descriptionMemo.Text;
                         // The wire size is always set to 1 here; the dialog never shows or changes
                         // it.
@@ -335,7 +335,7 @@ namespace welrizo.View.Form
             this.okButton.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.okButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.okButton.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okButton.DialogResult = System.Windows.Forms.DialogResult.None;
             this.okButton.ImageOptions.Image = welrizo.Properties.Resources.Bitmap035;
             this.okButton.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopLeft;
             this.okButton.Location = new System.Drawing.Point(450, 286);
