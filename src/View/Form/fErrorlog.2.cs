@@ -104,6 +104,8 @@ namespace welrizo.View.Form
         private async void zipAndSend(string inTag)
         {
             panelProgress.Visible = true;
+            try
+            {
 
                     // "hh" is a 12-hour clock, so names from 09:00 and 21:00 on the same day would
                     // collide.
@@ -136,9 +138,9 @@ namespace welrizo.View.Form
                         }
                     }
 
-                    // .Result blocks the UI thread until the upload finishes, so the progress
-                    // panel does not animate meanwhile.
-                    var uploadResult = Task.Run(() => _DeviceApi.UploadFile(path)).Result;
+                    // The upload runs off the UI thread, so the progress panel keeps animating
+                    // meanwhile.
+                    var uploadResult = await Task.Run(() => _DeviceApi.UploadFile(path));
                     panelProgress.Visible = false;
 
                     // The dialog closes with OK only on a successful upload; on failure it stays
@@ -152,6 +154,12 @@ namespace welrizo.View.Form
                     {
                         XtraMessageBox.Show("Failed to send mail to admin for REPORT PROBLEM.");
                     }
+            }
+            catch (Exception)
+            {
+                panelProgress.Visible = false;
+                XtraMessageBox.Show("Failed to send mail to admin for REPORT PROBLEM.");
+            }
                 }
 
         protected override void Dispose(bool disposing)
