@@ -235,10 +235,10 @@ namespace welrizo.View.Form
             this.master.Number = 0;
             this.master.Name = ent_name.Text;
             this.master.DetentForceId = int.Parse(force.Value.ToString());
-            // Invariant culture means the decimal separator is always '.', whatever the Windows
-            // locale. For example, "2.5" parses to 2.5.
+            // Current culture matches the text written by the edit branch and the editor, so the
+            // decimal separator follows the Windows locale.
             this.master.WireLength = float.Parse(ent_wire_length.EditValue.ToString(),
-                            CultureInfo.InvariantCulture.NumberFormat);
+                            CultureInfo.CurrentCulture.NumberFormat);
             this.master.Description = txa_desc.Text;
             this.master.WireSizeId = 1;
             this.master.AdditionalPower = (cbx_load_required.Checked);
@@ -248,8 +248,12 @@ namespace welrizo.View.Form
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("Save master device?", "Confirm", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // DetentForceMaster is updated only when the user answers Yes. Answering No
-                    // still closes with OK, and master already holds the new values.
+                    // keeps the dialog open without closing with OK.
                     this.detentForceMaster = this.master.DetentForceId;
+                }
+                else
+                {
+                    return;
                 }
             }
             // close dialog
