@@ -150,6 +150,13 @@ namespace welrizo.View.Form
             // validateSelection returns true when at least one field is missing.
             if (!validateSelection())
             {
+                int wireLength;
+                if (!int.TryParse(this.txtWireLength.Text, out wireLength))
+                {
+                    XtraMessageBox.Show(Strings.master_fill_in_all_fields, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
                 relayContent.Add(new Relay(txtSw1Name.Text.Trim(), txtSw1Value.Text.Trim()));
                 relayContent.Add(new Relay(txtSw2Name.Text.Trim(), txtSw2Value.Text.Trim()));
                 relayContent.Add(new Relay(txtSw3Name.Text.Trim(), txtSw3Value.Text.Trim()));
@@ -158,7 +165,7 @@ namespace welrizo.View.Form
 
                 device.RelayContent = relayContent;
 
-                device.WireLength = int.Parse(this.txtWireLength.Text);
+                device.WireLength = wireLength;
 
                 bitduration = int.Parse(txt1.Text);
                 breaktime = int.Parse(txt2.Text);
