@@ -74,9 +74,9 @@ namespace welrizo.View.Form
                         this.tbRepeatPassword.ErrorText = "Die angegebenen Passwörter müssen übereinstimmen!";
                         match = true;
                     }
-                    // Case-sensitive comparison of the entry as typed against the lowercased
-                    // stored password, so an entry containing capitals never matches.
-                    if (!passwordCurrent.Equals(Session.ConnectedDevicePassword.ToLower()))
+                    // Both sides are lowered before comparing, as in the other password checks,
+                    // so an entry containing capitals matches.
+                    if (!passwordCurrent.ToLower().Equals(Session.ConnectedDevicePassword.ToLower()))
                     {
                         this.tbCurrentPassword.ErrorImageOptions.Alignment = ErrorIconAlignment.MiddleRight;
                         this.tbCurrentPassword.ErrorText = "Das angegebene Passwort stimmt nicht mit dem aktuellen Passwort der WELRIZO überein!";
