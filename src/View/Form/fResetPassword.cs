@@ -68,7 +68,7 @@ namespace welrizo.View.Form
                         wrongOldPasswd = true;
                     }
 
-                    if (!oldPW.Equals(Session.ConnectedDevicePassword.ToLower()))
+                    if (!oldPW.ToLower().Equals(Session.ConnectedDevicePassword.ToLower()))
                     {
                         tbOldPW.ErrorImageOptions.Alignment = ErrorIconAlignment.MiddleRight;
                         tbOldPW.ErrorText = Strings.reset_password_5;
