@@ -111,7 +111,7 @@ namespace welrizo.View.Form
             if (result == null)
                 return;
 
-            if (!result.ToString().ToLower().Equals(Session.ConnectedDevicePassword.ToLower()) && !string.IsNullOrEmpty(Session.ConnectedDevicePassword))
+            if (!string.IsNullOrEmpty(Session.ConnectedDevicePassword) && !result.ToString().ToLower().Equals(Session.ConnectedDevicePassword.ToLower()))
             {
                 XtraMessageBox.Show("Wrong device password entered. Please enter the 6 digit device password displayed on your WELRIZO device");
                 return;
