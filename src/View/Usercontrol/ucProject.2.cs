@@ -318,7 +318,7 @@ namespace welrizo.View.Usercontrol
 
 
                 // Set it's size.
-                tile.Name = "tS" + device.Number.ToString(); //do not change
+                tile.Name = "tileItem" + device.Number.ToString(); //do not change
                 tile.Tag = device.Number;
 
                 tile.ItemSize = TileItemSize.Wide;
@@ -386,6 +386,7 @@ namespace welrizo.View.Usercontrol
                         }
 
                         tileGroup.Items.Remove(tile);
+                        RenumberTiles();
                         myTileControl.EndUpdate();
                         myTileControl.Refresh();
                     }
@@ -667,8 +668,13 @@ namespace welrizo.View.Usercontrol
 
                         fMain_.xProject.Devices.RemoveAt(tilnumb);
 
+                        for (int i = 0; i < fMain_.xProject.Devices.Count; i++)
+                        {
+                            fMain_.xProject.Devices[i].Number = i;
+                        }
 
                         tileGroup.Items.Remove(tile);
+                        RenumberTiles();
                         myTileControl.EndUpdate();
                         myTileControl.Refresh();
                     }
@@ -719,6 +725,20 @@ namespace welrizo.View.Usercontrol
                 EditDeviceAndDetent(sender, e);
             }
 
+        }
+
+        private void RenumberTiles()
+        {
+            int n = 0;
+            foreach (TileItem t in tileGroup.Items)
+            {
+                if (!t.Name.Equals("tileItem_AddNewDevice"))
+                {
+                    t.Name = "tileItem" + n.ToString();
+                    t.Tag = n;
+                    n++;
+                }
+            }
         }
 
 
@@ -915,7 +935,7 @@ namespace welrizo.View.Usercontrol
             }
 
             //MASTER 6 //VoltMain & VoltDirekt
-            calvals[0].ReOhm = calvals[0].OhmLength + calvals[1].ReOhm;
+            calvals[0].ReOhm = calvals[0].OhmLength + (ports[0].Item2 == 0 ? calvals[0].Ohm : calvals[1].ReOhm);
             // The total current from 24 V goes into the master's own cable. Its drop gives the
             // master's voltage.
             calvals[0].Amp = voltsMaster / calvals[0].ReOhm;
@@ -981,7 +1001,7 @@ namespace welrizo.View.Usercontrol
                             calvals[z].ReOhm = 1 / ((1 / calvals[y].Ohm) + (1 / (calvals[z].OhmLength + calvals[x].ReOhm)));
                         }
                     }
-                    calvals[ports[i].Item1].ReOhm = calvals[ports[i].Item1].OhmLength + calvals[ports[i].Item1 + 1].ReOhm;
+                    calvals[ports[i].Item1].ReOhm = calvals[ports[i].Item1].OhmLength + (ports[i].Item1 == ports[i].Item2 ? calvals[ports[i].Item1].Ohm : calvals[ports[i].Item1 + 1].ReOhm);
                     calvals[ports[i].Item1].Amp = voltsMaster / calvals[ports[i].Item1].ReOhm;
                     // The first device of a branch is taken to sit at the full 24 V, with no drop
                     // on its own cable.
@@ -1054,9 +1074,8 @@ namespace welrizo.View.Usercontrol
 
 
 
-                // The label and comparison here run the other way from CalcSingleDevice: below
-                // 20.5 V is shown as "inside 1%".
-                if (tv < 20.5)
+                // As in CalcSingleDevice, 20.5 V or more is shown as "inside 1%".
+                if (tv >= 20.5)
                 {
                     tile.Elements[3].Text = "Length: " + device.WireLength.ToString() + "m / Voltage: " + tv.ToString("0.00") + "V" + " / inside 1%";
 
