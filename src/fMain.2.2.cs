@@ -557,6 +557,11 @@ namespace welrizo
 		{
 			try
 			{
+				if (mainPage.InvokeRequired)
+				{
+					Invoke(new Action(DisableConnectedControls));
+					return;
+				}
 				statusItem.Caption = StringTable.LookupString(18166);
 				connectItem.Enabled = false;
 				saveItem.Enabled = false;
@@ -807,12 +812,12 @@ namespace welrizo
 				xProject.Standalone = xConnected.Standalone;
 				xProject.Description = xConnected.Description;
 				xProject.WireSizeId = xConnected.WireSizeId;
-				// Adds the live device objects to whatever Devices already holds. The entries are
-				// the same instances as in xConnected.LiveDevices, so later scan updates also
-				// change the project entries.
+				// Replaces the project devices with copies of the live devices, so later scan
+				// updates do not change the project entries.
+				xProject.Devices.Clear();
 				foreach (LiveDevice current in xConnected.LiveDevices)
 				{
-					xProject.Devices.Add(current);
+					xProject.Devices.Add(JsonConvert.DeserializeObject<LiveDevice>(JsonConvert.SerializeObject(current)));
 				}
 				LoadProjectView();
 			}
