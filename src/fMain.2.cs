@@ -317,7 +317,7 @@ namespace welrizo
             // Relay names always go to device 0, not to the active deviceIndex.
             if (xConnected.LiveDevices[0].RelayContent.Count == index)
             {
-                xConnected.LiveDevices[0].RelayContent.Add(new Relay(name, xConnected.LiveDevices[0].RelayContent[index].Value));
+                xConnected.LiveDevices[0].RelayContent.Add(new Relay(name, ResourceStrings.GetString(53455)));
                 return;
             }
             // Renaming in place happens only when device 0 holds exactly five relays; other counts
