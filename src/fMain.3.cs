@@ -208,9 +208,14 @@ namespace welrizo
                         statusItem.Caption = Properties.Strings.main_conncted_with + ResourceStrings.GetString(51835) + dw.device_name;
                     }
                 }
+                else
+                {
+                    SplashScreenManager.CloseForm(false);
+                }
             }
             catch (Exception ex)
             {
+                SplashScreenManager.CloseForm(false);
                 Helper.Log(Session.DataPath, "frmMain::listBoxControl_SelectedIndexChanged()", ex.Message);
             }
         }
@@ -231,7 +236,10 @@ namespace welrizo
             // Clears the device list and addresses and disconnects, so the device has to be
             // searched for and connected again after the install.
             CloseSplashScreen(ResourceStrings.GetString(51900));
-            XtraMessageBox.Show(Properties.Strings.main_firmware_install_success);
+            if (e.Error == null && e.Result is bool && (bool)e.Result)
+                XtraMessageBox.Show(Properties.Strings.main_firmware_install_success);
+            else
+                XtraMessageBox.Show("Firmware installation failed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             deviceItems.Clear();
             deviceAddresses.Clear();
             disconnectAndClear();
@@ -333,9 +341,11 @@ namespace welrizo
             else
                 bluetoothClient.WriteCharacteristicValue(writeCharacteristic, new byte[] { 0x04 }, wclGattProtectionLevel.plNone, wclGattWriteKind.woWithoutResponse);
             connectedEvent.WaitOne(1000);   
+            e.Result = err_cnt < 3;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Helper.Log(Session.DataPath, "frmMain::runFirmwareTransfer()", ex.Message);
                 return;
             }
             finally
