@@ -75,7 +75,7 @@ namespace welrizo
 				{
 					this.BagSavedSettings.TutorialFirstLoad = true;
 				}
-				if (Convert.Equals(this.BagSavedSettings.TutorialFirstLoad))
+				if (Convert.ToBoolean(this.BagSavedSettings.TutorialFirstLoad))
 				{
 					if (XtraMessageBox.Show(StringTable.LookupString(29434), StringTable.LookupString(29211), MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
