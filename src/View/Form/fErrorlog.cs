@@ -111,53 +111,63 @@ namespace welrizo.View.Form
         {
             this.pWaitPanel.Visible = true;
 
-            // The archive is built on the UI thread before the first await. ZipArchiveMode.Create
-            // fails if a file of that name already exists.
-            string zipPath = Path.GetTempPath() + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(21752);
-            // With the stand-in string table the date format is a plain number, so every archive has the same name.
-            File.Delete(zipPath);
-            using (var archive = ZipFile.Open(zipPath, ZipArchiveMode.Create))
+            try
             {
-                archive.CreateEntryFromFile(Session.DataPath + ResourceStrings.GetString(22280), ResourceStrings.GetString(22312) + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(22323), CompressionLevel.Optimal);
-
-                DirectoryInfo d = new DirectoryInfo(Session.SessionLogPath);
-                FileInfo[] logFiles = d.GetFiles().OrderByDescending(f => f.CreationTime).ToArray();
-
-                int i = 0;
-                foreach (FileInfo logFile in logFiles)
+                // The archive is built on the UI thread before the first await. ZipArchiveMode.Create
+                // fails if a file of that name already exists.
+                string zipPath = Path.GetTempPath() + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(21752);
+                // With the stand-in string table the date format is a plain number, so every archive has the same name.
+                File.Delete(zipPath);
+                using (var archive = ZipFile.Open(zipPath, ZipArchiveMode.Create))
                 {
-                    // Only files that begin with the id are packed (StartsWith: the stand-in's log file
-                    // name, ResourceStrings 22280, is shorter than the seven characters of an id).
-                    if (logFile.Name.StartsWith(selectedSessionId))
-                    {
-                        archive.CreateEntryFromFile(logFile.FullName, Path.GetFileName(logFile.FullName), CompressionLevel.Optimal);
-                        i++;
-                    }
+                    archive.CreateEntryFromFile(Session.DataPath + ResourceStrings.GetString(22280), ResourceStrings.GetString(22312) + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(22323), CompressionLevel.Optimal);
 
-                    // At most the ten newest files of the session go into the archive.
-                    if (i >= 10)
+                    DirectoryInfo d = new DirectoryInfo(Session.SessionLogPath);
+                    FileInfo[] logFiles = d.GetFiles().OrderByDescending(f => f.CreationTime).ToArray();
+
+                    int i = 0;
+                    foreach (FileInfo logFile in logFiles)
                     {
-                        break;
+                        // Only files that begin with the id are packed (StartsWith: the stand-in's log file
+                        // name, ResourceStrings 22280, is shorter than the seven characters of an id).
+                        if (logFile.Name.StartsWith(selectedSessionId))
+                        {
+                            archive.CreateEntryFromFile(logFile.FullName, Path.GetFileName(logFile.FullName), CompressionLevel.Optimal);
+                            i++;
+                        }
+
+                        // At most the ten newest files of the session go into the archive.
+                        if (i >= 10)
+                        {
+                            break;
+                        }
                     }
                 }
-            }
 
-            // Only the upload runs on the thread pool. The code after await resumes on the UI
-            // thread, so the panel and message box can be touched there.
-            bool isTransferAkzeptet = await Task.Run(async () =>
-            {
-                return await this._apiClient.UploadFile(zipPath);
-            });
+                // Only the upload runs on the thread pool. The code after await resumes on the UI
+                // thread, so the panel and message box can be touched there.
+                bool isTransferAkzeptet = await Task.Run(async () =>
+                {
+                    return await this._apiClient.UploadFile(zipPath);
+                });
 
-            this.pWaitPanel.Visible = false;
-            if (isTransferAkzeptet)
-            {
-                XtraMessageBox.Show(Strings.errorlog_diagnostics_send_ok);
-                this.DialogResult = DialogResult.OK;
+                this.pWaitPanel.Visible = false;
+                if (isTransferAkzeptet)
+                {
+                    XtraMessageBox.Show(Strings.errorlog_diagnostics_send_ok);
+                    this.DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    XtraMessageBox.Show(Strings.errorlog_diagnostics_send_error);
+                }
             }
-            else
+            catch (Exception ex)
             {
+                // A missing log file or a failed upload ends here, so the panel is hidden and the user told.
+                this.pWaitPanel.Visible = false;
                 XtraMessageBox.Show(Strings.errorlog_diagnostics_send_error);
+                Helper.Log(Session.DataPath, "DiagnosticSendAsync", ex.Message);
             }
         }
 
