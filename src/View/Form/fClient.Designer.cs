@@ -85,7 +85,7 @@ namespace welrizo.View.Form
             this.btCancel.Name = ResourceStrings.GetString(28477);
             resources.ApplyResources(this.btSave, ResourceStrings.GetString(28547));
             this.btSave.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.btSave.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btSave.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btSave.ImageOptions.Image = global::welrizo.Properties.Resources.check32;
             this.btSave.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btSave.Name = ResourceStrings.GetString(28547);
