@@ -155,7 +155,6 @@ namespace welrizo.Tests
         {
             File.WriteAllText(SettingsFile, "{\"tutorial\":false,\"name\":\"Ann\",\"email\":\"ann@example.org\"}");
             File.WriteAllText(Session.DataPath + "1234567_00A0501B2C01_21561", "session log");
-            Helper.Log(Session.DataPath, "CloudTests", "diagnostics");
             OnUiThread(() =>
             {
                 AnswerMessages();
@@ -165,14 +164,19 @@ namespace welrizo.Tests
                     OnShown(f => f is fErrorlog, form =>
                     {
                         ((CheckedListBoxControl)Field(form, "clbSession")).SetItemChecked(0, true);
+                        // Without the error log (the start's update check may have begun one) no archive is made:
+                        // the form says so and stays open.
+                        File.Delete(Session.DataPath + typeof(Helper).GetField("LogFile", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+                        Call(form, "btSend_Click", null, EventArgs.Empty);
+                        Helper.Log(Session.DataPath, "CloudTests", "diagnostics");
                         Call(form, "btSend_Click", null, EventArgs.Empty);
                     });
                     Call(main, "onNoOpClick", null, null);
-                    Wait(() => messages.Count == 2, 15);
+                    Wait(() => messages.Count == 3, 15);
                     main.Close();
                 }
             });
-            Assert.Equal(new[] { Properties.Strings.errorlog_diagnostics_send_ok, Properties.Strings.main_diagnostic_send_done }, messages);
+            Assert.Equal(new[] { Properties.Strings.errorlog_diagnostics_send_error, Properties.Strings.errorlog_diagnostics_send_ok, Properties.Strings.main_diagnostic_send_done }, messages);
             // The archive's directory names its entries in plain text.
             Assert.Contains("1234567_00A0501B2C01_21561", File.ReadAllText(Directory.GetFiles(server.Folder + "/uploads").Single()));
             Assert.Contains("\"email\": \"ann@example.org\"", File.ReadAllText(Directory.GetFiles(server.Folder + "/devices").Single()));

@@ -34,6 +34,7 @@ namespace welrizo.Tests
             Assert.Equal(new[] { 3, 12 }, Command.GetCanGateway(" 3:12;"));
             Assert.Equal(42, Command.GetDeviceState("42;"));
             Assert.Equal("5.5.1", Command.ShowVersion(" 5.5.1;"));
+            Assert.Equal(1200, Command.GetDeviceRuntime("RUNTIME:1200;"));
             var relays = Command.GetB10DWert("10:20:30:40:50");
             Assert.Equal(5, relays.Count);
             Assert.Equal(1, relays[0].Order);

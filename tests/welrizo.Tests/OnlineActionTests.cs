@@ -164,6 +164,14 @@ namespace welrizo.Tests
                     Call(online, "OnResetPasswordClick", null, null);
                     Assert.True(stayedOpen.Last());
                     Assert.Equal("5678", sim.Gates[0]["PW"]);
+                    // A password with capitals, typed as it is, opens the next change.
+                    answered = Answer(ResetPassword("5678", "AB12", "AB12", stayedOpen), Press(DialogResult.OK));
+                    Call(online, "OnResetPasswordClick", null, null);
+                    Wait(() => answered() == 2 && sim.Gates[0]["PW"] == "AB12", 5);
+                    answered = Answer(ResetPassword("AB12", "5678", "5678", stayedOpen), Press(DialogResult.OK));
+                    Call(online, "OnResetPasswordClick", null, null);
+                    Wait(() => answered() == 2 && sim.Gates[0]["PW"] == "5678", 5);
+                    Assert.Equal("5678", sim.Gates[0]["PW"]);
                     main.Close();
                 }
             });

@@ -235,17 +235,37 @@ namespace welrizo.Tests
                     NewProject(main, "Hall", false);
                     object page = Field(main, "projectControl");
                     TileGroup tiles = (TileGroup)Field(page, "tileGroup_device_objects");
+                    bool keptOpen = false;
                     WhenShown<fMaster>(f =>
                     {
                         ((ImageComboBoxEdit)Field(f, "cboType")).SelectedIndex = 1;
                         ((ImageComboBoxEdit)Field(f, "cboRestingForce")).SelectedIndex = 2;
-                        Set(f, "txtWireLength", "10");
                         for (int i = 1; i <= 5; i++) { Set(f, "txtSw" + i + "Name", "R" + i); Set(f, "txtSw" + i + "Value", "100"); }
+                        // Without a wire length the form says so and stays open.
+                        Set(f, "txtWireLength", "");
+                        Answer("OK");
+                        Press(Field(f, "btnOkGeneral"));
+                        keptOpen = f.DialogResult == DialogResult.None;
+                        Set(f, "txtWireLength", "10");
                         Answer("Yes");
                         Press(Field(f, "btnOkGeneral"));
                     });
                     ClickTile(Field(page, "tileProjectItemAddDevice"));
+                    Assert.True(keptOpen);
                     Assert.Equal(1, main.xProject.Devices.Single().TypeId);
+                    Assert.Equal(5, main.xProject.Devices[0].RelayContent.Count);
+                    // A client whose save fails (its lists are empty here) keeps the form open and is not added.
+                    WhenShown<fClient>(f =>
+                    {
+                        Answer("OK");
+                        Press(Field(f, "btSave"));
+                        keptOpen = f.DialogResult == DialogResult.None;
+                        f.DialogResult = DialogResult.Cancel;
+                    });
+                    keptOpen = false;
+                    ClickTile(Field(page, "tileProjectItemAddDevice"));
+                    Assert.True(keptOpen);
+                    Assert.Single(main.xProject.Devices);
                     Assert.Equal("Voltage 10m / 23.6V on device from proximity switch", tiles.GetTileItemByName("tileItemDevice0").Elements[3].Text);
                     Assert.EndsWith(" *", main.Text);
 

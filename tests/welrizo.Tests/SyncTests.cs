@@ -152,6 +152,25 @@ namespace welrizo.Tests
             });
         }
 
+        [Fact]
+        public void Flash_to_a_device_that_does_not_answer_is_reported_as_failed()
+        {
+            string file = Path.Combine(Session.UserPath, "firmware.bin");
+            File.WriteAllBytes(file, new byte[300]);
+            WithDevice(main =>
+            {
+                object online = Field(main, "onlineControl");
+                AnswerFileDialog(file);
+                Call(online, "OnBrowseFirmwareClick", null, EventArgs.Empty);
+                DeviceSimulator.Simulator.Find(RS1001).Silent = true;
+                Func<string> done = CloseMessageBox();
+                Call(online, "OnFlashFirmwareClick", null, EventArgs.Empty);
+                Wait(() => done() != null, 60);
+                Assert.NotEqual(Properties.Strings.main_firmware_install_success, done());
+                Assert.Null(DeviceSimulator.Simulator.Find(RS1001).FirmwareImage);
+            });
+        }
+
         private static void Import(fMain main, string password)
         {
             AnswerInputBox(password);
