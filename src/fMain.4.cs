@@ -113,13 +113,14 @@ namespace welrizo
 
     private void ResetState() => this.ShowHomePage();
 
-    private Task ga;
+    private Task updateCheckTask;
 
     /// <summary>
-    /// Starters of the state machines below: iz checks for an update, StartUpdateCheck keeps that
-    /// task in ga, iy waits for ga and ja restarts after an installed update.
+    /// Starters of the state machines below: CheckAndInstallUpdate checks for an update,
+    /// StartUpdateCheck keeps that task in updateCheckTask, WaitForUpdateCheck waits for it and
+    /// RestartAfterUpdate restarts after an installed update.
     /// </summary>
-    private Task iz()
+    private Task CheckAndInstallUpdate()
     {
       fMain.UpdateCheckState stateMachine = default(fMain.UpdateCheckState);
       stateMachine.Builder = AsyncTaskMethodBuilder.Create();
@@ -139,7 +140,7 @@ namespace welrizo
       return stateMachine.Builder.Task;
     }
 
-    private Task iy()
+    private Task WaitForUpdateCheck()
     {
       fMain.WaitForTaskState stateMachine = default(fMain.WaitForTaskState);
       stateMachine.Builder = AsyncTaskMethodBuilder.Create();
@@ -149,7 +150,7 @@ namespace welrizo
       return stateMachine.Builder.Task;
     }
 
-    private void ja()
+    private void RestartAfterUpdate()
     {
       fMain.RestartAfterUpdateState stateMachine = default(fMain.RestartAfterUpdateState);
       stateMachine.Builder = AsyncVoidMethodBuilder.Create();
@@ -316,7 +317,7 @@ namespace welrizo
                     this.State = state = -1;
                   }
                   releaseTask.GetResult();
-                  owner.ja();
+                  owner.RestartAfterUpdate();
                 }
                 catch (Exception ex)
                 {
@@ -377,7 +378,7 @@ namespace welrizo
           TaskAwaiter awaiter;
           if (state != 0)
           {
-            awaiter = owner.iy().GetAwaiter();
+            awaiter = owner.WaitForUpdateCheck().GetAwaiter();
             if (!awaiter.IsCompleted)
             {
               this.State = state = 0;
@@ -440,10 +441,11 @@ namespace welrizo
           TaskAwaiter awaiter;
           if (state != 0)
           {
-            // ga is stored before it is awaited so that WaitForTaskState can wait on the same
-            // task. If iz throws synchronously, ga keeps its previous value.
-            owner.ga = owner.iz();
-            awaiter = owner.ga.GetAwaiter();
+            // updateCheckTask is stored before it is awaited so that WaitForTaskState can wait on
+            // the same task. If CheckAndInstallUpdate throws synchronously, updateCheckTask keeps
+            // its previous value.
+            owner.updateCheckTask = owner.CheckAndInstallUpdate();
+            awaiter = owner.updateCheckTask.GetAwaiter();
             if (!awaiter.IsCompleted)
             {
               this.State = state = 0;
@@ -494,10 +496,11 @@ namespace welrizo
           TaskAwaiter awaiter;
           if (state != 0)
           {
-            // ContinueWith with an Action<Task> runs after ga finishes in any way, and the task it
-            // returns completes normally, so a fault or cancellation of ga is never rethrown here.
-            // ga must already hold a task, or this throws NullReferenceException.
-            awaiter = owner.ga.ContinueWith(fMain.DelegateCache.ContinuationHandler ?? (fMain.DelegateCache.ContinuationHandler = new Action<Task>(fMain.DelegateCache.Instance.OnContinued))).GetAwaiter();
+            // ContinueWith with an Action<Task> runs after updateCheckTask finishes in any way, and
+            // the task it returns completes normally, so a fault or cancellation of updateCheckTask
+            // is never rethrown here. updateCheckTask must already hold a task, or this throws
+            // NullReferenceException.
+            awaiter = owner.updateCheckTask.ContinueWith(fMain.DelegateCache.ContinuationHandler ?? (fMain.DelegateCache.ContinuationHandler = new Action<Task>(fMain.DelegateCache.Instance.OnContinued))).GetAwaiter();
             if (!awaiter.IsCompleted)
             {
               this.State = state = 0;
