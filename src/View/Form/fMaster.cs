@@ -15,7 +15,7 @@ namespace welrizo.View.Form
     {
         private bool newDeviceState;
         private Device device;
-        private Datamodul c;
+        private Datamodul model;
 
         private int bitduration;
 
@@ -57,8 +57,8 @@ namespace welrizo.View.Form
             InitializeComponent();
             this.thisIsANewProject = thisIsANewProject;
             device = new Device();
-            c = new Datamodul();
-            c.Init();
+            model = new Datamodul();
+            model.Init();
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace welrizo.View.Form
         {
             this.newDeviceState = newDevice;
 
-            DataTable dataSource = c.ListDeviceTypes(2);
+            DataTable dataSource = model.ListDeviceTypes(2);
 
             // The placeholder with value "0" goes first, so btnOk_Click parses 0 when nothing real
             // is chosen.
@@ -85,7 +85,7 @@ namespace welrizo.View.Form
                 }
             }
 
-            dataSource = c.ReadDataTable("WELRIZO_DetentForce", "idWELRIZO_DetentForce", "name", "idWELRIZO_DetentForce");
+            dataSource = model.ReadDataTable("WELRIZO_DetentForce", "idWELRIZO_DetentForce", "name", "idWELRIZO_DetentForce");
 
             this.cboRestingForce.Properties.Items.Add(new ImageComboBoxItem(Strings.master_please_choose, "0", -1));
 

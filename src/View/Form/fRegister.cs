@@ -33,7 +33,7 @@ namespace welrizo.View.Form
         private TextEdit txtOrganisation;
         private Label lblOrganisation;
 
-        private DeviceApi jh = new DeviceApi();
+        private DeviceApi deviceApi = new DeviceApi();
 
         public fRegister()
         {
@@ -113,7 +113,7 @@ namespace welrizo.View.Form
 
                 // Both password entries are sent as they are. The shown code does not compare
                 // them.
-                var response = await jh.Register(
+                var response = await deviceApi.Register(
                     txtOrganisation.Text,
                     txtPosition.Text,
                     txtName.Text,
