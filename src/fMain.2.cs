@@ -309,7 +309,7 @@ namespace welrizo
         private void ShowHomePage()
         {
             navigationFrame.SelectedPage = homePage;
-            ((DevExpress.XtraBars.BarItem)chartButton).Enabled = false;
+            ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
         }
 
         private void SetRelayName(int index, string name)
@@ -473,7 +473,7 @@ namespace welrizo
                 Session.ConnectedDeviceSerial = "";
                 Session.ConnectedDevicePassword = "";
                 Session.ConnectedDeviceAuthenticated = false;
-                ((DevExpress.XtraBars.BarItem)chartButton).Enabled = false;
+                ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
                 isDisconnecting = true;
                 xConnected = new LiveProject();
                 deviceState = new DeviceState();
@@ -554,7 +554,7 @@ namespace welrizo
                 ((DevExpress.XtraBars.BarItem)scanItem).Enabled = false;
                 ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Properties.Resources.bluetooth;
                 ((DevExpress.XtraBars.BarItem)statusItem).Caption = "";
-                ((DevExpress.XtraBars.BarItem)chartButton).Enabled = false;
+                ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
                 // From a non-UI thread it runs ResetState through Invoke, which blocks until the
                 // UI thread has finished. On the UI thread it shows the home page directly.
                 if (this.homePage.InvokeRequired)

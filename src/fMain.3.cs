@@ -786,7 +786,7 @@ namespace welrizo
             AdornerStartTutorial(); 
         }
 
-        private void onNoOpClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void onDiagnosticsClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Diagnostics: the logs of the chosen session go to the cloud, then the device's state.
             fErrorlog errorlog = new fErrorlog();

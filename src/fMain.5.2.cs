@@ -476,7 +476,7 @@ namespace welrizo
         private DevExpress.XtraBars.BarButtonItem exportCurveItem;
         private DevExpress.XtraBars.BarButtonItem disconnectItem;
         private DevExpress.XtraBars.BarButtonItem scanItem;
-        private DevExpress.XtraBars.BarButtonItem chartButton;
+        private DevExpress.XtraBars.BarButtonItem diagnosticsButton;
         private DevExpress.XtraBars.BarButtonItem ribbonHMLabelEdit;
         private DevExpress.XtraBars.BarButtonItem infoItem;
         private DevExpress.XtraBars.BarButtonItem firmwareItem;

@@ -205,7 +205,7 @@ namespace welrizo
 
             onlineControl.Init(this, -1);
 
-            chartButton.Enabled = false;
+            diagnosticsButton.Enabled = false;
 
             // Late replies are dropped for 400 ms before the scan begins.
             isClosing2 = true;

@@ -81,7 +81,7 @@ namespace welrizo
             this.exportCurveItem = new DevExpress.XtraBars.BarButtonItem();
             this.disconnectItem = new DevExpress.XtraBars.BarButtonItem();
             this.scanItem = new DevExpress.XtraBars.BarButtonItem();
-            this.chartButton = new DevExpress.XtraBars.BarButtonItem();
+            this.diagnosticsButton = new DevExpress.XtraBars.BarButtonItem();
             this.ribbonHMLabelEdit = new DevExpress.XtraBars.BarButtonItem();
             this.infoItem = new DevExpress.XtraBars.BarButtonItem();
             this.firmwareItem = new DevExpress.XtraBars.BarButtonItem();
@@ -387,7 +387,7 @@ namespace welrizo
             this.exportCurveItem,
             this.disconnectItem,
             this.scanItem,
-            this.chartButton,
+            this.diagnosticsButton,
             this.ribbonHMLabelEdit,
             this.infoItem,
             this.firmwareItem,
@@ -536,14 +536,14 @@ namespace welrizo
             this.scanItem.Name = "ribbonHMLabelMove";
             this.scanItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.onAsyncCommandClick);
             // 
-            // chartButton
+            // diagnosticsButton
             // 
-            resources.ApplyResources(this.chartButton, "ribbonHMLabelNew");
-            this.chartButton.Enabled = false;
-            this.chartButton.Id = 17;
-            this.chartButton.ImageOptions.LargeImage = global::welrizo.Properties.Resources.diagnostic;
-            this.chartButton.Name = "ribbonHMLabelNew";
-            this.chartButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.onNoOpClick);
+            resources.ApplyResources(this.diagnosticsButton, "ribbonHMLabelNew");
+            this.diagnosticsButton.Enabled = false;
+            this.diagnosticsButton.Id = 17;
+            this.diagnosticsButton.ImageOptions.LargeImage = global::welrizo.Properties.Resources.diagnostic;
+            this.diagnosticsButton.Name = "ribbonHMLabelNew";
+            this.diagnosticsButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.onDiagnosticsClick);
             // 
             // ribbonHMLabelEdit
             // 
@@ -679,7 +679,7 @@ namespace welrizo
             // 
             // storeDiagRibbonPageGroup
             // 
-            this.storeDiagRibbonPageGroup.ItemLinks.Add(this.chartButton);
+            this.storeDiagRibbonPageGroup.ItemLinks.Add(this.diagnosticsButton);
             resources.ApplyResources(this.storeDiagRibbonPageGroup, "storeDiagRibbonPageGroup");
             this.storeDiagRibbonPageGroup.Name = "storeDiagRibbonPageGroup";
             // 

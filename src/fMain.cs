@@ -261,19 +261,19 @@ namespace welrizo
 			try
 			{
 				// Polling runs only on the online page with no sequence pending. Page index 1
-				// reads state; 0 and 9 do nothing; any other index reads the gate with the chart
-				// enabled.
+				// reads state; 0 and 9 do nothing; any other index reads the gate with the
+				// diagnostics button enabled.
 				if (this.navigationFrame.SelectedPage == this.onlinePage && this.pendingMode == 0)
 				{
 					int num = this.onlineControl.activeOnlinePageIndex();
 					if (num == 1)
 					{
-						this.chartButton.Enabled = false;
+						this.diagnosticsButton.Enabled = false;
 						this.RequestStateRead();
 					}
 					else if (num != 0 && num != 9)
 					{
-						this.chartButton.Enabled = true;
+						this.diagnosticsButton.Enabled = true;
 						this.RequestGateRead();
 					}
 				}
@@ -513,7 +513,7 @@ namespace welrizo
 						this.configButton.Enabled = false;
 						this.disconnectItem.Enabled = false;
 						this.scanItem.Enabled = false;
-						this.chartButton.Enabled = false;
+						this.diagnosticsButton.Enabled = false;
 						XtraMessageBox.Show(Strings.main_welrizo_wrong_configuration, "welrizo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}

@@ -171,7 +171,7 @@ namespace welrizo.Tests
                         Helper.Log(Session.DataPath, "CloudTests", "diagnostics");
                         Call(form, "btSend_Click", null, EventArgs.Empty);
                     });
-                    Call(main, "onNoOpClick", null, null);
+                    Call(main, "onDiagnosticsClick", null, null);
                     Wait(() => messages.Count == 3, 15);
                     main.Close();
                 }
