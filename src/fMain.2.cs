@@ -309,7 +309,7 @@ namespace welrizo
         private void ShowHomePage()
         {
             navigationFrame.SelectedPage = homePage;
-            ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
+            diagnosticsButton.Enabled = false;
         }
 
         private void SetRelayName(int index, string name)
@@ -411,7 +411,7 @@ namespace welrizo
         #region Init
         private void initialStates()
         {
-            ((DevExpress.XtraBars.BarItem)statusItem).Caption = "";
+            statusItem.Caption = "";
             onlineControl.disableMissingSlaveTileElements(completedDevices);
         }
 
@@ -473,7 +473,7 @@ namespace welrizo
                 Session.ConnectedDeviceSerial = "";
                 Session.ConnectedDevicePassword = "";
                 Session.ConnectedDeviceAuthenticated = false;
-                ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
+                diagnosticsButton.Enabled = false;
                 isDisconnecting = true;
                 xConnected = new LiveProject();
                 deviceState = new DeviceState();
@@ -528,10 +528,10 @@ namespace welrizo
         {
             try
             {
-                ((DevExpress.XtraBars.BarItem)configButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)disconnectItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)scanItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Properties.Resources.bluetoothconnected;
+                configButton.Enabled = true;
+                disconnectItem.Enabled = true;
+                scanItem.Enabled = true;
+                bluetoothItem.ImageOptions.LargeImage = Properties.Resources.bluetoothconnected;
                 // Once connected, the radio instance, if there is one, is terminated.
                 wclBluetoothRadio radio = getBluetoothRadioInstance();
                 if (radio != null)
@@ -549,12 +549,12 @@ namespace welrizo
         {
             try
             {
-                ((DevExpress.XtraBars.BarItem)configButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)disconnectItem).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)scanItem).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)bluetoothItem).ImageOptions.LargeImage = Properties.Resources.bluetooth;
-                ((DevExpress.XtraBars.BarItem)statusItem).Caption = "";
-                ((DevExpress.XtraBars.BarItem)diagnosticsButton).Enabled = false;
+                configButton.Enabled = false;
+                disconnectItem.Enabled = false;
+                scanItem.Enabled = false;
+                bluetoothItem.ImageOptions.LargeImage = Properties.Resources.bluetooth;
+                statusItem.Caption = "";
+                diagnosticsButton.Enabled = false;
                 // From a non-UI thread it runs ResetState through Invoke, which blocks until the
                 // UI thread has finished. On the UI thread it shows the home page directly.
                 if (this.homePage.InvokeRequired)
@@ -1155,12 +1155,12 @@ namespace welrizo
         {
             try
             {
-                ((DevExpress.XtraBars.BarItem)deviceItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)closeItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)exportItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)editProjectItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)exportCurveItem).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)firmwareItem).Enabled = true;
+                deviceItem.Enabled = true;
+                closeItem.Enabled = true;
+                exportItem.Enabled = true;
+                editProjectItem.Enabled = true;
+                exportCurveItem.Enabled = true;
+                firmwareItem.Enabled = true;
                 navigationFrame.SelectedPage = projectPage;
                 // The suffix from 52005 is added only while xProjectSave is false.
                 this.Text = xProjectSave ? ResourceStrings.GetString(51451) + xProject.Name : ResourceStrings.GetString(51451) + xProject.Name + ResourceStrings.GetString(52005);

@@ -73,7 +73,7 @@ namespace welrizo.View.Usercontrol
 
                         // A standalone project shows only its first device, and the add tile stays
                         // hidden while that device exists.
-                        Device device = parent.xProject.Devices[0] as Device;
+                        Device device = parent.xProject.Devices[0];
 
                         this.AddProjectItem(device);
                     }
@@ -520,7 +520,7 @@ namespace welrizo.View.Usercontrol
             if (pos == 0)
             {
                 fMaster form = new fMaster(this.newProject);
-                form.MasterDevice = this.parent.xProject.Devices[0] as Device;
+                form.MasterDevice = this.parent.xProject.Devices[0];
                 form.Bitdauer = this.parent.xProject.Bitdauer_serial;
                 form.Pausenzeit = this.parent.xProject.Pausenzeit_serial;
                 form.init(false);
@@ -529,7 +529,7 @@ namespace welrizo.View.Usercontrol
 
                 if (res == DialogResult.OK)
                 {
-                    this.parent.xProject.Devices[0] = form.MasterDevice as Device;
+                    this.parent.xProject.Devices[0] = form.MasterDevice;
                     this.parent.xProject.Bitdauer_serial = form.Bitdauer;
                     this.parent.xProject.Pausenzeit_serial = form.Pausenzeit;
                     this.UpdateProjectItemMaster(e, 0);
@@ -541,7 +541,7 @@ namespace welrizo.View.Usercontrol
             else
             {
                 fClient form = new fClient();
-                form.ClientDevice = this.parent.xProject.Devices[pos] as Device;
+                form.ClientDevice = this.parent.xProject.Devices[pos];
                 form.init(false);
 
                 DialogResult res = form.ShowDialog();
@@ -591,7 +591,7 @@ namespace welrizo.View.Usercontrol
 
                     if (isNotDelete)
                     {
-                        this.parent.xProject.Devices[pos] = form.ClientDevice as Device;
+                        this.parent.xProject.Devices[pos] = form.ClientDevice;
                         this.UpdateProjectItemMaster(e, pos);
                     }
 
