@@ -43,113 +43,113 @@ namespace welrizo
                 // id with no case ends the chain without sending anything.
                 switch (commandId)
                 {
-                    case 51:
-                        commandId = 23;
-                        this.SendCommand(Command.Get(23, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_DEVICE_STATE:
+                        commandId = Command.X_GET_GATE_STATE;
+                        this.SendCommand(Command.Get(Command.X_GET_GATE_STATE, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 23:
-                        commandId = 37;
-                        this.SendCommand(Command.Get(37, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_GATE_STATE:
+                        commandId = Command.X_SHOW_VOLTAGE;
+                        this.SendCommand(Command.Get(Command.X_SHOW_VOLTAGE, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 37:
-                        commandId = 42;
-                        this.SendCommand(Command.Get(42, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_SHOW_VOLTAGE:
+                        commandId = Command.X_STATUS;
+                        this.SendCommand(Command.Get(Command.X_STATUS, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 42:
-                        commandId = 112;
-                        this.SendCommand(Command.Get(112, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_STATUS:
+                        commandId = Command.X_GET_SAFETY_IN_STATE;
+                        this.SendCommand(Command.Get(Command.X_GET_SAFETY_IN_STATE, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 112:
-                        commandId = 113;
-                        this.SendCommand(Command.Get(113, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_SAFETY_IN_STATE:
+                        commandId = Command.X_GET_SAFETY_OUT_STATE;
+                        this.SendCommand(Command.Get(Command.X_GET_SAFETY_OUT_STATE, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     // Without addressUpdated the chain returns to 51 and repeats 23 to 113. It
                     // only continues past here once the flag is set, and clearing it makes the
                     // next pass loop again.
-                    case 113:
+                    case Command.X_GET_SAFETY_OUT_STATE:
                         if (addressUpdated)
                         {
                             addressUpdated = false;
-                            commandId = 53;
-                            this.SendCommand(Command.Get(53, deviceIndex.ToString(), "", "", "", ""));
+                            commandId = Command.X_GET_GATE_MONITORING;
+                            this.SendCommand(Command.Get(Command.X_GET_GATE_MONITORING, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else
                         {
-                            commandId = 51;
-                            this.SendCommand(Command.Get(51, deviceIndex.ToString(), "", "", "", ""));
+                            commandId = Command.X_GET_DEVICE_STATE;
+                            this.SendCommand(Command.Get(Command.X_GET_DEVICE_STATE, deviceIndex.ToString(), "", "", "", ""));
                         }
                         break;
-                    case 53:
-                        commandId = 34;
-                        this.SendCommand(Command.Get(34, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_GATE_MONITORING:
+                        commandId = Command.X_GET_AMOUNT_GATE_SWITCHES;
+                        this.SendCommand(Command.Get(Command.X_GET_AMOUNT_GATE_SWITCHES, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 34:
-                        commandId = 4;
-                        this.SendCommand(Command.Get(4, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_AMOUNT_GATE_SWITCHES:
+                        commandId = Command.X_SHOW_RESULTS;
+                        this.SendCommand(Command.Get(Command.X_SHOW_RESULTS, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 4:
-                        commandId = 29;
-                        this.SendCommand(Command.Get(29, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_SHOW_RESULTS:
+                        commandId = Command.X_SHOW_DEVICE_LED_COLOR;
+                        this.SendCommand(Command.Get(Command.X_SHOW_DEVICE_LED_COLOR, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 29:
-                        commandId = 41;
-                        this.SendCommand(Command.Get(41, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_SHOW_DEVICE_LED_COLOR:
+                        commandId = Command.X_CORRECT_RFID_TAG;
+                        this.SendCommand(Command.Get(Command.X_CORRECT_RFID_TAG, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 41:
-                        commandId = 90;
-                        this.SendCommand(Command.Get(90, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_CORRECT_RFID_TAG:
+                        commandId = Command.X_GET_DEVICE_RUNTIME;
+                        this.SendCommand(Command.Get(Command.X_GET_DEVICE_RUNTIME, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 90:
-                        commandId = 99;
-                        this.SendCommand(Command.Get(99, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_DEVICE_RUNTIME:
+                        commandId = Command.X_GET_B10D1_DESCRIPTION;
+                        this.SendCommand(Command.Get(Command.X_GET_B10D1_DESCRIPTION, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 99:
-                        commandId = 101;
-                        this.SendCommand(Command.Get(101, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_B10D1_DESCRIPTION:
+                        commandId = Command.X_GET_B10D2_DESCRIPTION;
+                        this.SendCommand(Command.Get(Command.X_GET_B10D2_DESCRIPTION, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 101:
-                        commandId = 103;
-                        this.SendCommand(Command.Get(103, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_B10D2_DESCRIPTION:
+                        commandId = Command.X_GET_B10D3_DESCRIPTION;
+                        this.SendCommand(Command.Get(Command.X_GET_B10D3_DESCRIPTION, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 103:
-                        commandId = 105;
-                        this.SendCommand(Command.Get(105, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_B10D3_DESCRIPTION:
+                        commandId = Command.X_GET_B10D4_DESCRIPTION;
+                        this.SendCommand(Command.Get(Command.X_GET_B10D4_DESCRIPTION, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 105:
-                        commandId = 107;
-                        this.SendCommand(Command.Get(107, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_B10D4_DESCRIPTION:
+                        commandId = Command.X_GET_B10D5_DESCRIPTION;
+                        this.SendCommand(Command.Get(Command.X_GET_B10D5_DESCRIPTION, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 107:
-                        commandId = 54;
-                        this.SendCommand(Command.Get(54, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_B10D5_DESCRIPTION:
+                        commandId = Command.X_GET_PWM_VALUE;
+                        this.SendCommand(Command.Get(Command.X_GET_PWM_VALUE, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 54:
-                        commandId = 82;
-                        this.SendCommand(Command.Get(82, ResourceStrings.GetString(53326), "", "", "", ""));
+                    case Command.X_GET_PWM_VALUE:
+                        commandId = Command.X_GET_B10DWERT;
+                        this.SendCommand(Command.Get(Command.X_GET_B10DWERT, ResourceStrings.GetString(53326), "", "", "", ""));
                         break;
-                    case 82:
-                        commandId = 69;
-                        this.SendCommand(Command.Get(69, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_B10DWERT:
+                        commandId = Command.X_GET_BAD_LEVEL;
+                        this.SendCommand(Command.Get(Command.X_GET_BAD_LEVEL, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 69:
-                        commandId = 111;
-                        this.SendCommand(Command.Get(111, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_BAD_LEVEL:
+                        commandId = Command.X_GET_MAGNET_STATE;
+                        this.SendCommand(Command.Get(Command.X_GET_MAGNET_STATE, deviceIndex.ToString(), "", "", "", ""));
                         break;
                     // The two firmware thresholds are tested in this order. A device passing the
                     // first test gets 124 and then 115, and never reaches the second test.
                     // Firmware below both ends the sequence here with no further command.
-                    case 111:
+                    case Command.X_GET_MAGNET_STATE:
                         // deviceIndex must be a valid index into LiveDevices. An out-of-range
                         // index throws, which is only logged and stops the sequence.
                         if (Helper.checkCurrentVersionIsHigherOrEqual(xConnected.LiveDevices[deviceIndex].Firmware, ResourceStrings.GetString(53360)))
                         {
-                            commandId = 124;
-                            this.SendCommand(Command.Get(124, deviceIndex.ToString(), "", "", "", ""));
+                            commandId = Command.X_GET_DIAG_DATA;
+                            this.SendCommand(Command.Get(Command.X_GET_DIAG_DATA, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else if (Helper.checkCurrentVersionIsHigherOrEqual(xConnected.LiveDevices[deviceIndex].Firmware, ResourceStrings.GetString(53397)))
                         {
-                            commandId = 115;
-                            this.SendCommand(Command.Get(115, deviceIndex.ToString(), "", "", "", ""));
+                            commandId = Command.X_GET_ERROR_HISTORY;
+                            this.SendCommand(Command.Get(Command.X_GET_ERROR_HISTORY, deviceIndex.ToString(), "", "", "", ""));
                         }
                         else
                         {
@@ -157,11 +157,11 @@ namespace welrizo
                             RefreshOnlineState();
                         }
                         break;
-                    case 124:
-                        commandId = 115;
-                        this.SendCommand(Command.Get(115, deviceIndex.ToString(), "", "", "", ""));
+                    case Command.X_GET_DIAG_DATA:
+                        commandId = Command.X_GET_ERROR_HISTORY;
+                        this.SendCommand(Command.Get(Command.X_GET_ERROR_HISTORY, deviceIndex.ToString(), "", "", "", ""));
                         break;
-                    case 115:
+                    case Command.X_GET_ERROR_HISTORY:
                         pendingMode = 0;
                         RefreshOnlineState();
                         break;
@@ -180,7 +180,7 @@ namespace welrizo
             try
             {
                 // Only a reply to command 13 advances; any other pending command is left alone.
-                if (commandId == 13)
+                if (commandId == Command.X_GET_SERIAL_NUMBER)
                 {
                     // Walks deviceIndex through every live device, sending command 13 with
                     // pendingMode 9 for each one. After the last device the sequence completes.
@@ -189,8 +189,8 @@ namespace welrizo
                     {
                         deviceIndex++;
                         pendingMode = 9;
-                        commandId = 13;
-                        this.SendCommand(Command.Get(13, deviceIndex.ToString(), "", "", "", ""));
+                        commandId = Command.X_GET_SERIAL_NUMBER;
+                        this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, deviceIndex.ToString(), "", "", "", ""));
                     }
                     else
                     {
@@ -365,8 +365,8 @@ namespace welrizo
                 {
                     deviceIndex++;
                     pendingMode = 1;
-                    commandId = 54;
-                    this.SendCommand(Command.Get(54, deviceIndex.ToString(), "", "", "", ""));
+                    commandId = Command.X_GET_PWM_VALUE;
+                    this.SendCommand(Command.Get(Command.X_GET_PWM_VALUE, deviceIndex.ToString(), "", "", "", ""));
                 }
             }
         }
@@ -700,7 +700,7 @@ namespace welrizo
             {
                 deviceIndex = device;
                 pendingMode = 1;
-                commandId = 54;
+                commandId = Command.X_GET_PWM_VALUE;
                 this.SendCommand(Command.Get((int)sCommand.GET_RELAY, deviceIndex.ToString(), "", "", "", ""));
             }
             else

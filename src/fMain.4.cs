@@ -57,8 +57,8 @@ namespace welrizo
         {
           ++this.deviceIndex;
           this.pendingMode = 1;
-          this.commandId = 54;
-          this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
+          this.commandId = Command.X_GET_PWM_VALUE;
+          this.SendCommand(Command.Get(Command.X_GET_PWM_VALUE, this.deviceIndex.ToString(), "", "", "", ""));
         }
         else
         {
@@ -86,8 +86,8 @@ namespace welrizo
           {
             ++this.deviceIndex;
             this.pendingMode = 9;
-            this.commandId = 13;
-            this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+            this.commandId = Command.X_GET_SERIAL_NUMBER;
+            this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
             return;
           }
           this.BeginInvoke(new fMain.VoidHandler(this.CompleteSequence));
@@ -100,8 +100,8 @@ namespace welrizo
         {
           ++this.deviceIndex;
           this.pendingMode = 10;
-          this.commandId = 13;
-          this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+          this.commandId = Command.X_GET_SERIAL_NUMBER;
+          this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
         }
         else
         {
@@ -628,45 +628,45 @@ namespace welrizo
                     List<string> stringList = new List<string>();
                     owner.pendingMode = 0;
                     for (int index = 0; index < owner.xConnected.LiveDevices.Count; ++index)
-                      stringList.Add(Command.Get(47, index.ToString(), owner.xProject.Devices[index].DetentForceId.ToString(), "", "", ""));
+                      stringList.Add(Command.Get(Command.X_SET_PWM_VALUE, index.ToString(), owner.xProject.Devices[index].DetentForceId.ToString(), "", "", ""));
                     this.deviceEnumerator = stringList.GetEnumerator();
                     sendDetents = true;
                     break;
                   case 75:
-                    owner.commandId = 77;
-                    owner.SendCommand(Command.Get(77, ResourceStrings.GetString(20927), owner.xProject.ResponsiblePerson, "", "", ""));
+                    owner.commandId = Command.X_SET_CONTACT_PERSON;
+                    owner.SendCommand(Command.Get(Command.X_SET_CONTACT_PERSON, ResourceStrings.GetString(20927), owner.xProject.ResponsiblePerson, "", "", ""));
                     break;
                   case 77:
-                    owner.commandId = 79;
-                    owner.SendCommand(Command.Get(79, ResourceStrings.GetString(20927), owner.xProject.Organisation, "", "", ""));
+                    owner.commandId = Command.X_SET_ORGANISATION;
+                    owner.SendCommand(Command.Get(Command.X_SET_ORGANISATION, ResourceStrings.GetString(20927), owner.xProject.Organisation, "", "", ""));
                     break;
                   case 79:
-                    owner.commandId = 81;
-                    owner.SendCommand(Command.Get(81, ResourceStrings.GetString(20927), owner.xProject.Description, "", "", ""));
+                    owner.commandId = Command.X_SET_DESCRIPTION;
+                    owner.SendCommand(Command.Get(Command.X_SET_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Description, "", "", ""));
                     break;
                   case 81:
                     if (owner.xProject.Standalone)
                     {
-                      owner.commandId = 56;
-                      owner.SendCommand(Command.Get(56, ResourceStrings.GetString(20927), owner.xProject.Pulsdauer_info.ToString(), owner.xProject.Pausenzeit_info.ToString(), "", ""));
+                      owner.commandId = Command.X_SET_INFO_OUT_VALUES;
+                      owner.SendCommand(Command.Get(Command.X_SET_INFO_OUT_VALUES, ResourceStrings.GetString(20927), owner.xProject.Pulsdauer_info.ToString(), owner.xProject.Pausenzeit_info.ToString(), "", ""));
                       break;
                     }
-                    owner.commandId = 44;
-                    owner.SendCommand(Command.Get(44, owner.xProject.Bitdauer_serial.ToString(), owner.xProject.Pausenzeit_serial.ToString(), "", "", ""));
+                    owner.commandId = Command.X_SET_SPS_TIMES;
+                    owner.SendCommand(Command.Get(Command.X_SET_SPS_TIMES, owner.xProject.Bitdauer_serial.ToString(), owner.xProject.Pausenzeit_serial.ToString(), "", "", ""));
                     break;
                   case 44:
                   case 56:
-                    owner.commandId = 71;
-                    owner.SendCommand(Command.Get(71, ResourceStrings.GetString(20927), owner.xProject.Devices[owner.deviceIndex].Name, "", "", ""));
+                    owner.commandId = Command.X_SET_DEVICE_NAME;
+                    owner.SendCommand(Command.Get(Command.X_SET_DEVICE_NAME, ResourceStrings.GetString(20927), owner.xProject.Devices[owner.deviceIndex].Name, "", "", ""));
                     break;
                   case 71:
-                    owner.commandId = 83;
+                    owner.commandId = Command.X_SET_B10DWERT;
                     // From here one run sends twelve messages without waiting for any reply: relay
                     // content 0, then relay steps 0 to 9, then command 73. Each gap is a 50 ms
                     // delay, so eleven delays take at least 550 ms. Devices[0] and RelayContent[0]
                     // to [4] must exist; an index error is caught and logged below, after the
                     // earlier messages have already gone out.
-                    owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Value, "", "", ""));
+                    owner.SendCommand(Command.Get(Command.X_SET_B10DWERT, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Value, "", "", ""));
                     awaiter = Task.Delay(50).GetAwaiter();
                     if (!awaiter.IsCompleted)
                     {
@@ -686,47 +686,47 @@ namespace welrizo
                   awaiter.GetResult();
                   if (relayStep == 10)
                   {
-                    owner.commandId = 73;
-                    owner.SendCommand(Command.Get(73, ResourceStrings.GetString(20927), owner.xProject.Devices[0].Description, "", "", ""));
+                    owner.commandId = Command.X_SET_DEVICE_DESCRIPTION;
+                    owner.SendCommand(Command.Get(Command.X_SET_DEVICE_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].Description, "", "", ""));
                     break;
                   }
                   switch (relayStep)
                   {
                     case 0:
-                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20957), owner.xProject.Devices[0].RelayContent[1].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(Command.X_SET_B10DWERT, ResourceStrings.GetString(20957), owner.xProject.Devices[0].RelayContent[1].Value, "", "", ""));
                       break;
                     case 1:
-                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20991), owner.xProject.Devices[0].RelayContent[2].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(Command.X_SET_B10DWERT, ResourceStrings.GetString(20991), owner.xProject.Devices[0].RelayContent[2].Value, "", "", ""));
                       break;
                     case 2:
-                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20490), owner.xProject.Devices[0].RelayContent[3].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(Command.X_SET_B10DWERT, ResourceStrings.GetString(20490), owner.xProject.Devices[0].RelayContent[3].Value, "", "", ""));
                       break;
                     case 3:
-                      owner.SendCommand(Command.Get(83, ResourceStrings.GetString(20499), owner.xProject.Devices[0].RelayContent[4].Value, "", "", ""));
+                      owner.SendCommand(Command.Get(Command.X_SET_B10DWERT, ResourceStrings.GetString(20499), owner.xProject.Devices[0].RelayContent[4].Value, "", "", ""));
                       break;
                     case 4:
-                      owner.commandId = 100;
-                      owner.SendCommand(Command.Get(100, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Name, "", "", ""));
+                      owner.commandId = Command.X_SET_B10D1_DESCRIPTION;
+                      owner.SendCommand(Command.Get(Command.X_SET_B10D1_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[0].Name, "", "", ""));
                       break;
                     case 5:
-                      owner.commandId = 102;
-                      owner.SendCommand(Command.Get(102, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[1].Name, "", "", ""));
+                      owner.commandId = Command.X_SET_B10D2_DESCRIPTION;
+                      owner.SendCommand(Command.Get(Command.X_SET_B10D2_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[1].Name, "", "", ""));
                       break;
                     case 6:
-                      owner.commandId = 104;
-                      owner.SendCommand(Command.Get(104, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[2].Name, "", "", ""));
+                      owner.commandId = Command.X_SET_B10D3_DESCRIPTION;
+                      owner.SendCommand(Command.Get(Command.X_SET_B10D3_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[2].Name, "", "", ""));
                       break;
                     case 7:
-                      owner.commandId = 106;
-                      owner.SendCommand(Command.Get(106, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[3].Name, "", "", ""));
+                      owner.commandId = Command.X_SET_B10D4_DESCRIPTION;
+                      owner.SendCommand(Command.Get(Command.X_SET_B10D4_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[3].Name, "", "", ""));
                       break;
                     case 8:
-                      owner.commandId = 108;
-                      owner.SendCommand(Command.Get(108, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[4].Name, "", "", ""));
+                      owner.commandId = Command.X_SET_B10D5_DESCRIPTION;
+                      owner.SendCommand(Command.Get(Command.X_SET_B10D5_DESCRIPTION, ResourceStrings.GetString(20927), owner.xProject.Devices[0].RelayContent[4].Name, "", "", ""));
                       break;
                     case 9:
-                      owner.commandId = 14;
-                      owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20927), "", "", "", ""));
+                      owner.commandId = Command.X_SAVE_SETTINGS;
+                      owner.SendCommand(Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(20927), "", "", "", ""));
                       break;
                   }
                   ++relayStep;
@@ -778,13 +778,13 @@ namespace welrizo
                 // pendingMode 2 holds back the completion dialog below, and commandId 14 routes
                 // the next run to case 14, which sets pendingMode to 0 so the dialog appears then.
                 owner.pendingMode = 2;
-                owner.commandId = 14;
+                owner.commandId = Command.X_SAVE_SETTINGS;
                 // MASTER connections get a different first argument for command 14 than other
                 // types.
                 if (owner.xConnected.Type == WELRIZO_TYPE.MASTER)
-                  owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20497), "", "", "", ""));
+                  owner.SendCommand(Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(20497), "", "", "", ""));
                 else
-                  owner.SendCommand(Command.Get(14, ResourceStrings.GetString(20927), "", "", "", ""));
+                  owner.SendCommand(Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(20927), "", "", "", ""));
               }
               if (owner.pendingMode != 2)
               {

@@ -335,8 +335,8 @@ namespace welrizo
             {
                 pendingMode = 10;
                 deviceIndex = 0;
-                commandId = 13;
-                SendCommand(Command.Get(13, deviceIndex.ToString(), "", "", "", ""));
+                commandId = Command.X_GET_SERIAL_NUMBER;
+                SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, deviceIndex.ToString(), "", "", "", ""));
             }));
         }
         #endregion

@@ -115,16 +115,16 @@ namespace welrizo
                     // Mode 5 ignores the sequence number and runs two fixed steps. The reply to 48
                     // triggers command 49, and the reply to 49 ends the mode by setting
                     // pendingMode to 0. Any other commandId leaves the reply unused.
-                    if (commandId == 48)
+                    if (commandId == Command.X_SEND_CURVE)
                     {
                         onlineControl.HandleComPortData(commandId, received, ref deviceState);
                         // The curve export writes the last curve pair, one reply per line.
                         curveData.Clear();
                         curveData.Add(received);
-                        commandId = 49;
-                        SendCommand(Command.Get(49, chartDevice.ToString(), "", "", "", ""));
+                        commandId = Command.X_SEND_MEASURED_CURVE;
+                        SendCommand(Command.Get(Command.X_SEND_MEASURED_CURVE, chartDevice.ToString(), "", "", "", ""));
                     }
-                    else if (commandId == 49)
+                    else if (commandId == Command.X_SEND_MEASURED_CURVE)
                     {
                         onlineControl.HandleComPortData(commandId, received, ref deviceState);
                         curveData.Add(received);
@@ -269,7 +269,7 @@ namespace welrizo
 
             isClosing2 = false;
             pendingMode = 0;
-            SendCommand(Command.Get(66, ResourceStrings.GetString(20843), "", "", "", ""));
+            SendCommand(Command.Get(Command.X_DELETE_DEVICES, ResourceStrings.GetString(20843), "", "", "", ""));
 
             // The pause leaves time for the delete command to go out before the link is dropped.
             await Task.Delay(200);
@@ -344,11 +344,11 @@ namespace welrizo
 
             isClosing2 = false;
             pendingMode = 0;
-            SendCommand(Command.Get(62, ResourceStrings.GetString(20918), argument, "", "", ""));
+            SendCommand(Command.Get(Command.X_SET_PW, ResourceStrings.GetString(20918), argument, "", "", ""));
 
             await Task.Delay(200);
 
-            SendCommand(Command.Get(14, ResourceStrings.GetString(20918), "", "", "", ""));
+            SendCommand(Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(20918), "", "", "", ""));
             await Task.Delay(200);
 
             // The confirmation follows the fixed pauses. No reply to either command is examined,

@@ -214,15 +214,15 @@ namespace welrizo
 		private void BeginConnect()
 		{
 			this.pendingMode = 8;
-			this.commandId = 17;
-			this.SendCommand(Command.Get(17, "!timewin:22022017120000-02022018121000.", "", "", "", ""));
+			this.commandId = Command.X_GET_CAN_GATEWAY;
+			this.SendCommand(Command.Get(Command.X_GET_CAN_GATEWAY, "!timewin:22022017120000-02022018121000.", "", "", "", ""));
 		}
 
 		private void BeginScan()
 		{
 			this.pendingMode = 1;
-			this.commandId = 17;
-			this.SendCommand(Command.Get(17, "!todo:16.", "", "", "", ""));
+			this.commandId = Command.X_GET_CAN_GATEWAY;
+			this.SendCommand(Command.Get(Command.X_GET_CAN_GATEWAY, "!todo:16.", "", "", "", ""));
 		}
 
 		private void RequestSerial()
@@ -231,8 +231,8 @@ namespace welrizo
 
 			this.deviceIndex = 0;
 			this.pendingMode = 9;
-			this.commandId = 13;
-			this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+			this.commandId = Command.X_GET_SERIAL_NUMBER;
+			this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
 		}
 
 		private async void ProcessMessage(int inCommand, string inData, string inResponse)
@@ -299,8 +299,8 @@ namespace welrizo
 				{
 					pendingMode = 2;
 					deviceIndex = 0;
-					commandId = 75;
-					SendCommand(Command.Get(75, "?name.", xProject.Name, "", "", ""));
+					commandId = Command.X_SET_PROJECT_NAME;
+					SendCommand(Command.Get(Command.X_SET_PROJECT_NAME, "?name.", xProject.Name, "", "", ""));
 				}
 			}
 			catch (Exception ex)
@@ -323,8 +323,8 @@ namespace welrizo
 				{
 					pendingMode = 4;
 					deviceIndex = 0;
-					commandId = 51;
-					SendCommand(Command.Get(51, deviceIndex.ToString(), "", "", "", ""));
+					commandId = Command.X_GET_DEVICE_STATE;
+					SendCommand(Command.Get(Command.X_GET_DEVICE_STATE, deviceIndex.ToString(), "", "", "", ""));
 				}
 			}
 			catch (Exception ex)
@@ -345,8 +345,8 @@ namespace welrizo
 				// Unlike the name and state reads, this always sends, even if a gate read is
 				// already pending.
 				pendingMode = 3;
-				commandId = 42;
-				SendCommand(Command.Get(42, "?gate.", "", "", "", ""));
+				commandId = Command.X_STATUS;
+				SendCommand(Command.Get(Command.X_STATUS, "?gate.", "", "", "", ""));
 			}
 			catch (Exception ex)
 			{
@@ -365,8 +365,8 @@ namespace welrizo
 			try
 			{
 				pendingMode = 5;
-				commandId = 48;
-				SendCommand(Command.Get(48, chartDevice.ToString(), "", "", "", ""));
+				commandId = Command.X_SEND_CURVE;
+				SendCommand(Command.Get(Command.X_SEND_CURVE, chartDevice.ToString(), "", "", "", ""));
 			}
 			catch (Exception ex)
 			{
@@ -382,7 +382,7 @@ namespace welrizo
 			}
 
 			// Text is collected into lastInput only while a serial read (command 13) is current.
-			if (commandId == 13)
+			if (commandId == Command.X_GET_SERIAL_NUMBER)
 			{
 				lastInput += ipClientDescription;
 			}
@@ -406,7 +406,7 @@ namespace welrizo
 
 			// A firmware reply is stored on the current device. Anything else goes to the online
 			// control with commandId and deviceIndex.
-			if (commandId == 40)
+			if (commandId == Command.X_SHOW_VERSION)
 			{
 				this.xConnected.LiveDevices[deviceIndex].Firmware = Command.ShowVersion(ipHex);
 			}
@@ -427,19 +427,19 @@ namespace welrizo
 			// same deviceIndex.
 			switch (commandId)
 			{
-				case 51:
-					this.commandId = 23;
-					this.SendCommand(Command.Get(23, this.deviceIndex.ToString(), "", "", "", ""));
+				case Command.X_GET_DEVICE_STATE:
+					this.commandId = Command.X_GET_GATE_STATE;
+					this.SendCommand(Command.Get(Command.X_GET_GATE_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
-				case 23:
-					this.commandId = 37;
-					this.SendCommand(Command.Get(37, this.deviceIndex.ToString(), "", "", "", ""));
+				case Command.X_GET_GATE_STATE:
+					this.commandId = Command.X_SHOW_VOLTAGE;
+					this.SendCommand(Command.Get(Command.X_SHOW_VOLTAGE, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
-				case 37:
-					this.commandId = 40;
-					this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
+				case Command.X_SHOW_VOLTAGE:
+					this.commandId = Command.X_SHOW_VERSION;
+					this.SendCommand(Command.Get(Command.X_SHOW_VERSION, this.deviceIndex.ToString(), "", "", "", ""));
 					break;
-				case 40:
+				case Command.X_SHOW_VERSION:
 					this.pendingMode = 0;
 					break;
 			}
@@ -464,8 +464,8 @@ namespace welrizo
 						deviceIndex++;
 
 						this.pendingMode = 4;
-						this.commandId = 51;
-						this.SendCommand(Command.Get(51, this.deviceIndex.ToString(), "", "", "", ""));
+						this.commandId = Command.X_GET_DEVICE_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 					else
 					{
@@ -492,7 +492,7 @@ namespace welrizo
 
 			try
 			{
-				if (this.commandId == 17)
+				if (this.commandId == Command.X_GET_CAN_GATEWAY)
 				{
 					this.setConnection(ipScanData);
 					// The connection type fixes TechnologyId. Any type other than standalone or
@@ -517,27 +517,27 @@ namespace welrizo
 						XtraMessageBox.Show(Strings.main_welrizo_wrong_configuration, "welrizo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
-				else if (this.commandId == 74)
+				else if (this.commandId == Command.X_GET_PROJECT_NAME)
 				{
 					this.xConnected.Name = Command.GetProjectSetting(ipScanData);
 				}
-				else if (this.commandId == 76)
+				else if (this.commandId == Command.X_GET_CONTACT_PERSON)
 				{
 					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(ipScanData);
 				}
-				else if (this.commandId == 78)
+				else if (this.commandId == Command.X_GET_ORGANISATION)
 				{
 					this.xConnected.Organisation = Command.GetProjectSetting(ipScanData);
 				}
-				else if (this.commandId == 80)
+				else if (this.commandId == Command.X_GET_DESCRIPTION)
 				{
 					this.xConnected.Description = Command.GetProjectSetting(ipScanData);
 				}
-				else if (this.commandId == 61)
+				else if (this.commandId == Command.X_GET_PW)
 				{
 					Session.ConnectedDevicePassword = Command.GetProjectSetting(ipScanData);
 				}
-				else if (this.commandId == 55)
+				else if (this.commandId == Command.X_GET_DETECTED_DEVICES)
 				{
 					this.completedDevices.Clear();
 					char[] separator = new char[] { ':' };
@@ -568,25 +568,25 @@ namespace welrizo
 
 					this.deviceState.DeviceCount = num;
 				}
-				else if (this.commandId == 54)
+				else if (this.commandId == Command.X_GET_PWM_VALUE)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = Command.GetDetentForce(ipScanData);
 					deviceState.DetentForceId = xConnected.LiveDevices[this.deviceIndex].DetentForceId;
 				}
-				else if (this.commandId == 33)
+				else if (this.commandId == Command.X_GET_TYPE)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(ipScanData);
 					deviceState.TypeId = xConnected.LiveDevices[this.deviceIndex].TypeId;
 				}
-				else if (this.commandId == 70)
+				else if (this.commandId == Command.X_GET_DEVICE_NAME)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(ipScanData);
 				}
-				else if (this.commandId == 72)
+				else if (this.commandId == Command.X_GET_DEVICE_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(ipScanData);
 				}
-				else if (this.commandId == 90)
+				else if (this.commandId == Command.X_GET_DEVICE_RUNTIME)
 				{
 					if (this.deviceIndex == 0)
 					{
@@ -596,12 +596,12 @@ namespace welrizo
 						this.deviceState.RuntimeReset = this.runtimeReset;
 					}
 				}
-				else if (this.commandId == 40)
+				else if (this.commandId == Command.X_SHOW_VERSION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Firmware = Command.ShowVersion(ipScanData);
 					this.deviceState.Firmware = xConnected.LiveDevices[this.deviceIndex].Firmware;
 				}
-				else if (this.commandId == 13)
+				else if (this.commandId == Command.X_GET_SERIAL_NUMBER)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Serial = Command.GetSerialNumber(ipScanData);
 					this.deviceState.Serial = xConnected.LiveDevices[this.deviceIndex].Serial;
@@ -621,7 +621,7 @@ namespace welrizo
 						}
 					}
 				}
-				else if (this.commandId == 109)
+				else if (this.commandId == Command.X_GET_UID)
 				{
 					string text = bluetoothClient.Address.ToString("X2").ToLower();
 					this.xConnected.LiveDevices[this.deviceIndex].Uid = Command.GetUid(ipScanData);
@@ -632,7 +632,7 @@ namespace welrizo
 					this.deviceState.Uid = this.xConnected.LiveDevices[this.deviceIndex].Uid;
 					this.deviceState.Ident = this.xConnected.LiveDevices[this.deviceIndex].Ident;
 				}
-				else if (this.commandId == 82)
+				else if (this.commandId == Command.X_GET_B10DWERT)
 				{
 					// The first relay read creates five empty relays so that indices 0 to 4 exist;
 					// later reads overwrite them. Relays always go to device 0, whatever
@@ -658,74 +658,74 @@ namespace welrizo
 						deviceState.HardwareVariant = ipScanData;
 					}
 				}
-				else if (this.commandId == 99)
+				else if (this.commandId == Command.X_GET_B10D1_DESCRIPTION)
 				{
 					this.SetRelayName(0, ipScanData);
 				}
-				else if (this.commandId == 101)
+				else if (this.commandId == Command.X_GET_B10D2_DESCRIPTION)
 				{
 					this.SetRelayName(1, ipScanData);
 				}
-				else if (this.commandId == 103)
+				else if (this.commandId == Command.X_GET_B10D3_DESCRIPTION)
 				{
 					this.SetRelayName(2, ipScanData);
 				}
-				else if (this.commandId == 105)
+				else if (this.commandId == Command.X_GET_B10D4_DESCRIPTION)
 				{
 					this.SetRelayName(3, ipScanData);
 				}
-				else if (this.commandId == 107)
+				else if (this.commandId == Command.X_GET_B10D5_DESCRIPTION)
 				{
 					this.SetRelayName(4, ipScanData);
 				}
-				else if (this.commandId == 51)
+				else if (this.commandId == Command.X_GET_DEVICE_STATE)
 				{
 					int stateId = Command.GetDeviceState(ipScanData);
 					deviceState.StateId = stateId;
 				}
-				else if (this.commandId == 23)
+				else if (this.commandId == Command.X_GET_GATE_STATE)
 				{
 					int gateState = Command.GetGateState(ipScanData);
 					deviceState.GateState = gateState;
 				}
-				else if (this.commandId == 112)
+				else if (this.commandId == Command.X_GET_SAFETY_IN_STATE)
 				{
 					int inputState = Command.GetSafetyInState(ipScanData);
 					deviceState.SecureInputs = inputState;
 				}
-				else if (this.commandId == 113)
+				else if (this.commandId == Command.X_GET_SAFETY_OUT_STATE)
 				{
 					int outputState = Command.GetSafetyOutState(ipScanData);
 					deviceState.SecureOutputs = outputState;
 				}
-				else if (this.commandId == 53)
+				else if (this.commandId == Command.X_GET_GATE_MONITORING)
 				{
 					int[] num2 = Command.GetGateMonitoring(ipScanData);
 					deviceState.GateOpened = num2[0];
 					deviceState.GateMagnetActivates = num2[1];
 					deviceState.GatePowerUndershot = num2[2];
 				}
-				else if (this.commandId == 34)
+				else if (this.commandId == Command.X_GET_AMOUNT_GATE_SWITCHES)
 				{
 					int[] num3 = Command.GetAmountGateSwitches(ipScanData);
 					deviceState.GateSwitches = num3[0];
 				}
-				else if (this.commandId == 41)
+				else if (this.commandId == Command.X_CORRECT_RFID_TAG)
 				{
 					int correctRFID = Command.CorrectRfidTag(ipScanData);
 					deviceState.CorrectRfid = correctRFID;
 				}
-				else if (this.commandId == 37)
+				else if (this.commandId == Command.X_SHOW_VOLTAGE)
 				{
 					string voltage = Command.ShowVoltage(ipScanData);
 					deviceState.Voltage = voltage;
 				}
-				else if (this.commandId == 111)
+				else if (this.commandId == Command.X_GET_MAGNET_STATE)
 				{
 					int magnetState = Command.GetMagnetState(ipScanData);
 					deviceState.MagnetState = magnetState;
 				}
-				else if (this.commandId == 69)
+				else if (this.commandId == Command.X_GET_BAD_LEVEL)
 				{
 					Session.BadLevel = MessageCatalog.ParseIntOrDefault200(ipScanData);
 				}
@@ -752,127 +752,127 @@ namespace welrizo
 					// then per-device reads, relays, relay names and live state. Each case sends
 					// the request that follows the reply just handled, so reordering cases changes
 					// the sequence.
-					case 17:
-						this.commandId = 74;
-						this.SendCommand(Command.Get(74, "?nm.", "", "", "", ""));
+					case Command.X_GET_CAN_GATEWAY:
+						this.commandId = Command.X_GET_PROJECT_NAME;
+						this.SendCommand(Command.Get(Command.X_GET_PROJECT_NAME, "?nm.", "", "", "", ""));
 						break;
-					case 74:
-						this.commandId = 76;
-						this.SendCommand(Command.Get(76, "?rp.", "", "", "", ""));
+					case Command.X_GET_PROJECT_NAME:
+						this.commandId = Command.X_GET_CONTACT_PERSON;
+						this.SendCommand(Command.Get(Command.X_GET_CONTACT_PERSON, "?rp.", "", "", "", ""));
 						break;
-					case 76:
-						this.commandId = 78;
-						this.SendCommand(Command.Get(78, "?org.", "", "", "", ""));
+					case Command.X_GET_CONTACT_PERSON:
+						this.commandId = Command.X_GET_ORGANISATION;
+						this.SendCommand(Command.Get(Command.X_GET_ORGANISATION, "?org.", "", "", "", ""));
 						break;
-					case 78:
-						this.commandId = 80;
-						this.SendCommand(Command.Get(80, "?desc.", "", "", "", ""));
+					case Command.X_GET_ORGANISATION:
+						this.commandId = Command.X_GET_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_DESCRIPTION, "?desc.", "", "", "", ""));
 						break;
-					case 80:
-						this.commandId = 69;
-						this.SendCommand(Command.Get(69, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DESCRIPTION:
+						this.commandId = Command.X_GET_BAD_LEVEL;
+						this.SendCommand(Command.Get(Command.X_GET_BAD_LEVEL, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 69:
-						this.commandId = 61;
-						this.SendCommand(Command.Get(61, "?pw.", "", "", "", ""));
+					case Command.X_GET_BAD_LEVEL:
+						this.commandId = Command.X_GET_PW;
+						this.SendCommand(Command.Get(Command.X_GET_PW, "?pw.", "", "", "", ""));
 						break;
-					case 61:
-						this.commandId = 55;
-						this.SendCommand(Command.Get(55, "", "", "", "", ""));
+					case Command.X_GET_PW:
+						this.commandId = Command.X_GET_DETECTED_DEVICES;
+						this.SendCommand(Command.Get(Command.X_GET_DETECTED_DEVICES, "", "", "", "", ""));
 						break;
-					case 55:
-						this.commandId = 54;
-						this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DETECTED_DEVICES:
+						this.commandId = Command.X_GET_PWM_VALUE;
+						this.SendCommand(Command.Get(Command.X_GET_PWM_VALUE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 54:
-						this.commandId = 33;
-						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_PWM_VALUE:
+						this.commandId = Command.X_GET_TYPE;
+						this.SendCommand(Command.Get(Command.X_GET_TYPE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 33:
-						this.commandId = 70;
-						this.SendCommand(Command.Get(70, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_TYPE:
+						this.commandId = Command.X_GET_DEVICE_NAME;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_NAME, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 70:
-						this.commandId = 72;
-						this.SendCommand(Command.Get(72, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_NAME:
+						this.commandId = Command.X_GET_DEVICE_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_DESCRIPTION, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 72:
-						this.commandId = 90;
-						this.SendCommand(Command.Get(90, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_DESCRIPTION:
+						this.commandId = Command.X_GET_DEVICE_RUNTIME;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_RUNTIME, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 90:
-						this.commandId = 40;
-						this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_RUNTIME:
+						this.commandId = Command.X_SHOW_VERSION;
+						this.SendCommand(Command.Get(Command.X_SHOW_VERSION, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 40:
-						this.commandId = 13;
-						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_SHOW_VERSION:
+						this.commandId = Command.X_GET_SERIAL_NUMBER;
+						this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 13:
-						this.commandId = 109;
-						this.SendCommand(Command.Get(109, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_SERIAL_NUMBER:
+						this.commandId = Command.X_GET_UID;
+						this.SendCommand(Command.Get(Command.X_GET_UID, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 109:
-						this.commandId = 82;
-						this.SendCommand(Command.Get(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+					case Command.X_GET_UID:
+						this.commandId = Command.X_GET_B10DWERT;
+						this.SendCommand(Command.Get(Command.X_GET_B10DWERT, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
 						break;
-					case 82:
-						this.commandId = 99;
-						this.SendCommand(Command.Get(99, "$gate01.", "", "", "", ""));
+					case Command.X_GET_B10DWERT:
+						this.commandId = Command.X_GET_B10D1_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D1_DESCRIPTION, "$gate01.", "", "", "", ""));
 						break;
-					case 99:
-						this.commandId = 101;
-						this.SendCommand(Command.Get(101, "$gate02.", "", "", "", ""));
+					case Command.X_GET_B10D1_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D2_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D2_DESCRIPTION, "$gate02.", "", "", "", ""));
 						break;
-					case 101:
-						this.commandId = 103;
-						this.SendCommand(Command.Get(103, "$gate03.", "", "", "", ""));
+					case Command.X_GET_B10D2_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D3_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D3_DESCRIPTION, "$gate03.", "", "", "", ""));
 						break;
-					case 103:
-						this.commandId = 105;
-						this.SendCommand(Command.Get(105, "$gate04.", "", "", "", ""));
+					case Command.X_GET_B10D3_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D4_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D4_DESCRIPTION, "$gate04.", "", "", "", ""));
 						break;
-					case 105:
-						this.commandId = 107;
-						this.SendCommand(Command.Get(107, "$gate05.", "", "", "", ""));
+					case Command.X_GET_B10D4_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D5_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D5_DESCRIPTION, "$gate05.", "", "", "", ""));
 						break;
-					case 107:
-						this.commandId = 51;
-						this.SendCommand(Command.Get(51, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_B10D5_DESCRIPTION:
+						this.commandId = Command.X_GET_DEVICE_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 51:
-						this.commandId = 23;
-						this.SendCommand(Command.Get(23, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_STATE:
+						this.commandId = Command.X_GET_GATE_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_GATE_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 23:
-						this.commandId = 112;
-						this.SendCommand(Command.Get(112, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_GATE_STATE:
+						this.commandId = Command.X_GET_SAFETY_IN_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_SAFETY_IN_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 112:
-						this.commandId = 113;
-						this.SendCommand(Command.Get(113, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_SAFETY_IN_STATE:
+						this.commandId = Command.X_GET_SAFETY_OUT_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_SAFETY_OUT_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 113:
-						this.commandId = 53;
-						this.SendCommand(Command.Get(53, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_SAFETY_OUT_STATE:
+						this.commandId = Command.X_GET_GATE_MONITORING;
+						this.SendCommand(Command.Get(Command.X_GET_GATE_MONITORING, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 53:
-						this.commandId = 34;
-						this.SendCommand(Command.Get(34, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_GATE_MONITORING:
+						this.commandId = Command.X_GET_AMOUNT_GATE_SWITCHES;
+						this.SendCommand(Command.Get(Command.X_GET_AMOUNT_GATE_SWITCHES, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 34:
-						this.commandId = 41;
-						this.SendCommand(Command.Get(41, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_AMOUNT_GATE_SWITCHES:
+						this.commandId = Command.X_CORRECT_RFID_TAG;
+						this.SendCommand(Command.Get(Command.X_CORRECT_RFID_TAG, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 41:
-						this.commandId = 37;
-						this.SendCommand(Command.Get(37, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_CORRECT_RFID_TAG:
+						this.commandId = Command.X_SHOW_VOLTAGE;
+						this.SendCommand(Command.Get(Command.X_SHOW_VOLTAGE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 37:
-						this.commandId = 111;
-						this.SendCommand(Command.Get(111, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_SHOW_VOLTAGE:
+						this.commandId = Command.X_GET_MAGNET_STATE;
+						this.SendCommand(Command.Get(Command.X_GET_MAGNET_STATE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 111:
+					case Command.X_GET_MAGNET_STATE:
 						{
 							// On the last step, any type other than standalone starts a 250 ms
 							// polling timer and requests all ids in mode 12. Standalone reads the
@@ -885,15 +885,15 @@ namespace welrizo
 								this.chartTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.HandleScanLoopTimer);
 								this.chartTimer.Start();
 								this.pendingMode = 12;
-								this.commandId = 13;
-								this.SendCommand(Command.Get(13, "!allid.", "", "", "", ""));
+								this.commandId = Command.X_GET_SERIAL_NUMBER;
+								this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, "!allid.", "", "", "", ""));
 							}
 							else
 							{
 								this.pendingMode = 10;
 								this.deviceIndex = 0;
-								this.commandId = 13;
-								this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+								this.commandId = Command.X_GET_SERIAL_NUMBER;
+								this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
 							}
 							break;
 						}
@@ -916,7 +916,7 @@ namespace welrizo
 
 			try
 			{
-				if (this.commandId == 13)
+				if (this.commandId == Command.X_GET_SERIAL_NUMBER)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Serial = ipSerial.Replace("#13.", string.Empty);
 					this.pendingMode = 0;
@@ -948,16 +948,16 @@ namespace welrizo
 					{
 						this.deviceIndex++;
 						this.pendingMode = 10;
-						this.commandId = 13;
-						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+						this.commandId = Command.X_GET_SERIAL_NUMBER;
+						this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 				}
 				else
 				{
 					this.deviceIndex = 0;
 					this.pendingMode = 11;
-					this.commandId = 33;
-					this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
+					this.commandId = Command.X_GET_TYPE;
+					this.SendCommand(Command.Get(Command.X_GET_TYPE, this.deviceIndex.ToString(), "", "", "", ""));
 				}
 			}
 			else
@@ -977,7 +977,7 @@ namespace welrizo
 
 			try
 			{
-				if (this.commandId == 33)
+				if (this.commandId == Command.X_GET_TYPE)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(ipType);
 					this.pendingMode = 0;
@@ -1006,8 +1006,8 @@ namespace welrizo
 					{
 						this.deviceIndex++;
 						this.pendingMode = 11;
-						this.commandId = 33;
-						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
+						this.commandId = Command.X_GET_TYPE;
+						this.SendCommand(Command.Get(Command.X_GET_TYPE, this.deviceIndex.ToString(), "", "", "", ""));
 					}
 				}
 				else
@@ -1032,31 +1032,31 @@ namespace welrizo
 
 			try
 			{
-				if (this.commandId == 17)
+				if (this.commandId == Command.X_GET_CAN_GATEWAY)
 				{
 					this.setConnection(inputData);
 				}
-				else if (this.commandId == 74)
+				else if (this.commandId == Command.X_GET_PROJECT_NAME)
 				{
 					this.xConnected.Name = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 76)
+				else if (this.commandId == Command.X_GET_CONTACT_PERSON)
 				{
 					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 78)
+				else if (this.commandId == Command.X_GET_ORGANISATION)
 				{
 					this.xConnected.Organisation = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 80)
+				else if (this.commandId == Command.X_GET_DESCRIPTION)
 				{
 					this.xConnected.Description = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 61)
+				else if (this.commandId == Command.X_GET_PW)
 				{
 					Session.ConnectedDevicePassword = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 55)
+				else if (this.commandId == Command.X_GET_DETECTED_DEVICES)
 				{
 					this.completedDevices.Clear();
 					char[] separator = new char[] { ':' };
@@ -1082,15 +1082,15 @@ namespace welrizo
 
 					this.deviceState.DeviceCount = num;
 				}
-				else if (this.commandId == 54)
+				else if (this.commandId == Command.X_GET_PWM_VALUE)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = Command.GetDetentForce(inputData);
 				}
-				else if (this.commandId == 33)
+				else if (this.commandId == Command.X_GET_TYPE)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].TypeId = Command.GetType(inputData);
 				}
-				else if (this.commandId == 70)
+				else if (this.commandId == Command.X_GET_DEVICE_NAME)
 				{
 					// During a scan, name and description are stored only for device 0.
 					if (this.deviceIndex == 0)
@@ -1098,25 +1098,25 @@ namespace welrizo
 						this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(inputData);
 					}
 				}
-				else if (this.commandId == 72)
+				else if (this.commandId == Command.X_GET_DEVICE_DESCRIPTION)
 				{
 					if (this.deviceIndex == 0)
 					{
 						this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(inputData);
 					}
 				}
-				else if (this.commandId == 90)
+				else if (this.commandId == Command.X_GET_DEVICE_RUNTIME)
 				{
 					if (this.deviceIndex == 0)
 					{
 						this.runtimeReset = Command.GetDeviceRuntime(inputData);
 					}
 				}
-				else if (this.commandId == 40)
+				else if (this.commandId == Command.X_SHOW_VERSION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Firmware = Command.ShowVersion(inputData);
 				}
-				else if (this.commandId == 13)
+				else if (this.commandId == Command.X_GET_SERIAL_NUMBER)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Serial = Command.GetSerialNumber(inputData);
 					if (this.deviceIndex == 0)
@@ -1124,14 +1124,14 @@ namespace welrizo
 						this.xConnected.LiveDevices[this.deviceIndex].Mac = bluetoothClient.Address.ToString("X2");
 					}
 				}
-				else if (this.commandId == 109)
+				else if (this.commandId == Command.X_GET_UID)
 				{
 					string text = bluetoothClient.Address.ToString("X2").ToLower();
 					this.xConnected.LiveDevices[this.deviceIndex].Uid = Command.GetUid(inputData);
 					string text2 = this.xConnected.LiveDevices[this.deviceIndex].Uid.ToLower();
 					this.xConnected.LiveDevices[this.deviceIndex].Ident = Helper.GetMd5Hash(text + text2, false);
 				}
-				else if (this.commandId == 82)
+				else if (this.commandId == Command.X_GET_B10DWERT)
 				{
 					// This relies on device 0 already holding five relays. Otherwise the index
 					// throws and is logged by the catch below.
@@ -1146,27 +1146,27 @@ namespace welrizo
 						deviceState.HardwareVariant = inputData;
 					}
 				}
-				else if (this.commandId == 99)
+				else if (this.commandId == Command.X_GET_B10D1_DESCRIPTION)
 				{
 					this.SetRelayName(0, inputData);
 				}
-				else if (this.commandId == 101)
+				else if (this.commandId == Command.X_GET_B10D2_DESCRIPTION)
 				{
 					this.SetRelayName(1, inputData);
 				}
-				else if (this.commandId == 103)
+				else if (this.commandId == Command.X_GET_B10D3_DESCRIPTION)
 				{
 					this.SetRelayName(2, inputData);
 				}
-				else if (this.commandId == 105)
+				else if (this.commandId == Command.X_GET_B10D4_DESCRIPTION)
 				{
 					this.SetRelayName(3, inputData);
 				}
-				else if (this.commandId == 107)
+				else if (this.commandId == Command.X_GET_B10D5_DESCRIPTION)
 				{
 					this.SetRelayName(4, inputData);
 				}
-				else if (this.commandId == 69)
+				else if (this.commandId == Command.X_GET_BAD_LEVEL)
 				{
 					this.SetBadLevel(inputData);
 				}
@@ -1188,93 +1188,93 @@ namespace welrizo
 			{
 				switch (this.commandId)
 				{
-					case 17:
-						this.commandId = 74;
-						this.SendCommand(Command.Get(74, "?nm.", "", "", "", ""));
+					case Command.X_GET_CAN_GATEWAY:
+						this.commandId = Command.X_GET_PROJECT_NAME;
+						this.SendCommand(Command.Get(Command.X_GET_PROJECT_NAME, "?nm.", "", "", "", ""));
 						break;
-					case 74:
-						this.commandId = 76;
-						this.SendCommand(Command.Get(76, "?rp.", "", "", "", ""));
+					case Command.X_GET_PROJECT_NAME:
+						this.commandId = Command.X_GET_CONTACT_PERSON;
+						this.SendCommand(Command.Get(Command.X_GET_CONTACT_PERSON, "?rp.", "", "", "", ""));
 						break;
-					case 76:
-						this.commandId = 78;
-						this.SendCommand(Command.Get(78, "?org.", "", "", "", ""));
+					case Command.X_GET_CONTACT_PERSON:
+						this.commandId = Command.X_GET_ORGANISATION;
+						this.SendCommand(Command.Get(Command.X_GET_ORGANISATION, "?org.", "", "", "", ""));
 						break;
-					case 78:
-						this.commandId = 80;
-						this.SendCommand(Command.Get(80, "?desc.", "", "", "", ""));
+					case Command.X_GET_ORGANISATION:
+						this.commandId = Command.X_GET_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_DESCRIPTION, "?desc.", "", "", "", ""));
 						break;
 					// Unlike StartNetworkReadSequence, this sequence reads the password before
 					// command 69.
-					case 80:
-						this.commandId = 61;
-						this.SendCommand(Command.Get(61, "?pw.", "", "", "", ""));
+					case Command.X_GET_DESCRIPTION:
+						this.commandId = Command.X_GET_PW;
+						this.SendCommand(Command.Get(Command.X_GET_PW, "?pw.", "", "", "", ""));
 						break;
-					case 61:
-						this.commandId = 69;
-						this.SendCommand(Command.Get(69, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_PW:
+						this.commandId = Command.X_GET_BAD_LEVEL;
+						this.SendCommand(Command.Get(Command.X_GET_BAD_LEVEL, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 69:
-						this.commandId = 55;
-						this.SendCommand(Command.Get(55, "", "", "", "", ""));
+					case Command.X_GET_BAD_LEVEL:
+						this.commandId = Command.X_GET_DETECTED_DEVICES;
+						this.SendCommand(Command.Get(Command.X_GET_DETECTED_DEVICES, "", "", "", "", ""));
 						break;
-					case 55:
-						this.commandId = 54;
-						this.SendCommand(Command.Get(54, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DETECTED_DEVICES:
+						this.commandId = Command.X_GET_PWM_VALUE;
+						this.SendCommand(Command.Get(Command.X_GET_PWM_VALUE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 54:
-						this.commandId = 33;
-						this.SendCommand(Command.Get(33, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_PWM_VALUE:
+						this.commandId = Command.X_GET_TYPE;
+						this.SendCommand(Command.Get(Command.X_GET_TYPE, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 33:
-						this.commandId = 70;
-						this.SendCommand(Command.Get(70, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_TYPE:
+						this.commandId = Command.X_GET_DEVICE_NAME;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_NAME, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 70:
-						this.commandId = 72;
-						this.SendCommand(Command.Get(72, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_NAME:
+						this.commandId = Command.X_GET_DEVICE_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_DESCRIPTION, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 72:
-						this.commandId = 90;
-						this.SendCommand(Command.Get(90, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_DESCRIPTION:
+						this.commandId = Command.X_GET_DEVICE_RUNTIME;
+						this.SendCommand(Command.Get(Command.X_GET_DEVICE_RUNTIME, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 90:
-						this.commandId = 40;
-						this.SendCommand(Command.Get(40, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_DEVICE_RUNTIME:
+						this.commandId = Command.X_SHOW_VERSION;
+						this.SendCommand(Command.Get(Command.X_SHOW_VERSION, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 40:
-						this.commandId = 13;
-						this.SendCommand(Command.Get(13, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_SHOW_VERSION:
+						this.commandId = Command.X_GET_SERIAL_NUMBER;
+						this.SendCommand(Command.Get(Command.X_GET_SERIAL_NUMBER, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 13:
-						this.commandId = 109;
-						this.SendCommand(Command.Get(109, this.deviceIndex.ToString(), "", "", "", ""));
+					case Command.X_GET_SERIAL_NUMBER:
+						this.commandId = Command.X_GET_UID;
+						this.SendCommand(Command.Get(Command.X_GET_UID, this.deviceIndex.ToString(), "", "", "", ""));
 						break;
-					case 109:
-						this.commandId = 82;
-						this.SendCommand(Command.Get(82, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
+					case Command.X_GET_UID:
+						this.commandId = Command.X_GET_B10DWERT;
+						this.SendCommand(Command.Get(Command.X_GET_B10DWERT, "?go.1G.2O.3G.4O.5G.", "", "", "", ""));
 						break;
-					case 82:
-						this.commandId = 99;
-						this.SendCommand(Command.Get(99, "$gate01.", "", "", "", ""));
+					case Command.X_GET_B10DWERT:
+						this.commandId = Command.X_GET_B10D1_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D1_DESCRIPTION, "$gate01.", "", "", "", ""));
 						break;
-					case 99:
-						this.commandId = 101;
-						this.SendCommand(Command.Get(101, "$gate02.", "", "", "", ""));
+					case Command.X_GET_B10D1_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D2_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D2_DESCRIPTION, "$gate02.", "", "", "", ""));
 						break;
-					case 101:
-						this.commandId = 103;
-						this.SendCommand(Command.Get(103, "$gate03.", "", "", "", ""));
+					case Command.X_GET_B10D2_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D3_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D3_DESCRIPTION, "$gate03.", "", "", "", ""));
 						break;
-					case 103:
-						this.commandId = 105;
-						this.SendCommand(Command.Get(105, "$gate04.", "", "", "", ""));
+					case Command.X_GET_B10D3_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D4_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D4_DESCRIPTION, "$gate04.", "", "", "", ""));
 						break;
-					case 105:
-						this.commandId = 107;
-						this.SendCommand(Command.Get(107, "$gate05.", "", "", "", ""));
+					case Command.X_GET_B10D4_DESCRIPTION:
+						this.commandId = Command.X_GET_B10D5_DESCRIPTION;
+						this.SendCommand(Command.Get(Command.X_GET_B10D5_DESCRIPTION, "$gate05.", "", "", "", ""));
 						break;
-					case 107:
+					case Command.X_GET_B10D5_DESCRIPTION:
 						// Relay name 5 is the last scan read. The mode is cleared and no further
 						// request is sent.
 						this.pendingMode = 0;
@@ -1310,37 +1310,37 @@ namespace welrizo
 
 			try
 			{
-				if (this.commandId == 75)
+				if (this.commandId == Command.X_SET_PROJECT_NAME)
 				{
 					this.xConnected.Name = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 77)
+				else if (this.commandId == Command.X_SET_CONTACT_PERSON)
 				{
 					this.xConnected.ResponsiblePerson = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 79)
+				else if (this.commandId == Command.X_SET_ORGANISATION)
 				{
 					this.xConnected.Organisation = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 81)
+				else if (this.commandId == Command.X_SET_DESCRIPTION)
 				{
 					this.xConnected.Description = Command.GetProjectSetting(inputData);
 				}
-				else if (this.commandId == 47)
+				else if (this.commandId == Command.X_SET_PWM_VALUE)
 				{
 					// int.Parse throws on a non-numeric value. The catch logs it, and the force id
 					// is left unchanged.
 					this.xConnected.LiveDevices[this.deviceIndex].DetentForceId = int.Parse(Command.GetDeviceSetting(inputData));
 				}
-				else if (this.commandId == 71)
+				else if (this.commandId == Command.X_SET_DEVICE_NAME)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Name = Command.GetDeviceSetting(inputData);
 				}
-				else if (this.commandId == 73)
+				else if (this.commandId == Command.X_SET_DEVICE_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].Description = Command.GetDeviceSetting(inputData);
 				}
-				else if (this.commandId == 83)
+				else if (this.commandId == Command.X_SET_B10DWERT)
 				{
 					string value = MessageCatalog.ExtractSecondMatch(inputData);
 					// The relay number in the reply is 1-based, so "3" selects RelayContent[2]. A
@@ -1348,24 +1348,24 @@ namespace welrizo
 					int num = MessageCatalog.ExtractFirstNumberMinusOne(inputData);
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[num].Value = value;
 				}
-				else if (this.commandId == 100)
+				else if (this.commandId == Command.X_SET_B10D1_DESCRIPTION)
 				{
 					// The raw reply becomes the relay name, with no separators stripped.
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[0].Name = inputData;
 				}
-				else if (this.commandId == 102)
+				else if (this.commandId == Command.X_SET_B10D2_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[1].Name = inputData;
 				}
-				else if (this.commandId == 104)
+				else if (this.commandId == Command.X_SET_B10D3_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[2].Name = inputData;
 				}
-				else if (this.commandId == 106)
+				else if (this.commandId == Command.X_SET_B10D4_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[3].Name = inputData;
 				}
-				else if (this.commandId == 108)
+				else if (this.commandId == Command.X_SET_B10D5_DESCRIPTION)
 				{
 					this.xConnected.LiveDevices[this.deviceIndex].RelayContent[4].Name = inputData;
 				}

@@ -728,7 +728,7 @@ namespace welrizo.View.Usercontrol
 
                     // Message 14 is appended last, so it goes out after all relay value and name
                     // commands.
-                    relayCommands.Add(Command.Get(14, ResourceStrings.GetString(10698), "", "", "", ""));
+                    relayCommands.Add(Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(10698), "", "", "", ""));
                     mainForm.ucSendMultipleCommands(relayCommands, 50, ResourceStrings.GetString(10696));
                 }
             }
@@ -881,10 +881,10 @@ namespace welrizo.View.Usercontrol
         private void OnPollutionTextChanged(object sender, EventArgs e)
         {
             blankValue = textThirtyB.Text.Trim();
-            versionText = Command.Get(16, blankValue, "\\", "", "", "");
+            versionText = Command.Get(Command.X_SET_CAN_GATEWAY, blankValue, "\\", "", "", "");
             // The label and versionText are built from the same message 16. The label only adds
             // the " (Auth 1)" suffix.
-            labelVersion.Text = Command.Get(16, blankValue, "\\", "", "", "") + " (Auth 1)";
+            labelVersion.Text = Command.Get(Command.X_SET_CAN_GATEWAY, blankValue, "\\", "", "", "") + " (Auth 1)";
         }
 
         private void OpenConfigPageAltClick(object sender, EventArgs e)
@@ -927,7 +927,7 @@ namespace welrizo.View.Usercontrol
                             // multiple of 10 rounds up, so 5000 to 5005 still sends one step.
                             for (int level = currentBadLevel; level < newBadLevel; level += 10)
                             {
-                                teachMarksCodes.Add(Command.Get(67, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
+                                teachMarksCodes.Add(Command.Get(Command.X_INC_BAD_LEVEL, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
                             }
 
                             //send commands
@@ -943,7 +943,7 @@ namespace welrizo.View.Usercontrol
                             // sent.
                             for (int level = currentBadLevel; level > newBadLevel; level -= 10)
                             {
-                                teachMarksCodes.Add(Command.Get(68, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
+                                teachMarksCodes.Add(Command.Get(Command.X_DEC_BAD_LEVEL, mainForm.ucGetActiveDevice().ToString(), "", "", "", ""));
                             }
 
                             //send commands

@@ -140,9 +140,9 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucEnableSlotBill()
         {
-            string hexASCIIquery = Command.Get(16, ResourceStrings.GetString(21987), ResourceStrings.GetString(21985), "", "", "");
-            string hexASCIIquery2 = Command.Get(11, ResourceStrings.GetString(21985), "", "", "", "");
-            string hexASCIIquery3 = Command.Get(14, ResourceStrings.GetString(21987), "", "", "", "");
+            string hexASCIIquery = Command.Get(Command.X_SET_CAN_GATEWAY, ResourceStrings.GetString(21987), ResourceStrings.GetString(21985), "", "", "");
+            string hexASCIIquery2 = Command.Get(Command.X_SET_CAN_OPTION, ResourceStrings.GetString(21985), "", "", "", "");
+            string hexASCIIquery3 = Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(21987), "", "", "", "");
 
             // SSP mode is set before any write, so all three commands go out in that mode.
             this.mainForm.ucSetCommandSSPMode();
@@ -164,8 +164,8 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucEnableTwoWays()
         {
-            string hexASCIIquery2 = Command.Get(11, ResourceStrings.GetString(22002), "", "", "", "");
-            string hexASCIIquery3 = Command.Get(14, ResourceStrings.GetString(23023), "", "", "", "");
+            string hexASCIIquery2 = Command.Get(Command.X_SET_CAN_OPTION, ResourceStrings.GetString(22002), "", "", "", "");
+            string hexASCIIquery3 = Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(23023), "", "", "", "");
 
             this.mainForm.ucSetCommandSSPMode();
 
@@ -185,10 +185,10 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private async void ucDisableSlotBill()
         {
-            string hexASCIIquery = Command.Get(11, ResourceStrings.GetString(22012), "", "", "", "");
-            string hexASCIIquery2 = Command.Get(14, ResourceStrings.GetString(22012), "", "", "", "");
+            string hexASCIIquery = Command.Get(Command.X_SET_CAN_OPTION, ResourceStrings.GetString(22012), "", "", "", "");
+            string hexASCIIquery2 = Command.Get(Command.X_SAVE_SETTINGS, ResourceStrings.GetString(22012), "", "", "", "");
 
-            string hexASCIIquery3 = Command.Get(16, ResourceStrings.GetString(22012), ResourceStrings.GetString(22012), "", "", "");
+            string hexASCIIquery3 = Command.Get(Command.X_SET_CAN_GATEWAY, ResourceStrings.GetString(22012), ResourceStrings.GetString(22012), "", "", "");
 
             this.mainForm.ucSetCommandSSPMode();
 

@@ -36,7 +36,7 @@ namespace welrizo.View.Usercontrol
         private bool isSafetyRelayOn = false;
         private bool gateClosed = false;
         private string blankValue = ResourceStrings.GetString(21089);
-        private string versionText = Command.Get(16, ResourceStrings.GetString(21089), ResourceStrings.GetString(21089), "", "", "");
+        private string versionText = Command.Get(Command.X_SET_CAN_GATEWAY, ResourceStrings.GetString(21089), ResourceStrings.GetString(21089), "", "", "");
         private bool isReady = true;
 
         /// <summary>
