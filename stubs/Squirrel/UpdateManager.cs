@@ -1,4 +1,4 @@
-// Stand-in for Squirrel.Windows (the updater; not served), written from its caller (fMain.4.cs UpdateCheckState):
+// Stand-in for Squirrel.Windows (the updater; not served), written from its caller (fMain.StateMachines.cs UpdateCheckState):
 // UpdateManager reads the RELEASES list ("SHA1 filename size" per line, filenames Name-1.2.3-full.nupkg) from the
 // folder or http(s) URL it is given and compares the versions with the running program's. UpdateApp fetches the
 // newest full package from that same place into the local packages folder and checks its SHA1 and size; it installs
