@@ -36,7 +36,7 @@ namespace welrizo
         private int chartDevice;
         private int runtimeReset;
         private int lastReportedStateId;
-        private bool isClosing2;
+        private bool ignoreReplies;
         private bool isConnected;
         private bool isDisconnecting;
         private bool addressUpdated;
@@ -240,7 +240,7 @@ namespace welrizo
                     if (characteristic.IsNotifiable) bluetoothClient.Subscribe(characteristic);
                 }
                 isConnected = true;
-                isClosing2 = false;
+                ignoreReplies = false;
                 lastAddress = bluetoothClient.Address.ToString("X12");
                 BeginConnect();
             }

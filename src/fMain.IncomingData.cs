@@ -39,10 +39,10 @@ namespace welrizo
     {
         private async void IncomingDataProcessor(string received, string receivedRaw, int sequence)
         {
-            // While isClosing2 is true, every reply is dropped. The operations below raise it for
+            // While ignoreReplies is true, every reply is dropped. The operations below raise it for
             // a short pause so that replies still arriving from the previous step are thrown away
             // before a new sequence starts.
-            if (isClosing2)
+            if (ignoreReplies)
             {
                 return;
             }
@@ -208,11 +208,11 @@ namespace welrizo
             diagnosticsButton.Enabled = false;
 
             // Late replies are dropped for 400 ms before the scan begins.
-            isClosing2 = true;
+            ignoreReplies = true;
 
             await Task.Delay(400);
 
-            isClosing2 = false;
+            ignoreReplies = false;
 
             SplashScreenManager.ShowForm(this, typeof(fWait), false, true);
             SplashScreenManager.Default.SetWaitFormCaption(welrizo.Properties.Strings.main_devices_loading);
@@ -245,10 +245,10 @@ namespace welrizo
 
         private async void RunDiagnosticSendAsync()
         {
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             bool result = await serviceClient.SubmitDeviceState(Session.UserEmail, Session.UserName, Session.UserOrganisation, deviceState);
 
             RefreshOnlineState();
@@ -264,10 +264,10 @@ namespace welrizo
 
         private async void DeleteDevicesStateMachine()
         {
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
             SendCommand(Command.Get(Command.X_DELETE_DEVICES, ResourceStrings.GetString(20843), "", "", "", ""));
 
@@ -282,10 +282,10 @@ namespace welrizo
             SplashScreenManager.ShowForm(this, typeof(fWait), true, true);
             SplashScreenManager.Default.SetWaitFormCaption(welrizo.Properties.Strings.main_please_wait);
             SplashScreenManager.Default.SetWaitFormDescription(caption);
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             // With pendingMode 0, replies to these lines are not routed to any handler.
             pendingMode = 0;
             // Each line is followed by the same pause. With 5 lines at 100 ms, the whole call
@@ -310,11 +310,11 @@ namespace welrizo
 
         private async void InitializeAfterConnectAsync(int deviceId)
         {
-            isClosing2 = true;
+            ignoreReplies = true;
 
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
             deviceIndex = deviceId;
             onlineControl.Init(this, 2);
@@ -325,10 +325,10 @@ namespace welrizo
 
         private async void SendMessageTwiceAsync(string message)
         {
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
             SendCommand(message);
 
@@ -339,10 +339,10 @@ namespace welrizo
 
         private async void SetNewPasswordAsync(string argument)
         {
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
             SendCommand(Command.Get(Command.X_SET_PW, ResourceStrings.GetString(20918), argument, "", "", ""));
 
@@ -367,10 +367,10 @@ namespace welrizo
                 return;
             }
 
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
 
             int device = ucGetActiveDevice();

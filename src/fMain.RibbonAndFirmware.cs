@@ -317,10 +317,10 @@ namespace welrizo
                     return;
                 }
 
-                // A reply with isClosing set moves on to the next chunk and package number and
+                // A reply with isPacketAcknowledged set moves on to the next chunk and package number and
                 // clears the error count; otherwise the same chunk is resent under the same
                 // number.
-                if (isClosing)
+                if (isPacketAcknowledged)
                 {
                     i++;
                     xmd_package_number = xmd_package_number + 1;

@@ -34,7 +34,7 @@ namespace welrizo
         {
             // Set by disconnectAndClear, so a reply that arrives during or after a disconnect
             // sends nothing more.
-            if (isClosing2)
+            if (ignoreReplies)
                 return;
             try
             {
@@ -175,7 +175,7 @@ namespace welrizo
 
         private void AdvanceToNextDevice()
         {
-            if (isClosing2)
+            if (ignoreReplies)
                 return;
             try
             {
@@ -438,7 +438,7 @@ namespace welrizo
             {
                 // Set first so nextDeviceAction and AdvanceToNextDevice ignore replies that arrive
                 // while the connection is torn down. It is not cleared in this method.
-                isClosing2 = true;
+                ignoreReplies = true;
                 responseTimer.Stop();
                 pendingCommand = "";
                 lastAddress = "";
@@ -633,10 +633,10 @@ namespace welrizo
             pendingMode = (int)uc.Start;
             // Late replies are dropped for 200 ms; RequestProjectName then sends the first command
             // of the chain that nextSyncAction continues.
-            isClosing2 = true;
+            ignoreReplies = true;
             await Task.Delay(200);
 
-            isClosing2 = false;
+            ignoreReplies = false;
             pendingMode = 0;
             RequestProjectName();
         }

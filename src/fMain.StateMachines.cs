@@ -32,7 +32,7 @@ namespace welrizo
     private static ManualResetEvent ackEvent = new ManualResetEvent(false);
     private static ManualResetEvent dataEvent = new ManualResetEvent(false);
     private static bool isConnecting = false;
-    private static bool isClosing = false;
+    private static bool isPacketAcknowledged = false;
     private static bool flashing = false;
     private static int flashStep = 0;
     private static bool isAckSent = false;
@@ -590,8 +590,8 @@ namespace welrizo
         {
           // Casting to uint turns every negative state into a value above 11 (-1 becomes
           // 4294967295). A resumed run (0 to 11) therefore always continues, while a fresh run
-          // (-1) is skipped entirely once isClosing2 is set.
-          if ((uint) state <= 11U || !owner.isClosing2)
+          // (-1) is skipped entirely once ignoreReplies is set.
+          if ((uint) state <= 11U || !owner.ignoreReplies)
           {
             try
             {

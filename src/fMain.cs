@@ -81,7 +81,7 @@ namespace welrizo
 			}
 			else if (e != null && e.Length != 0 && flashing == true && awaitingResponse == false && isHandshaking == false)
 			{
-				byte rfidValidSignal = 0x06;
+				byte packetAcknowledgedSignal = 0x06;
 				byte checksumInvalidSignal = 0x15;
 				byte linkLostSignal = 0x05;
 
@@ -95,15 +95,15 @@ namespace welrizo
 				else if (isAckSent == true)
 				{
 					// After the acknowledgement, the valid signal wins over the checksum-invalid
-					// one when a frame carries both. isClosing records which one arrived before
+					// one when a frame carries both. isPacketAcknowledged records which one arrived before
 					// connectedEvent is set.
-					if (Array.IndexOf(e, rfidValidSignal) > -1)
+					if (Array.IndexOf(e, packetAcknowledgedSignal) > -1)
 					{
-						isClosing = true;
+						isPacketAcknowledged = true;
 						connectedEvent.Set();
 					} else if (Array.IndexOf(e, checksumInvalidSignal) > -1)
 					{
-						isClosing = false;
+						isPacketAcknowledged = false;
 						connectedEvent.Set();
 					}
 				}
@@ -286,7 +286,7 @@ namespace welrizo
 
 		private void RequestProjectName()
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -311,7 +311,7 @@ namespace welrizo
 
 		private void RequestStateRead()
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -335,7 +335,7 @@ namespace welrizo
 
 		private void RequestGateRead()
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -356,7 +356,7 @@ namespace welrizo
 
 		public void startChartLoop(int device = 0)
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -376,7 +376,7 @@ namespace welrizo
 
 		private void AppendRecord(string ipClientDescription)
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -399,7 +399,7 @@ namespace welrizo
 
 		private void HandleNetworkData(int ipFirmware, int ipDevice, string ipHex)
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -418,7 +418,7 @@ namespace welrizo
 
 		public void nextNetworkAction(int inAction)
 		{
-			if (isClosing2)
+			if (ignoreReplies)
 			{
 				return;
 			}
@@ -485,7 +485,7 @@ namespace welrizo
 		#region lCommand 17
 		private void HandleNetworkResponse(string ipScanData)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -738,7 +738,7 @@ namespace welrizo
 
 		private void StartNetworkReadSequence()
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -909,7 +909,7 @@ namespace welrizo
 		#region lCommand 10
 		private void HandleSerialResponse(string ipSerial)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -970,7 +970,7 @@ namespace welrizo
 		#region lCommand 11
 		private void HandleTypeResponse(string ipType)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -1025,7 +1025,7 @@ namespace welrizo
 		#region Scan Codes
 		public void handleScanAction(string inputData)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -1179,7 +1179,7 @@ namespace welrizo
 
 		public void nextScanAction(int inAction)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -1303,7 +1303,7 @@ namespace welrizo
 		#region Sync Operations
 		public void handleSyncAction(string inputData)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
@@ -1385,7 +1385,7 @@ namespace welrizo
 		#region View Integration Functions
 		private void OnComPortData(int inCommand, string inData, ref DeviceState outDeviceState)
 		{
-			if (this.isClosing2)
+			if (this.ignoreReplies)
 			{
 				return;
 			}
