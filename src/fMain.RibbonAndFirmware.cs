@@ -210,12 +210,12 @@ namespace welrizo
                 }
                 else
                 {
-                    SplashScreenManager.CloseForm(false);
+                    CloseSplashScreen(ResourceStrings.GetString(51765));
                 }
             }
             catch (Exception ex)
             {
-                SplashScreenManager.CloseForm(false);
+                CloseSplashScreen(ResourceStrings.GetString(51765));
                 Helper.Log(Session.DataPath, "frmMain::listBoxControl_SelectedIndexChanged()", ex.Message);
             }
         }
