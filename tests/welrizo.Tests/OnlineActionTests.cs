@@ -208,6 +208,23 @@ namespace welrizo.Tests
                     Call(online, "OnApplyLevelClick", null, EventArgs.Empty);
                     Assert.Equal(1, answered());
                     Assert.NotEqual(0, combo.Properties.Items.Count);
+
+                    // A command without markers goes to the command line as it is and an input changes
+                    // nothing in it; the separator row is no command to delete; an empty address sends nothing.
+                    var command = (TextEdit)Field(online, "comPortEdit");
+                    ((TextEdit)Field(online, "textSendInput")).Text = "STATUS";
+                    Call(online, "OnAddItemClick", null, EventArgs.Empty);
+                    combo.SelectedIndex = combo.Properties.Items.Count - 1;
+                    Assert.Equal("STATUS", command.Text);
+                    ((TextEdit)Field(online, "textStatusInput")).Text = "1";
+                    Assert.Equal("STATUS", command.Text);
+                    combo.SelectedIndex = combo.Properties.Items.Count - 2;
+                    answered = Answer(Press(DialogResult.OK));
+                    Call(online, "OnApplyLevelClick", null, EventArgs.Empty);
+                    Assert.Equal(1, answered());
+                    Assert.Contains("STATUS", database.ListAdditionalCommands());
+                    ((TextEdit)Field(online, "textStatusInput")).Text = "";
+                    Call(online, "OnSendAddressCommandClick", null, EventArgs.Empty);
                     main.Close();
                 }
             });

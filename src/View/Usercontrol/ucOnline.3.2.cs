@@ -410,8 +410,8 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private void OnApplyDeviceCount(object sender, EventArgs e)
         {
-            // EditValue must parse as an int. A non-numeric value throws here with no handler.
-            var SelectedValue = int.Parse(this.typeComboBox.EditValue.ToString());
+            // A non-numeric value, the header row's, counts as no dual port.
+            int.TryParse(this.typeComboBox.EditValue.ToString(), out int SelectedValue);
             if (SelectedValue > 200)
             {
                 if (DeviceService.CloseDualPort(this.typeComboBox.Text))
@@ -465,14 +465,19 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private void OnReplaceFirstTag(object sender, EventArgs e)
         {
-            var SelectedValue = int.Parse(this.typeComboBox.EditValue.ToString());
+            // The header row has a text value and is no command, so it leaves the command field
+            // as it is.
+            if (!int.TryParse(this.typeComboBox.EditValue.ToString(), out int SelectedValue))
+            {
+                return;
+            }
             string parent = this.typeComboBox.Text;
             // left + 1 skips exactly one character, so the opening marker is taken as one
-            // character long. If either marker is absent, IndexOf returns -1 and Substring throws,
-            // which nothing here catches.
+            // character long. If either marker is absent, the text between them is empty and
+            // nothing changes.
             int left = parent.IndexOf(StringTable.LookupString(5470));
             int right = parent.IndexOf(StringTable.LookupString(5464));
-            string mid = parent.Substring(left + 1, right - left - 1);
+            string mid = left < 0 || right < left ? "" : parent.Substring(left + 1, right - left - 1);
             if (!string.IsNullOrEmpty(mid))
             {
                 // string.Replace changes every occurrence of mid in the text, not only the one
@@ -486,11 +491,14 @@ namespace welrizo.View.Usercontrol
         /// </summary>
         private void OnReplaceSecondTag(object sender, EventArgs e)
         {
-            var SelectedValue = int.Parse(this.typeComboBox.EditValue.ToString());
+            if (!int.TryParse(this.typeComboBox.EditValue.ToString(), out int SelectedValue))
+            {
+                return;
+            }
             string parent = this.typeComboBox.Text;
             int left = parent.IndexOf(StringTable.LookupString(5466));
             int right = parent.IndexOf(StringTable.LookupString(5460));
-            string mid = parent.Substring(left + 1, right - left - 1);
+            string mid = left < 0 || right < left ? "" : parent.Substring(left + 1, right - left - 1);
             if (!string.IsNullOrEmpty(mid))
             {
                 this.filterEdit.Text = parent.Replace(mid, this.nameEdit.Text);
@@ -498,11 +506,15 @@ namespace welrizo.View.Usercontrol
         }
 
         /// <summary>
-        /// Only the first character of the name field goes into the command. An empty field throws
-        /// IndexOutOfRangeException here.
+        /// Only the first character of the name field goes into the command. An empty field sends
+        /// nothing.
         /// </summary>
         private void OnSendCharCommand(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(this.nameEdit.Text))
+            {
+                return;
+            }
             string dualportcommand = $"{StringTable.LookupString(5462)}{this.nameEdit.Text[0].ToString()}{StringTable.LookupString(5284)}";
             string ucSetCommand = dualportcommand;
             DeviceController.ucSetCommandSSPMode(ucSetCommand);

@@ -339,8 +339,8 @@ namespace welrizo.View.Usercontrol
         private void OnApplyLevelClick(object sender, EventArgs e)
         {
             // Only user-added entries (keys above 200) may be deleted. Lower keys come from
-            // MessageCatalog and are rejected with a message.
-            if (int.Parse(imageModeCombo.EditValue.ToString()) <= 200)
+            // MessageCatalog and, like the separator row's text value, are rejected with a message.
+            if (!int.TryParse(imageModeCombo.EditValue.ToString(), out int key) || key <= 200)
             {
                 XtraMessageBox.Show(Strings.defaultcommand);
                 return;
@@ -379,16 +379,21 @@ namespace welrizo.View.Usercontrol
 
         private void OnReplaceInnerTextClick(object sender, EventArgs e)
         {
-            int deviceId = int.Parse(imageModeCombo.EditValue.ToString());
+            // The separator row has a text value and is no command, so it leaves the command line
+            // as it is.
+            if (!int.TryParse(imageModeCombo.EditValue.ToString(), out int deviceId))
+            {
+                return;
+            }
 
             string commandList = imageModeCombo.Text;
             int deviceTokenStartIndex = commandList.IndexOf(Strings.slashName);
             int deviceTokenEndIndex = commandList.IndexOf(Strings.collonName);
             // The token is the text between the first slash marker and the first colon marker.
-            // Both must be present with the slash first, otherwise Substring throws. Replace then
-            // substitutes every occurrence of that token in the command, not only the one between
-            // the markers.
-            string deviceToken = commandList.Substring(deviceTokenStartIndex + 1, deviceTokenEndIndex - deviceTokenStartIndex - 1);
+            // Without both, the slash first, it is empty and the command is taken as it is. Replace
+            // then substitutes every occurrence of that token in the command, not only the one
+            // between the markers.
+            string deviceToken = deviceTokenStartIndex < 0 || deviceTokenEndIndex < deviceTokenStartIndex ? "" : commandList.Substring(deviceTokenStartIndex + 1, deviceTokenEndIndex - deviceTokenStartIndex - 1);
 
             if (!string.IsNullOrEmpty(deviceToken))
             {
@@ -402,14 +407,18 @@ namespace welrizo.View.Usercontrol
 
         private void OnReplaceInnerTextAltClick(object sender, EventArgs e)
         {
-            int deviceId = int.Parse(imageModeCombo.EditValue.ToString());
+            if (!int.TryParse(imageModeCombo.EditValue.ToString(), out int deviceId))
+            {
+                return;
+            }
 
             string commandList = imageModeCombo.Text;
             int deviceTokenStartIndex = commandList.IndexOf("{");
             int deviceTokenEndIndex = commandList.IndexOf("}");
             // Only the text inside the braces is replaced, so the braces stay in the result. For
-            // example, "set {n}" with input 5 becomes "set {5}".
-            string inputToken = commandList.Substring(deviceTokenStartIndex + 1, deviceTokenEndIndex - deviceTokenStartIndex - 1);
+            // example, "set {n}" with input 5 becomes "set {5}". A command without braces is left
+            // unchanged.
+            string inputToken = deviceTokenStartIndex < 0 || deviceTokenEndIndex < deviceTokenStartIndex ? "" : commandList.Substring(deviceTokenStartIndex + 1, deviceTokenEndIndex - deviceTokenStartIndex - 1);
 
             if (!string.IsNullOrEmpty(inputToken))
             {
@@ -419,8 +428,12 @@ namespace welrizo.View.Usercontrol
 
         private void OnSendAddressCommandClick(object sender, EventArgs e)
         {
-            // Only the first character of the address input is used. An empty input throws
-            // IndexOutOfRangeException, which is not caught here.
+            // Only the first character of the address input is used. An empty input sends nothing.
+            if (string.IsNullOrEmpty(textStatusInput.Text))
+            {
+                return;
+            }
+
             string cmd = $"{ResourceStrings.GetString(9328)}{textStatusInput.Text[0].ToString()}{ResourceStrings.GetString(9364)}";
             mainForm.ucSetCommandSSPMode();
             mainForm.ucWriteComPort(cmd);
