@@ -232,8 +232,13 @@ namespace welrizo.Tests
             {
                 using (fMain main = Start())
                 {
-                    NewProject(main, "Hall", false);
+                    // A standalone project's device hides the add tile; the network project made next shows it again.
+                    NewProject(main, "Gate", true);
                     object page = Field(main, "projectControl");
+                    main.xProject.Devices.Add(new Device { Number = 0, Name = "Entrance", TypeId = 3 });
+                    Call(page, "init", main, false);
+                    NewProject(main, "Hall", false);
+                    Assert.True(((TileItem)Field(page, "tileProjectItemAddDevice")).Visible);
                     TileGroup tiles = (TileGroup)Field(page, "tileGroup_device_objects");
                     bool keptOpen = false;
                     WhenShown<fMaster>(f =>

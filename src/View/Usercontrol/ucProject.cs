@@ -84,6 +84,9 @@ namespace welrizo.View.Usercontrol
                 }
                 else
                 {
+                    // Shown again, as a standalone project before may have hidden it.
+                    this.tileProjectItemAddDevice.Visible = true;
+
                     if ((this.parent.xProject.Devices.Count) > 0)
                     {
                         foreach (Device device in this.parent.xProject.Devices)
