@@ -123,10 +123,10 @@ internal class DeviceApi
         {
             using (var httpClient = new System.Net.Http.HttpClient())
             {
-                var client_request_data = new System.Net.Http.MultipartFormDataContent();
+                using var client_request_data = new System.Net.Http.MultipartFormDataContent();
 
-                // The file stream is owned by fileContent and is disposed only when that content
-                // is. A missing or locked file throws here and the method returns false.
+                // The file stream is owned by fileContent, which client_request_data disposes when
+                // this block ends. A missing or locked file throws here and the method returns false.
                 var fileContent = new System.Net.Http.StreamContent(System.IO.File.OpenRead(filePath));
                 client_request_data.Add(fileContent, "file", System.IO.Path.GetFileName(filePath));
                 var result = await httpClient.PostAsync("https://dev.devices.example/api/v1/api.php", client_request_data);

@@ -180,6 +180,8 @@ namespace welrizo.Tests
             // The archive's directory names its entries in plain text.
             Assert.Contains("1234567_00A0501B2C01_21561", File.ReadAllText(Directory.GetFiles(server.Folder + "/uploads").Single()));
             Assert.Contains("\"email\": \"ann@example.org\"", File.ReadAllText(Directory.GetFiles(server.Folder + "/devices").Single()));
+            // The upload released the archive: it opens for writing alone.
+            File.Open(Path.GetTempPath() + DateTime.Now.ToString(ResourceStrings.GetString(21740)) + ResourceStrings.GetString(21752), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
         }
 
         [Fact]

@@ -121,8 +121,10 @@ namespace welrizo.Model.Service
         {
             try
             {
-                HttpClient mClient = new HttpClient();
-                MultipartFormDataContent mFormData = new MultipartFormDataContent();
+                // The form data owns the file's stream: disposing it at the end of the try, whatever
+                // the outcome, releases the file.
+                using HttpClient mClient = new HttpClient();
+                using MultipartFormDataContent mFormData = new MultipartFormDataContent();
                 
                 // A missing or locked file makes OpenRead throw, which the catch below turns into
                 // a false return.
@@ -132,7 +134,7 @@ namespace welrizo.Model.Service
                 // name, never the local directory.
                 mFormData.Add(mContent, "log", Path.GetFileName(pFilePath));
 
-                HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "upload", mFormData);
+                using HttpResponseMessage mResponse = await mClient.PostAsync(Properties.Settings.Default.UrlServer + "upload", mFormData);
 
                 // A 401 reply is let through like a 200, so this method returns true for either
                 // and false only for other statuses or an exception.
