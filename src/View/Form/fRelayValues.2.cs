@@ -136,10 +136,10 @@ namespace welrizo.View.Form
     }
     private void onButtonSendClickHandler(object sender, System.EventArgs e)
     {
-      // tempRelayValues refers to the same list as RelayValues, so Clear empties the list the
-      // caller holds; after this handler the caller sees only the five freshly built entries.
-      var tempRelayValues = RelayValues;
-      tempRelayValues.Clear();
+      // The entries are built in tempRelayValues and replace the caller's RelayValues only when
+      // every threshold is a whole number; otherwise its field is marked, the form stays open and
+      // the caller's list is kept.
+      var tempRelayValues = new List<RelayValue>();
       for (int i = 1; i < 5 + 1; i++)
       {
         var temp = new RelayValue();
@@ -152,20 +152,31 @@ namespace welrizo.View.Form
         temp.Order = i;
         temp.Name = txtRelayName.Text;
         // Check Values
+        int threshold;
         if (string.IsNullOrEmpty(txtValue.Text))
           temp.ThresholdValue = 0;
+        else if (int.TryParse(txtValue.Text, out threshold))
+          temp.ThresholdValue = threshold;
         else
-          temp.ThresholdValue = int.Parse(txtValue.Text);
-        // An empty field is stored as 0. Any other text goes through int.Parse, which throws
-        // FormatException for non-numeric text such as "12%" or "1.5", and OverflowException
-        // beyond the int range; nothing here catches either, so the list is left partly filled
-        // when that happens.
+        {
+          txtValue.ErrorText = Properties.Strings.relay_values_add_value;
+          return;
+        }
+        // An empty field is stored as 0. Any other text must parse as an int: non-numeric text
+        // such as "12%" or "1.5", or a number beyond the int range, is refused above and here.
         if (string.IsNullOrEmpty(txtPercent.Text))
           temp.ThresholdPercent = 0;
+        else if (int.TryParse(txtPercent.Text, out threshold))
+          temp.ThresholdPercent = threshold;
         else
-          temp.ThresholdPercent = int.Parse(txtPercent.Text);
-        RelayValues.Add(temp);
+        {
+          txtPercent.ErrorText = Properties.Strings.relay_values_add_value;
+          return;
+        }
+        tempRelayValues.Add(temp);
       }
+      RelayValues.Clear();
+      RelayValues.AddRange(tempRelayValues);
       // Setting DialogResult closes the modal dialog and hands OK to the caller, which then reads
       // RelayValues.
       DialogResult = DialogResult.OK;
@@ -332,7 +343,7 @@ namespace welrizo.View.Form
       // 
       // lblRelay5
       // 
-      this.lblRelay5.Location = new System.Drawing.Point(19, 193);
+      this.lblRelay5.Location = new System.Drawing.Point(19, 49);
       this.lblRelay5.Name = "lblRelay5";
       this.lblRelay5.Size = new System.Drawing.Size(41, 13);
       this.lblRelay5.TabIndex = 118;
@@ -340,7 +351,7 @@ namespace welrizo.View.Form
       // 
       // lblRelay4
       // 
-      this.lblRelay4.Location = new System.Drawing.Point(19, 157);
+      this.lblRelay4.Location = new System.Drawing.Point(19, 85);
       this.lblRelay4.Name = "lblRelay4";
       this.lblRelay4.Size = new System.Drawing.Size(41, 13);
       this.lblRelay4.TabIndex = 117;
@@ -356,7 +367,7 @@ namespace welrizo.View.Form
       // 
       // lblRelay2
       // 
-      this.lblRelay2.Location = new System.Drawing.Point(19, 85);
+      this.lblRelay2.Location = new System.Drawing.Point(19, 157);
       this.lblRelay2.Name = "lblRelay2";
       this.lblRelay2.Size = new System.Drawing.Size(41, 13);
       this.lblRelay2.TabIndex = 115;
@@ -364,7 +375,7 @@ namespace welrizo.View.Form
       // 
       // lblRelay1
       // 
-      this.lblRelay1.Location = new System.Drawing.Point(19, 49);
+      this.lblRelay1.Location = new System.Drawing.Point(19, 193);
       this.lblRelay1.Name = "lblRelay1";
       this.lblRelay1.Size = new System.Drawing.Size(41, 13);
       this.lblRelay1.TabIndex = 114;
