@@ -132,7 +132,7 @@ namespace welrizo.View.Form
             {
                 ent_name.Text = "Master BroadCast 1";
                 cbe_type.EditValue = "o";
-                ent_wire_length.Text = "o";
+                ent_wire_length.Text = "0";
                 cbe_detent_force.EditValue = "o";
                 this.detentForceMaster = 0;
                 cbx_load_required.Checked = false;
